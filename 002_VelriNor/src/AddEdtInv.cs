@@ -34,7 +34,7 @@ namespace VelriNor
 
             // Ne is "N" for a new invoice and "E" for an edit. The proposed number comes from the
             // stored counter setting.
-            if (NE == "N") { Ne = NE; LoadForNew(BroID); TBInvAddED.Text = Properties.InvSettings.Default.InvNo.Trim();
+            if (NE == "N") { Ne = NE; LoadForNew(BroID); TBInvAddED.Text = InvSettings.Default.InvNo.Trim();
             // The due date defaults to one day after today.
             TBInvDte.Text = DateTime.Today.ToShortDateString(); TBDteDue.Text = DateTime.Today.AddDays(1).ToShortDateString(); }
             else { TBInvAddED.Text = Invoo; LoadForEdit(BroID, Invoo); Ne = "E"; BTPrintInv.Enabled = true; }
@@ -146,7 +146,7 @@ namespace VelriNor
             NewRowI["InvPO"] = TBPo.Text; NewRowI["InvComm"] = TBComm.Text; DtTableI.Rows.Add(NewRowI); TbUpdteNEW2();
             // The invoice counter advances only after the invoice row is written, keeping five
             // digits, e.g. "00041" becomes "00042".
-            int p1Int = Convert.ToInt32(Properties.InvSettings.Default.InvNo); Properties.InvSettings.Default.InvNo = (p1Int + 1).ToString("00000"); Properties.InvSettings.Default.Save();
+            int p1Int = Convert.ToInt32(InvSettings.Default.InvNo); InvSettings.Default.InvNo = (p1Int + 1).ToString("00000"); InvSettings.Default.Save();
             // This builder lets TbUpdteNEW1 write the changed InvNum back to Loads.
             OleDbCommandBuilder cb = new OleDbCommandBuilder(DatAdaptIi); for (int i = 0; i < DtTable.Rows.Count; i++) { DtTableIi.Clear(); try {
                     CommanIi = new OleDbCommand("SELECT * FROM Loads WHERE ID LIKE @ID", Dbf.Connec()); CommanIi.Parameters.AddWithValue("@ID", DtTable.Rows[i]["LodID"].ToString()); DatAdaptIi.SelectCommand = CommanIi;

@@ -29,7 +29,7 @@ namespace VelriNor
             TBSearchBy.Text = "Load#";
             LoadUp();
             TBSearchBox.Focus();
-            if (Properties.Settings.Default.TTip=="E")
+            if (dFoltvt.Default.TTip=="E")
             {
                 LoadsTT.Active = true;
             }
@@ -178,23 +178,23 @@ namespace VelriNor
             {
                 if (Dgv.Rows[p].Cells["Status"].Value.ToString().Trim() == "Dispatched")
                 {
-                    Dgv.Rows[p].Cells["Status"].Style.ForeColor = Properties.Settings.Default.CDispatched;
-                    Dgv.Rows[p].Cells["Status"].Style.SelectionForeColor = Properties.Settings.Default.CDispatched;
+                    Dgv.Rows[p].Cells["Status"].Style.ForeColor = dFoltvt.Default.CDispatched;
+                    Dgv.Rows[p].Cells["Status"].Style.SelectionForeColor = dFoltvt.Default.CDispatched;
                 }
                 if (Dgv.Rows[p].Cells["Status"].Value.ToString().Trim() == "Available")
                 {
-                    Dgv.Rows[p].Cells["Status"].Style.ForeColor = Properties.Settings.Default.CAvailable;
-                    Dgv.Rows[p].Cells["Status"].Style.SelectionForeColor = Properties.Settings.Default.CAvailable;
+                    Dgv.Rows[p].Cells["Status"].Style.ForeColor = dFoltvt.Default.CAvailable;
+                    Dgv.Rows[p].Cells["Status"].Style.SelectionForeColor = dFoltvt.Default.CAvailable;
                 }
                 if (Dgv.Rows[p].Cells["Status"].Value.ToString().Trim() == "Assigned")
                 {
-                    Dgv.Rows[p].Cells["Status"].Style.ForeColor = Properties.Settings.Default.CAssigned;
-                    Dgv.Rows[p].Cells["Status"].Style.SelectionForeColor = Properties.Settings.Default.CAssigned;
+                    Dgv.Rows[p].Cells["Status"].Style.ForeColor = dFoltvt.Default.CAssigned;
+                    Dgv.Rows[p].Cells["Status"].Style.SelectionForeColor = dFoltvt.Default.CAssigned;
                 }
                 if (Dgv.Rows[p].Cells["Status"].Value.ToString().Trim() == "Hold")
                 {
-                    Dgv.Rows[p].Cells["Status"].Style.ForeColor = Properties.Settings.Default.CHold;
-                    Dgv.Rows[p].Cells["Status"].Style.SelectionForeColor = Properties.Settings.Default.CHold;
+                    Dgv.Rows[p].Cells["Status"].Style.ForeColor = dFoltvt.Default.CHold;
+                    Dgv.Rows[p].Cells["Status"].Style.SelectionForeColor = dFoltvt.Default.CHold;
                 }
             }
 

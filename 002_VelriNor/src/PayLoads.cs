@@ -178,8 +178,8 @@ namespace VelriNor
                 Add["LoadNo"] = DtTable.DefaultView[DgvAddLoad.CurrentRow.Index]["Numb"].ToString();
                 // Every added row is marked taxable as "1".
                 Add["TxAble"] = "1";
-                Properties.Settings.Default.TxblChk = "N";
-                Properties.Settings.Default.Save();
+                dFoltvt.Default.TxblChk = "N";
+                dFoltvt.Default.Save();
                 if (SB.RBPercent.Checked)
                 {
                     Add["FromTo"] = SB.TBMain.Text + ". - $" + Convert.ToDouble(Regex.Replace(SB.TBLodAmnt.Text, "[^.0-9 ]", "")).ToString("0.00") + " at " + SB.TBCPMPerc.Text + "%.";

@@ -1,0 +1,60 @@
+using System;
+using System.Data.OleDb;
+using System.IO;
+using System.Windows.Forms;
+
+namespace VelriNor
+{
+    /// <summary>
+    /// Hands out a new, closed connection per call to one of the four data files in the data folder:
+    /// the first line of StartupPath\dFloc.dfl, else StartupPath\NetData. A missing file is created
+    /// with the tables of its section of schema.sql.
+    /// </summary>
+    class DBF
+    {
+        public OleDbConnection Connec() { return Con("Mdfs.dtf"); }
+        public OleDbConnection ConInv() { return Con("Incs.dtf"); }
+        public OleDbConnection ConPay() { return Con("Pys.dtf"); }
+        public OleDbConnection ConDed() { return Con("dduc.dtf"); }
+
+        private OleDbConnection Con(string file)
+        {
+            string dir;
+            try
+            {
+                StreamReader TE = new StreamReader(Path.Combine(Application.StartupPath, "dFloc.dfl"));
+                dir = TE.ReadLine().Trim();
+                TE.Close();
+            }
+            catch
+            {
+                dir = Path.Combine(Application.StartupPath, "NetData");
+            }
+            string path = Path.Combine(dir, file);
+            OleDbConnection con = new OleDbConnection("Data Source=" + path);
+            if (!File.Exists(path))
+            {
+                Directory.CreateDirectory(dir);
+                CreateTables(con, file);
+            }
+            return con;
+        }
+
+        private void CreateTables(OleDbConnection con, string file)
+        {
+            string schema;
+            using (StreamReader rd = new StreamReader(typeof(DBF).Assembly.GetManifestResourceStream("VelriNor.schema.sql")))
+                schema = rd.ReadToEnd();
+            int start = schema.IndexOf("-- file: " + file);
+            int end = schema.IndexOf("-- file: ", start + 1);
+            string section = end < 0 ? schema.Substring(start) : schema.Substring(start, end - start);
+            con.Open();
+            foreach (string sql in section.Split(';'))
+            {
+                if (sql.Trim().Length > 0 && sql.Contains("CREATE"))
+                    new OleDbCommand(sql.Substring(sql.IndexOf("CREATE")), con).ExecuteNonQuery();
+            }
+            con.Close();
+        }
+    }
+}
