@@ -17,7 +17,10 @@ namespace VelriNor
         public OleDbConnection ConPay() { return Con("Pys.dtf"); }
         public OleDbConnection ConDed() { return Con("dduc.dtf"); }
 
-        private OleDbConnection Con(string file)
+        /// <summary>
+        /// The data folder.
+        /// </summary>
+        public string Folder()
         {
             string dir;
             try
@@ -30,6 +33,12 @@ namespace VelriNor
             {
                 dir = Path.Combine(Application.StartupPath, "NetData");
             }
+            return dir;
+        }
+
+        private OleDbConnection Con(string file)
+        {
+            string dir = Folder();
             string path = Path.Combine(dir, file);
             OleDbConnection con = new OleDbConnection("Data Source=" + path);
             if (!File.Exists(path))

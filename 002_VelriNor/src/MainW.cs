@@ -1312,7 +1312,7 @@ namespace VelriNor
             }
             catch
             {
-                Fpath = Application.StartupPath + "\\NetShare";
+                Fpath = Application.StartupPath + "\\NetData";
             }
 
             FolderBrowserDialog fbd = new FolderBrowserDialog();
@@ -1398,7 +1398,7 @@ namespace VelriNor
             }
             catch
             {
-                Fpath = Application.StartupPath + "\\NetShare";
+                Fpath = Application.StartupPath + "\\NetData";
             }
             if (MessageBox.Show("If you continue you will replace all other datafiles with the backup datafiles this will aswell replace any data entered into existing datafiles. Do you want to Continue?", "WARNING", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
@@ -1486,8 +1486,8 @@ namespace VelriNor
             try
             {
                 WebClient wb = new WebClient();
-                wb.DownloadFile("http://www.updates-host.example/vrsi.tx", Application.StartupPath + "\\vrsi.tx");
-                wb.DownloadFile("http://www.updates-host.example/lct.tx", Application.StartupPath + "\\lct.tx");
+                wb.DownloadFile(dFoltvt.Default.UpdUrl + "vrsi.tx", Application.StartupPath + "\\vrsi.tx");
+                wb.DownloadFile(dFoltvt.Default.UpdUrl + "lct.tx", Application.StartupPath + "\\lct.tx");
                 System.IO.StreamReader rd = System.IO.File.OpenText(Application.StartupPath + "\\vrsi.tx");
                 int nw = Convert.ToInt32(rd.ReadLine());
                 System.IO.StreamReader TE = System.IO.File.OpenText(Application.StartupPath + "\\curentstate.vsn");
