@@ -51,10 +51,9 @@ namespace VelriNor
                 if (d.ShowDialog() == DialogResult.OK)
                 {
                     Comman = new OleDbCommand("SELECT [ID],[Numb],[LFrom],[LTo],[PickDate],[DelDate],[BookedBy],[AssigNumb],[Broker],[Status],[DeliveredD],[DeliveredT],[DeliveredB],[DeliveredC],[AssignedTo] FROM Loads WHERE [DateBooked] BETWEEN @UDateStart AND @UDateEnd ORDER BY ID", Connec);
-                    Comman.Parameters.AddWithValue("@UDateStart", Convert.ToDateTime(d.DTFrom.Text));
-                    Comman.Parameters.AddWithValue("@UDateEnd", Convert.ToDateTime(d.DTtO.Text));
-                    Text = "  Showing ALL Loads Range From: " + d.DTFrom.Text + "  To: " + d.DTtO.Text;
-                    DelInfo.Enabled = true;
+                    Comman.Parameters.AddWithValue("@UDateStart", d.DTFrom.Value.Date);
+                    Comman.Parameters.AddWithValue("@UDateEnd", d.DTtO.Value.Date);
+                    Text = "  Showing ALL Loads Range From: " + d.DTFrom.Value.ToShortDateString() + "  To: " + d.DTtO.Value.ToShortDateString();
                     TmrDelDisp.Start();
                 }
                 else
@@ -77,9 +76,9 @@ namespace VelriNor
                 if (d.ShowDialog() == DialogResult.OK)
                 {
                     Comman = new OleDbCommand("SELECT [ID],[Numb],[LFrom],[LTo],[PickDate],[DelDate],[BookedBy],[AssigNumb],[Broker],[Status],[DeliveredD],[DeliveredT],[DeliveredB],[DeliveredC],[AssignedTo] FROM Loads WHERE [Status] LIKE 'Delivered' AND [DeliveredD] BETWEEN @UDateStart AND @UDateEnd ORDER BY ID", Connec);
-                    Comman.Parameters.AddWithValue("@UDateStart", Convert.ToDateTime(d.DTFrom.Text));
-                    Comman.Parameters.AddWithValue("@UDateEnd", Convert.ToDateTime(d.DTtO.Text));
-                    Text = "  Showing Delivered Loads Range From: " + d.DTFrom.Text + "  To: " + d.DTtO.Text;
+                    Comman.Parameters.AddWithValue("@UDateStart", d.DTFrom.Value.Date);
+                    Comman.Parameters.AddWithValue("@UDateEnd", d.DTtO.Value.Date);
+                    Text = "  Showing Delivered Loads Range From: " + d.DTFrom.Value.ToShortDateString() + "  To: " + d.DTtO.Value.ToShortDateString();
                     DelInfo.Enabled = true;
                     TmrDelDisp.Start();
                 }
@@ -575,7 +574,7 @@ namespace VelriNor
             Ls.LdIDL = TBHid.Text;
             Ls.LoadUpL();
             Ls.ShowDialog();
-            if (DL == 1)
+            if (DL == 1 || DL == 2)
             {
                 return;
             }
