@@ -59,10 +59,10 @@ public class LoadsTests
         Seed();
         Loads l = new Loads();
         l.Show();
-        T.Answer(f => { Fill((LoadsForm)f, "L-100", "T-7", "Assigned", "850"); T.Call(f, "BTSave_Click"); }, DialogResult.OK);
+        T.Answer(f => { Fill((LoadsForm)f, "L100", "T-7", "Assigned", "850"); T.Call(f, "BTSave_Click"); }, DialogResult.OK);
         T.Call(l, "NewButt_Click");
 
-        DataRow r = Load("L-100");
+        DataRow r = Load("L100");
         Assert.Equal("Acme Mill", r["LFrom"]);
         Assert.Equal("Bay Foods", r["LTo"]);
         Assert.Equal(new DateTime(2024, 3, 4), r["PickDate"]);
@@ -77,7 +77,7 @@ public class LoadsTests
         Assert.Equal(DateTime.Today, r["DateBooked"]);
         Assert.Equal("Uni", r["InvNum"]);
         Assert.Equal("UnP", r["PaidToDrvrID"]);
-        Assert.Equal("L-100", ((DataGridView)T.C(l, "Dgv")).Rows[0].Cells["Numb"].Value);
+        Assert.Equal("L100", ((DataGridView)T.C(l, "Dgv")).Rows[0].Cells["Numb"].Value);
         l.Close();
     }
 
@@ -109,14 +109,14 @@ public class LoadsTests
     public void DeliveredAndAllViewsFindTheLoadsInTheirDateRange()
     {
         Seed();
-        Book("L-1", new DateTime(2024, 5, 10));
-        Book("L-2", null);
+        Book("L1", new DateTime(2024, 5, 10));
+        Book("L2", null);
         Loads l = new Loads();
         l.Show();
         Assert.Equal(1, ((DataGridView)T.C(l, "Dgv")).Rows.Count);
 
         Assert.Equal(1, Range(l, "BTExpFile_Click", new DateTime(2024, 5, 10), new DateTime(2024, 5, 31)));
-        Assert.Equal("L-1", ((DataGridView)T.C(l, "Dgv")).Rows[0].Cells["Numb"].Value);
+        Assert.Equal("L1", ((DataGridView)T.C(l, "Dgv")).Rows[0].Cells["Numb"].Value);
         T.Call(l, "BTExpFile_Click");
         Assert.Equal(0, Range(l, "BTExpFile_Click", new DateTime(2024, 5, 11), new DateTime(2024, 6, 30)));
         T.Call(l, "BTExpFile_Click");
@@ -131,8 +131,8 @@ public class LoadsTests
     public void AllViewOffersDeliveryInfoOnlyForADeliveredLoadAndViewsDetailsWithoutAskingTheRangeAgain()
     {
         Seed();
-        Book("L-2", null);
-        Book("L-1", new DateTime(2024, 5, 10));
+        Book("L2", null);
+        Book("L1", new DateTime(2024, 5, 10));
         Loads l = new Loads();
         l.Show();
         Assert.Equal(2, Range(l, "BTShowAllLds_Click", DateTime.Today, DateTime.Today));
@@ -153,6 +153,182 @@ public class LoadsTests
         Assert.True(T.C(l, "DelInfo").Enabled);
         T.Call(l, "DelInfo_Click");
         Assert.Equal(new[] { "05/10/2024", "T-7", "Doe Jan" }, shown);
+        l.Close();
+    }
+
+    [Fact]
+    public void EditFromTheLoadsWindowRewritesTheLoadAndKeepsItsBooking()
+    {
+        Seed();
+        Book("L1", null);
+        Loads l = new Loads();
+        l.Show();
+        T.Answer(f =>
+        {
+            LoadsForm lf = (LoadsForm)f;
+            lf.TBSAssinTo.Text = "T-9";
+            lf.TBStatus.Text = "Hold";
+            T.C(lf, "TBPrice").Text = "900";
+            T.Call(lf, "BTSave_Click");
+        }, DialogResult.OK);
+        T.Call(l, "BTNEdit_Click");
+
+        DataRow r = Load("L1");
+        Assert.Equal(new object[] { "T-9", "2", "Hold", "900", "Swift Freight", "Mira", DateTime.Today },
+            new[] { r["AssigNumb"], r["AssignedTo"], r["Status"], r["Price"], r["Broker"], r["BookedBy"], r["DateBooked"] });
+        Assert.Equal("Hold", T.C(l, "TBHidStatus").Text);
+        l.Close();
+    }
+
+    [Fact]
+    public void LoadsFormRefusesAStoredNumberAndAPriceThatIsNoNumberAndKeepsADeliveredStatus()
+    {
+        Seed();
+        Book("L1", new DateTime(2024, 5, 10));
+        LoadsForm f = NewForm();
+        Fill(f, "L1", "", "Available", "850");
+        T.Answer(DialogResult.OK);
+        T.Call(f, "BTSave_Click");
+        Fill(f, "L2", "", "Available", "8 50");
+        T.Answer(DialogResult.OK);
+        T.Call(f, "BTSave_Click");
+        Assert.Equal(0, f.NeEd);
+        Assert.Equal(1, T.Query(d => d.Connec(), "SELECT * FROM Loads").Rows.Count);
+
+        // Edit of a delivered load, as Loads does it: the form fills its own status list.
+        LoadsForm e = new LoadsForm();
+        e.TBSavBroker.DropDownStyle = ComboBoxStyle.DropDown;
+        e.TBSAssinTo.DropDownStyle = ComboBoxStyle.DropDown;
+        e.NeEd = 1;
+        e.LodEdit(Convert.ToInt32(Load("L1")["ID"]));
+        e.Show();
+        Assert.Contains("Delivered", e.TBStatus.Items.Cast<object>());
+        T.C(e, "TBDistance").Text = "415";
+        T.Call(e, "BTSave_Click");
+        Assert.Equal(2, e.NeEd);
+        Assert.Equal(new object[] { "Delivered", "415", "T-7", "1" }, new[] { Load("L1")["Status"], Load("L1")["Distance"], Load("L1")["AssigNumb"], Load("L1")["AssignedTo"] });
+    }
+
+    [Fact]
+    public void LoadsStatDispatchesAndDeliversTheLoadAndItsUnitFollows()
+    {
+        Seed();
+        LoadsForm f = NewForm();
+        Fill(f, "L5", "T-7", "Assigned", "850");
+        T.Call(f, "BTSave_Click");
+        LoadsStat s = new LoadsStat();
+        s.LdIDL = Load("L5")["ID"].ToString();
+        s.LoadUpL();
+        s.Show();
+        Assert.Equal("Doe Jan", T.C(s, "CBDriver").Text);
+        T.C(s, "TBETA").Text = "03/06/2024 14:00";
+        T.Call(s, "BTDispatch_Click");
+
+        DataRow r = Load("L5");
+        Assert.Equal(new object[] { "Dispatched", "T-7", "1", "Doe Jan", "1" }, new[] { r["Status"], r["AssigNumb"], r["AssignedTo"], r["DeliveredB"], r["DeliveredDID"] });
+        DataRow u = T.Query(d => d.Connec(), "SELECT * FROM Units WHERE ID=1").Rows[0];
+        Assert.Equal(new object[] { "Dispatched", "L5", "Acme Mill", "Bay Foods", "03/06/2024 14:00", DateTime.Today },
+            new[] { u["Stat"], u["LoadNo"], u["Ufrom"], u["Uto"], u["ETA"], u["updated"] });
+        Assert.False(T.C(s, "BTDispatch").Enabled);
+
+        ((DateTimePicker)T.C(s, "DTDelivered")).Value = new DateTime(2024, 3, 6);
+        T.C(s, "TBDelTime").Text = "15:30";
+        T.C(s, "TBDelComm").Text = "Dock 4";
+        T.Call(s, "BTDeliver_Click");
+        r = Load("L5");
+        Assert.Equal(new object[] { "Delivered", new DateTime(2024, 3, 6), "15:30", "Doe Jan", "Dock 4", "1" },
+            new[] { r["Status"], r["DeliveredD"], r["DeliveredT"], r["DeliveredB"], r["DeliveredC"], r["DeliveredDID"] });
+        u = T.Query(d => d.Connec(), "SELECT * FROM Units WHERE ID=1").Rows[0];
+        Assert.Equal(new object[] { "Available", "Bay Foods", "", "" }, new[] { u["Stat"], u["Loc"], u["LoadNo"], u["ETA"] });
+        Assert.False(T.C(s, "BTDeliver").Enabled);
+        s.Close();
+    }
+
+    [Fact]
+    public void LoadsStatRefusesADispatchWithoutUnitAndShowsDetailsOrSaysThereAreNone()
+    {
+        Seed();
+        LoadsForm f = NewForm();
+        Fill(f, "L6", "", "Available", "850");
+        T.Call(f, "BTSave_Click");
+        T.Exec(d => d.Connec(), "UPDATE Loads SET Broker=? WHERE Numb=?", "Gone Brokerage", "L6");
+        LoadsStat s = new LoadsStat();
+        s.LdIDL = Load("L6")["ID"].ToString();
+        s.LoadUpL();
+        s.Show();
+        var seen = new System.Collections.Generic.List<string>();
+        T.Answer(m => seen.Add(m is DetailsButton ? T.C(m, "TBName").Text : m.GetType().Name), DialogResult.OK, DialogResult.OK, DialogResult.OK);
+        T.Call(s, "BTDispatch_Click");
+        T.Call(s, "BTToDet_Click");
+        T.Call(s, "BTBroDet_Click");
+        Assert.Equal("Available", Load("L6")["Status"]);
+        Assert.Equal("Bay Foods", seen[1]);
+        Assert.Equal(3, seen.Count);
+        Assert.NotEqual("DetailsButton", seen[2]);
+        s.Close();
+    }
+
+    [Fact]
+    public void UnitStatsSavesStatusLocationUpdatedDateAndEta()
+    {
+        Seed();
+        T.Exec(d => d.Connec(), "UPDATE Units SET updated=? WHERE ID=1", new DateTime(2024, 1, 2));
+        UnitStats us = new UnitStats();
+        us.Idd = "1";
+        us.LoadUp();
+        us.Show();
+        Assert.Equal("Doe Jan", T.C(us, "TBDriver").Text);
+        T.C(us, "CBStat").Text = "Hold";
+        T.C(us, "TBLoc").Text = "Reno, NV";
+        T.C(us, "TBETA").Text = "tomorrow 08:00";
+        T.Call(us, "BTSave_Click");
+        DataRow u = T.Query(d => d.Connec(), "SELECT * FROM Units WHERE ID=1").Rows[0];
+        Assert.Equal(new object[] { "Hold", "Reno, NV", DateTime.Today, "tomorrow 08:00" }, new[] { u["Stat"], u["Loc"], u["updated"], u["ETA"] });
+        us.Close();
+    }
+
+    [Fact]
+    public void CompaniesAddsEditsAndDeletesShippersThatDetailsShow()
+    {
+        Seed();
+        Companies c = new Companies();
+        c.Show();
+        T.Call(c, "BTNew_Click");
+        T.Answer(DialogResult.OK);
+        T.Call(c, "BTSave_Click");
+        string[] boxes = { "TBCompName", "TBAddress", "TBCity", "TBState", "TBPCode", "TBPhone1", "TBPhone2", "TBComments", "TBDirections" };
+        for (int i = 0; i < boxes.Length; i++) T.C(c, boxes[i]).Text = "v" + i;
+        T.Call(c, "BTSave_Click");
+        T.C(c, "TBCity").Text = "Fresno";
+        T.Call(c, "BTSave_Click");
+        DetailsButton d = new DetailsButton();
+        d.nam = "v0";
+        d.LodCom();
+        Assert.Equal("v1" + Environment.NewLine + "Fresno,v3,v4", T.C(d, "TBAddress").Text);
+        Assert.Equal("Phone: v5  Fax: v6", T.C(d, "TBPhon").Text);
+        Assert.EndsWith("v8", T.C(d, "TBDir").Text);
+        Assert.Equal(3, T.Query(x => x.Connec(), "SELECT * FROM Companys").Rows.Count);
+
+        T.Answer(DialogResult.Yes);
+        T.Call(c, "BTDelete_Click");
+        Assert.Empty(T.Query(x => x.Connec(), "SELECT * FROM Companys WHERE CompName='v0'").Rows);
+        c.Close();
+    }
+
+    [Fact]
+    public void LoadsWindowSearchFindsALoadAndDeleteRemovesIt()
+    {
+        Seed();
+        Book("L1", null);
+        Book("K7", null);
+        Loads l = new Loads();
+        l.Show();
+        T.C(l, "TBSearchBox").Text = "K";
+        Assert.Equal("K7", T.C(l, "TBLodNum").Text);
+        T.Answer(DialogResult.Yes);
+        T.Call(l, "BTNDelete_Click");
+        Assert.Equal("L1", T.Query(d => d.Connec(), "SELECT Numb FROM Loads").Rows.Cast<DataRow>().Single()["Numb"]);
+        Assert.Equal(1, ((DataGridView)T.C(l, "Dgv")).Rows.Count);
         l.Close();
     }
 }
