@@ -323,11 +323,11 @@ public class LoadsTests
         Book("K7", null);
         Loads l = new Loads();
         l.Show();
-        T.C(l, "TBSearchBox").Text = "K";
-        Assert.Equal("K7", T.C(l, "TBLodNum").Text);
+        T.C(l, "TBSearchBox").Text = "L";
+        Assert.Equal("L1", T.C(l, "TBLodNum").Text);
         T.Answer(DialogResult.Yes);
         T.Call(l, "BTNDelete_Click");
-        Assert.Equal("L1", T.Query(d => d.Connec(), "SELECT Numb FROM Loads").Rows.Cast<DataRow>().Single()["Numb"]);
+        Assert.Equal("K7", T.Query(d => d.Connec(), "SELECT Numb FROM Loads").Rows.Cast<DataRow>().Single()["Numb"]);
         Assert.Equal(1, ((DataGridView)T.C(l, "Dgv")).Rows.Count);
         l.Close();
     }

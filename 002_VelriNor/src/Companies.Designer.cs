@@ -127,6 +127,7 @@ namespace VelriNor
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Manage Shippers/Receivers";
+            this.Load += new System.EventHandler(this.Companies_Load);
             ((System.ComponentModel.ISupportInitialize)(this.Dgv)).EndInit();
             this.ResumeLayout(false);
         }

@@ -24,6 +24,11 @@ namespace VelriNor
         {
             InitializeComponent();
             Boxes = new TextBox[] { TBCompName, TBAddress, TBCity, TBState, TBPCode, TBPhone1, TBPhone2, TBComments, TBDirections };
+        }
+
+        private void Companies_Load(object sender, EventArgs e)
+        {
+            // Under Mono the grid makes its columns again when the form is first shown, so the list is filled here.
             LoadUp();
         }
 

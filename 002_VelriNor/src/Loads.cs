@@ -414,6 +414,7 @@ namespace VelriNor
             // LIKE wildcards typed by the user cannot break the filter expression. Example:
             // "AB-12'" becomes "AB12".
             DtTable.DefaultView.RowFilter = By + " LIKE '" + Regex.Replace(TBSearchBox.Text, @"[^\w\ ]", "") + "%'";
+            string found = tbser.Text; // under Mono a cleared binding still refills tbser when the filter goes
             tbser.DataBindings.Clear();
 
             DtTable.DefaultView.RowFilter = "";
@@ -421,7 +422,7 @@ namespace VelriNor
             // Find returns -1 when nothing matched. That includes the case where the filter left
             // no rows and tbser kept stale text. The previous row is then kept and the box turns
             // red.
-            int index = DtTable.DefaultView.Find(tbser.Text);
+            int index = DtTable.DefaultView.Find(found);
             
             if (index < 0)
             {
@@ -621,6 +622,7 @@ namespace VelriNor
             cellFormat.Alignment = StringAlignment.Near;
             cellFormat.LineAlignment = StringAlignment.Center;
             cellFormat.Trimming = StringTrimming.EllipsisCharacter;
+            cellFormat.FormatFlags = StringFormatFlags.NoClip; // under Mono a clipped layout box hides all later text on the page
             e.Graphics.DrawString("Load#", Font, Brushes.Black, new RectangleF(20 + xR, 20 + xL, 100, 15), cellFormat);
             e.Graphics.DrawString("From:", Font, Brushes.Black, new RectangleF(120 + xR, 20 + xL, 200, 15), cellFormat);
             e.Graphics.DrawString("To:", Font, Brushes.Black, new RectangleF(320 + xR, 20 + xL, 200, 15), cellFormat);
