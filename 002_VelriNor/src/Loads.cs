@@ -51,10 +51,9 @@ namespace VelriNor
                 if (d.ShowDialog() == DialogResult.OK)
                 {
                     Comman = new OleDbCommand("SELECT [ID],[Numb],[LFrom],[LTo],[PickDate],[DelDate],[BookedBy],[AssigNumb],[Broker],[Status],[DeliveredD],[DeliveredT],[DeliveredB],[DeliveredC],[AssignedTo] FROM Loads WHERE [DateBooked] BETWEEN @UDateStart AND @UDateEnd ORDER BY ID", Connec);
-                    Comman.Parameters.AddWithValue("@UDateStart", Convert.ToDateTime(d.DTFrom.Text));
-                    Comman.Parameters.AddWithValue("@UDateEnd", Convert.ToDateTime(d.DTtO.Text));
-                    Text = "  Showing ALL Loads Range From: " + d.DTFrom.Text + "  To: " + d.DTtO.Text;
-                    DelInfo.Enabled = true;
+                    Comman.Parameters.AddWithValue("@UDateStart", d.DTFrom.Value.Date);
+                    Comman.Parameters.AddWithValue("@UDateEnd", d.DTtO.Value.Date);
+                    Text = "  Showing ALL Loads Range From: " + d.DTFrom.Value.ToShortDateString() + "  To: " + d.DTtO.Value.ToShortDateString();
                     TmrDelDisp.Start();
                 }
                 else
@@ -77,9 +76,9 @@ namespace VelriNor
                 if (d.ShowDialog() == DialogResult.OK)
                 {
                     Comman = new OleDbCommand("SELECT [ID],[Numb],[LFrom],[LTo],[PickDate],[DelDate],[BookedBy],[AssigNumb],[Broker],[Status],[DeliveredD],[DeliveredT],[DeliveredB],[DeliveredC],[AssignedTo] FROM Loads WHERE [Status] LIKE 'Delivered' AND [DeliveredD] BETWEEN @UDateStart AND @UDateEnd ORDER BY ID", Connec);
-                    Comman.Parameters.AddWithValue("@UDateStart", Convert.ToDateTime(d.DTFrom.Text));
-                    Comman.Parameters.AddWithValue("@UDateEnd", Convert.ToDateTime(d.DTtO.Text));
-                    Text = "  Showing Delivered Loads Range From: " + d.DTFrom.Text + "  To: " + d.DTtO.Text;
+                    Comman.Parameters.AddWithValue("@UDateStart", d.DTFrom.Value.Date);
+                    Comman.Parameters.AddWithValue("@UDateEnd", d.DTtO.Value.Date);
+                    Text = "  Showing Delivered Loads Range From: " + d.DTFrom.Value.ToShortDateString() + "  To: " + d.DTtO.Value.ToShortDateString();
                     DelInfo.Enabled = true;
                     TmrDelDisp.Start();
                 }
@@ -415,6 +414,7 @@ namespace VelriNor
             // LIKE wildcards typed by the user cannot break the filter expression. Example:
             // "AB-12'" becomes "AB12".
             DtTable.DefaultView.RowFilter = By + " LIKE '" + Regex.Replace(TBSearchBox.Text, @"[^\w\ ]", "") + "%'";
+            string found = tbser.Text; // under Mono a cleared binding still refills tbser when the filter goes
             tbser.DataBindings.Clear();
 
             DtTable.DefaultView.RowFilter = "";
@@ -422,7 +422,7 @@ namespace VelriNor
             // Find returns -1 when nothing matched. That includes the case where the filter left
             // no rows and tbser kept stale text. The previous row is then kept and the box turns
             // red.
-            int index = DtTable.DefaultView.Find(tbser.Text);
+            int index = DtTable.DefaultView.Find(found);
             
             if (index < 0)
             {
@@ -575,7 +575,7 @@ namespace VelriNor
             Ls.LdIDL = TBHid.Text;
             Ls.LoadUpL();
             Ls.ShowDialog();
-            if (DL == 1)
+            if (DL == 1 || DL == 2)
             {
                 return;
             }
@@ -622,6 +622,7 @@ namespace VelriNor
             cellFormat.Alignment = StringAlignment.Near;
             cellFormat.LineAlignment = StringAlignment.Center;
             cellFormat.Trimming = StringTrimming.EllipsisCharacter;
+            cellFormat.FormatFlags = StringFormatFlags.NoClip; // under Mono a clipped layout box hides all later text on the page
             e.Graphics.DrawString("Load#", Font, Brushes.Black, new RectangleF(20 + xR, 20 + xL, 100, 15), cellFormat);
             e.Graphics.DrawString("From:", Font, Brushes.Black, new RectangleF(120 + xR, 20 + xL, 200, 15), cellFormat);
             e.Graphics.DrawString("To:", Font, Brushes.Black, new RectangleF(320 + xR, 20 + xL, 200, 15), cellFormat);
