@@ -125,6 +125,8 @@ namespace VelriNor
                 // fills the field.
                 TBLName.Text = ".";
                 TBLName.Text = "";
+                // Mono lists a DataSet source as one item, so the combo lists the table and moves the fields with it.
+                CBDriverSelect.SelectedIndexChanged += (s, e) => BindingContext[ds, "dset"].Position = CBDriverSelect.SelectedIndex;
                 Connect = Dbf.Connec();
                LoadUp();
         }  
@@ -153,11 +155,11 @@ namespace VelriNor
             Comman.Parameters.AddWithValue("@DriverA", TBHid.Text.Trim());
             DatAdapt.SelectCommand = Comman;
             DatAdapt.Fill(ds, "dset");
-            TBSavAssUnit.DataSource = ds;
-            TBSavAssUnit.DisplayMember = "dset.UnitNo";
+            TBSavAssUnit.DataSource = ds.Tables["dset"];
+            TBSavAssUnit.DisplayMember = "UnitNo";
             // TBuId2 and the combo share one data source and position, so TBuId2 always holds the
             // ID of the unit row selected in the combo. The save code reads the unit ID from it.
-            TBuId2.DataBindings.Add("Text", ds, "dset.ID");
+            TBuId2.DataBindings.Add("Text", ds.Tables["dset"], "ID");
         } 
         void LdDrvrs()
         {
@@ -170,8 +172,8 @@ namespace VelriNor
             CommanQ = new OleDbCommand("SELECT * FROM Drivers ORDER BY ID", Dbf.Connec());
             DatAdaptQ.SelectCommand = CommanQ;
             DatAdaptQ.Fill(ds, "dset");
-            CBDriverSelect.DataSource = ds;
-            CBDriverSelect.DisplayMember = "dset.FullNam";
+            CBDriverSelect.DataSource = ds.Tables["dset"];
+            CBDriverSelect.DisplayMember = "FullNam";
             // With no drivers, any text left in the combo is cleared so it does not name a driver
             // that is gone.
             if (CBDriverSelect.Items.Count < 1)

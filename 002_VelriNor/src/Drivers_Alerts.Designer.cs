@@ -113,6 +113,7 @@ namespace VelriNor
             this.TBDtePicker.Name = "TBDtePicker";
             this.TBDtePicker.Size = new System.Drawing.Size(200, 20);
             this.TBDtePicker.TabIndex = 2;
+            this.TBDtePicker.Visible = false;
             // 
             // label6
             // 
@@ -369,7 +370,7 @@ namespace VelriNor
             dataGridViewCellStyle2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dgv.RowsDefaultCellStyle = dataGridViewCellStyle2;
             this.dgv.RowTemplate.DefaultCellStyle.SelectionBackColor = System.Drawing.Color.Thistle;
-            this.dgv.RowTemplate.Height = 16;
+            this.dgv.RowTemplate.Height = 20;
             this.dgv.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.dgv.Size = new System.Drawing.Size(272, 173);
             this.dgv.TabIndex = 0;

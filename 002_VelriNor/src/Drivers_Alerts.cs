@@ -38,6 +38,8 @@ namespace VelriNor
         public Drivers_Alerts()
         {
             InitializeComponent();
+            // Mono rebuilds a bound grid's columns when its handle is made, hiding them all again.
+            IntPtr Hdl = dgv.Handle;
             Connect = Dbf.Connec();
             Unbind();
         }
@@ -162,7 +164,7 @@ namespace VelriNor
         private void clearTb()//.........................................................................cleartb
         {
             TBAlertLbl.Clear(); TBDays.Clear(); TBDtPik.Clear();
-            TBDtePicker.Text = DateTime.Now.ToString();
+            TBDtePicker.Value = DateTime.Now;
             TBNotes.Clear();
         }
 
@@ -451,15 +453,15 @@ namespace VelriNor
               " Remresolved=@Remresolved, RemresolvedNote=@RemresolvedNote WHERE ID=@ID";
                     Commak.CommandType = CommandType.Text;
 
-                    // The date picker text is appended to the label so resolved entries with the
+                    // The reminder's own date is appended to the label so resolved entries with the
                     // same label can be told apart in the list.
-                    Commak.Parameters.AddWithValue("@RemNam", TBAlertLbl.Text +", "+ TBDtePicker.Text);// date should make it unique
+                    Commak.Parameters.AddWithValue("@RemNam", TBAlertLbl.Text +", "+ TBDtPik.Text);// date should make it unique
                     Commak.Parameters.AddWithValue("@RemDat", "");
                     Commak.Parameters.AddWithValue("@RemDays", "");
                     Commak.Parameters.AddWithValue("@RemNotes", "");
                     Commak.Parameters.AddWithValue("@Remresolved", "Y");
                     Commak.Parameters.AddWithValue("@RemresolvedNote",
-                        "Reminder Resolved on: " + Frm.TBDte.Text + Environment.NewLine + Environment.NewLine +
+                        "Reminder Resolved on: " + Frm.TBDte.Value.ToShortDateString() + Environment.NewLine + Environment.NewLine +
                          TBAlertLbl.Text + Environment.NewLine + Environment.NewLine + TBNotes.Text
                          + Environment.NewLine + Environment.NewLine +   
                         "Confirmation Comments:" + Environment.NewLine + Frm.TbComment.Text);
@@ -592,6 +594,8 @@ namespace VelriNor
                     }
                     catch (Exception) { }//......
                 }
+            // Mono does not repaint a cell when its style changes.
+            dgv.Invalidate();
         }
     }
 }

@@ -107,7 +107,7 @@ namespace VelriNor
             this.Dgv.Name = "Dgv";
             this.Dgv.ReadOnly = true;
             this.Dgv.RowHeadersVisible = false;
-            this.Dgv.RowTemplate.Height = 16;
+            this.Dgv.RowTemplate.Height = 20;
             this.Dgv.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.Dgv.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.Dgv.Size = new System.Drawing.Size(700, 245);

@@ -19,6 +19,8 @@ namespace VelriNor
         public RemAlertsWindow()
         {
             InitializeComponent();
+            // Mono rebuilds a bound grid's columns when its handle is made, hiding them all again.
+            IntPtr Hdl = Dgv.Handle;
             Connect = Dbf.Connec();
 
             // The columns are created before binding so the grid generates them in this order;
@@ -39,6 +41,7 @@ namespace VelriNor
         {
             Drivers_Alerts d = new Drivers_Alerts();
             d.did = TbHid.Text;
+            d.typ = ds.Tables["ds"].Select("DID='" + TbHid.Text + "'")[0]["RemType"].ToString();
             d.LodUp();
             d.LbLR.Text = TbHidNam.Text;
             d.ShowDialog();
@@ -49,6 +52,7 @@ namespace VelriNor
         {
             Drivers_Alerts d = new Drivers_Alerts();
             d.did = TbHid.Text;
+            d.typ = ds.Tables["ds"].Select("DID='" + TbHid.Text + "'")[0]["RemType"].ToString();
             d.LodUp();
             d.LbLR.Text = TbHidNam.Text;
             d.ShowDialog();
@@ -260,6 +264,8 @@ namespace VelriNor
                 {}
                 i++;
             }
+            // Mono does not repaint a cell when its style changes.
+            Dgv.Invalidate();
         }
  
     }
