@@ -1921,9 +1921,9 @@ namespace VelriNor
             this.CBAct.TabIndex = 0;
             this.CBAct.TabStop = false;
             this.CBAct.SelectedIndexChanged += new System.EventHandler(this.CBAct_SelectedIndexChanged);
-            this.CBAct.TextChanged += new System.EventHandler(this.CBAct_TextChanged);
+            this.CBAct.SelectedIndexChanged += new System.EventHandler(this.CBAct_TextChanged);
             this.CBAct.Leave += new System.EventHandler(this.CBAct_Leave);
-            this.CBAct.MouseClick += new System.Windows.Forms.MouseEventHandler(this.CBAct_MouseClick);
+            this.CBAct.MouseDown += new System.Windows.Forms.MouseEventHandler(this.CBAct_MouseClick);
             // 
             // label15
             // 
