@@ -101,29 +101,32 @@ public class DriversTests
     }
 
     [Fact]
-    public void EditMovesTheDriverToAnotherUnitAndDeleteFreesItAndDropsTheReminders()
+    public void EditMovesTheChosenDriverToAnotherUnitAndDeleteFreesItAndDropsTheReminders()
     {
         T.NewData();
-        D.Unit("U-1", "1", "Smith John");
+        D.Unit("U-1", "2", "Smith John");
         D.Unit("U-2", "Available", "");
+        D.Driver("Lee", "Anna", "Available", "");
         D.Driver("Smith", "John", "1", "U-1");
-        D.Reminder("D1", "D", "License Expires", DateTime.Today.AddDays(40), "14");
+        D.Reminder("D2", "D", "License Expires", DateTime.Today.AddDays(40), "14");
         Drivers d = new Drivers();
         d.Show();
+        ((ComboBox)T.C(d, "CBDriverSelect")).SelectedIndex = 1;
+        Assert.Equal("Smith", T.C(d, "TBLName").Text);
         T.Call(d, "EditButt_Click");
         ComboBox units = (ComboBox)T.C(d, "TBSavAssUnit");
         units.SelectedIndex = units.FindStringExact("U-2");
         T.C(d, "TBCity").Text = "Tulsa";
         T.Call(d, "EditButt_Click");
 
-        Assert.Equal("Tulsa", D.V("SELECT City FROM Drivers"));
-        Assert.Equal("2", D.V("SELECT AssUid FROM Drivers"));
+        Assert.Equal("Tulsa", D.V("SELECT City FROM Drivers WHERE ID=2"));
+        Assert.Equal("2", D.V("SELECT AssUid FROM Drivers WHERE ID=2"));
         Assert.Equal("Available", D.V("SELECT DriverID FROM Units WHERE UnitNo='U-1'"));
-        Assert.Equal("1", D.V("SELECT DriverID FROM Units WHERE UnitNo='U-2'"));
+        Assert.Equal("2", D.V("SELECT DriverID FROM Units WHERE UnitNo='U-2'"));
 
         T.Answer(DialogResult.Yes);
         T.Call(d, "DeleteButt_Click");
-        Assert.Equal(0, D.Q("SELECT * FROM Drivers").Rows.Count);
+        Assert.Equal("Lee", D.V("SELECT group_concat(LName) FROM Drivers"));
         Assert.Equal(0, D.Q("SELECT * FROM Remind").Rows.Count);
         Assert.Equal(2, D.Q("SELECT * FROM Units WHERE DriverID='Available' AND Driver=''").Rows.Count);
     }
