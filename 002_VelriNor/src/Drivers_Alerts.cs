@@ -38,7 +38,7 @@ namespace VelriNor
         public Drivers_Alerts()
         {
             InitializeComponent();
-            // Mono rebuilds a bound grid's columns when its handle is made, hiding them all again.
+            // Mono rebuilds a bound grid's columns (all shown) when its handle is made, so it is made first.
             IntPtr Hdl = dgv.Handle;
             Connect = Dbf.Connec();
             Unbind();

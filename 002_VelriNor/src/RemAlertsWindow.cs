@@ -19,7 +19,7 @@ namespace VelriNor
         public RemAlertsWindow()
         {
             InitializeComponent();
-            // Mono rebuilds a bound grid's columns when its handle is made, hiding them all again.
+            // Mono rebuilds a bound grid's columns (all shown) when its handle is made, so it is made first.
             IntPtr Hdl = Dgv.Handle;
             Connect = Dbf.Connec();
 
