@@ -46,7 +46,7 @@ namespace VelriNor
             DtCm = (CurrencyManager)BindingContext[DtTable];
             try { DtCm.Position = Pos; }
             catch { }
-            BTEdit.Enabled = PnlList.Enabled = DtTable.Rows.Count > 0;
+            BTEdit.Enabled = BTReminders.Enabled = BTDelete.Enabled = DtTable.Rows.Count > 0;
         }
 
         /// <summary>

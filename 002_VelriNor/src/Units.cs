@@ -49,7 +49,7 @@ namespace VelriNor
             DtCm = (CurrencyManager)BindingContext[DtTable];
             try { DtCm.Position = Pos; }
             catch { }
-            BTEdit.Enabled = PnlList.Enabled = DtTable.Rows.Count > 0;
+            BTEdit.Enabled = BTFree.Enabled = BTReminders.Enabled = BTDelete.Enabled = DtTable.Rows.Count > 0;
         }
 
         /// <summary>
