@@ -351,7 +351,7 @@ namespace VelriNor {
         private void AddDeductions_FormClosing(object sender, FormClosingEventArgs e) {
             // Ext is 0 for the X button and for Cancel, so the user is asked before any collected
             // rows are thrown away. Ext is reset to 0 after a confirmed close.
-            if(Ext == 0) { //close with the X but not close and add to pay table button
+            if(Ext == 0 && DialogResult != DialogResult.OK) { //close with the X but not close and add to pay table button
                 if (DgvMainT.Rows.Count < 1) {
                     //do nothing
                 } else {

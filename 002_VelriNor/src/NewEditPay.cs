@@ -338,7 +338,7 @@ namespace VelriNor
                     DatAdaptEdit.Fill(DtTableEdit);
                     try
                     {
-                        DgvNewPay.Rows[DgvNewPay.Rows.Count].Selected = true;
+                        DgvNewPay.Rows[DgvNewPay.Rows.Count - 1].Selected = true;
                     }
                     catch (Exception) { }
 
@@ -470,7 +470,7 @@ namespace VelriNor
                     DatAdaptEdit.Fill(DtTableEdit);
                     try
                     {
-                        DgvNewPay.Rows[DgvNewPay.Rows.Count].Selected = true;
+                        DgvNewPay.Rows[DgvNewPay.Rows.Count - 1].Selected = true;
                     }
                     catch (Exception) { }
 
@@ -610,7 +610,7 @@ namespace VelriNor
                     DatAdaptEdit.Fill(DtTableEdit);
                     try
                     {
-                        DgvNewPay.Rows[DgvNewPay.Rows.Count].Selected = true;
+                        DgvNewPay.Rows[DgvNewPay.Rows.Count - 1].Selected = true;
                     }
                     catch (Exception) { }
 

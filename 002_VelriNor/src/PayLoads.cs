@@ -285,7 +285,7 @@ namespace VelriNor
         /// </summary>
         private void PayLoads_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (Ext == 0)
+            if (Ext == 0 && DialogResult != DialogResult.OK)
             {
                 if (DgvPayLods.Rows.Count < 1)
                 {

@@ -1,0 +1,227 @@
+using System;
+using System.Data;
+using System.Data.OleDb;
+using System.Windows.Forms;
+
+namespace VelriNor
+{
+    /// <summary>
+    /// The payroll window: a driver's pays (DPays), new and edit pay (NewEditPay), print the pay
+    /// stub (PrintPayClass), the driver's cash and fuel advances (AddAdvance) and mark a pay paid.
+    /// </summary>
+    public partial class PayrollItem : Form
+    {
+        DBF Dbf = new DBF();
+        OleDbCommand CommDrv = new OleDbCommand();
+        OleDbDataAdapter DatAdaptDrv = new OleDbDataAdapter();
+        DataTable DtDrv = new DataTable();
+        OleDbCommand CommPays = new OleDbCommand();
+        OleDbDataAdapter DatAdaptPays = new OleDbDataAdapter();
+        DataTable DtPays = new DataTable();
+        CurrencyManager CmPays;
+        PrintPayClass PPC;
+
+        public PayrollItem()
+        {
+            InitializeComponent();
+            CommDrv = new OleDbCommand("SELECT [ID],[FName],[LName],[AssUid] FROM Drivers ORDER BY LName, FName", Dbf.Connec());
+            DatAdaptDrv.SelectCommand = CommDrv;
+            DatAdaptDrv.Fill(DtDrv);
+            DtDrv.Columns.Add("DNam", typeof(string), "IsNull(LName,'') + ' ' + IsNull(FName,'')");
+            CBDriver.DisplayMember = "DNam";
+            CBDriver.ValueMember = "ID";
+            CBDriver.DataSource = DtDrv;
+            LoadPays();
+            CBDriver.SelectedIndexChanged += new EventHandler(CBDriver_SelectedIndexChanged);
+        }
+
+        private string DrvID()
+        {
+            return CBDriver.SelectedIndex < 0 ? "" : CBDriver.SelectedValue.ToString();
+        }
+
+        /// <summary>
+        /// Lists the pays of the chosen driver, newest first.
+        /// </summary>
+        private void LoadPays()
+        {
+            DtPays.Clear();
+            CommPays = new OleDbCommand("SELECT * FROM DPays WHERE Did=? ORDER BY ID DESC", Dbf.ConPay());
+            CommPays.Parameters.AddWithValue("@Did", DrvID());
+            DatAdaptPays.SelectCommand = CommPays;
+            DatAdaptPays.Fill(DtPays);
+            DgvPays.DataSource = DtPays;
+            foreach (string c in new string[] { "ID", "Did", "FuelAd", "CashAd", "Comm", "DNam", "SpareOne", "SpareTwo", "SpareThree", "SpareFour" })
+            {
+                DgvPays.Columns[c].Visible = false;
+            }
+            DgvPays.Columns["PayNo"].HeaderText = "Pay#";
+            DgvPays.Columns["DTFrom"].HeaderText = "From";
+            DgvPays.Columns["DTTo"].HeaderText = "To";
+            DgvPays.Columns["Gross"].HeaderText = "Gross$";
+            DgvPays.Columns["Deducts"].HeaderText = "Deductions$";
+            DgvPays.Columns["Amnt"].HeaderText = "Net$";
+            DgvPays.Columns["Sttus"].HeaderText = "Status";
+            DgvPays.Columns["DtePaid"].HeaderText = "Date Paid";
+            DgvPays.Columns["Gross"].DisplayIndex = 3;
+            DgvPays.Columns["Deducts"].DisplayIndex = 4;
+            DgvPays.Columns["Amnt"].DisplayIndex = 5;
+            CmPays = (CurrencyManager)BindingContext[DtPays];
+        }
+
+        private DataRowView Pay()
+        {
+            return DgvPays.Rows.Count < 1 ? null : (DataRowView)CmPays.Current;
+        }
+
+        private void CBDriver_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            LoadPays();
+        }
+
+        private void BTNew_Click(object sender, EventArgs e)
+        {
+            if (CBDriver.SelectedIndex < 0)
+            {
+                return;
+            }
+            NewEditPay NP = new NewEditPay();
+            NP.TBHidID = DrvID();
+            NP.TBTopLine = CBDriver.Text;
+            NP.SetNewP();
+            NP.CretNewTbl();
+            int last;
+            if (int.TryParse(PaySett.Default.NxtPay.Trim(), out last))
+            {
+                NP.TBPayNo.Text = (last + 1).ToString().PadLeft(PaySett.Default.NxtPay.Trim().Length, '0');
+            }
+            NP.CBStats.SelectedIndex = 0;
+            NP.ShowDialog(this);
+            LoadPays();
+        }
+
+        private void BTEdit_Click(object sender, EventArgs e)
+        {
+            DataRowView r = Pay();
+            if (r == null)
+            {
+                return;
+            }
+            NewEditPay EP = new NewEditPay();
+            EP.TBHidID = DrvID();
+            // The dates go to the pickers' Text, so they are given in the pickers' own (long) format.
+            EP.EditPay(r["PayNo"].ToString(), Convert.ToDateTime(r["DTFrom"].ToString()).ToLongDateString(), Convert.ToDateTime(r["DTTo"].ToString()).ToLongDateString(), r["Sttus"].ToString(), r["Comm"].ToString());
+            EP.ShowDialog(this);
+            LoadPays();
+        }
+
+        /// <summary>
+        /// Prints the current pay with the year-to-date sums of this driver's pays that end this year.
+        /// </summary>
+        private void BTPrint_Click(object sender, EventArgs e)
+        {
+            DataRowView r = Pay();
+            if (r == null)
+            {
+                return;
+            }
+            PPC = new PrintPayClass();
+            PPC.Gtdata(r["PayNo"].ToString());
+            double G = 0, F = 0, C = 0, D = 0, N = 0;
+            foreach (DataRow p in DtPays.Rows)
+            {
+                if (Convert.ToDateTime(p["DTTo"].ToString()).Year == DateTime.Today.Year)
+                {
+                    G += Convert.ToDouble(p["Gross"].ToString());
+                    F += Convert.ToDouble(p["FuelAd"].ToString());
+                    C += Convert.ToDouble(p["CashAd"].ToString());
+                    D += Convert.ToDouble(p["Deducts"].ToString());
+                    N += Convert.ToDouble(p["Amnt"].ToString());
+                }
+            }
+            PPC.YGros = G.ToString("0.00");
+            PPC.YFuel = F.ToString("0.00");
+            PPC.YCash = C.ToString("0.00");
+            PPC.YtotDed = D.ToString("0.00");
+            PPC.YNet = N.ToString("0.00");
+            PPC.PrntPay();
+        }
+
+        private void BTAdvances_Click(object sender, EventArgs e)
+        {
+            if (CBDriver.SelectedIndex < 0)
+            {
+                return;
+            }
+            AddAdvance AA = new AddAdvance();
+            AA.Diddd = DrvID();
+            AA.Uiddd = ((DataRowView)CBDriver.SelectedItem)["AssUid"].ToString();
+            AA.loadupad();
+            AA.ShowDialog(this);
+        }
+
+        /// <summary>
+        /// Sets the pay Paid (today) and flags its loads ("L" lines) and advances ("C"/"F" lines)
+        /// with the pay number, so they are no longer offered as unpaid ('UnP').
+        /// </summary>
+        private void BTPaid_Click(object sender, EventArgs e)
+        {
+            DataRowView r = Pay();
+            if (r == null)
+            {
+                return;
+            }
+            string PayNo = r["PayNo"].ToString();
+            if (MessageBox.Show("Mark Pay# " + PayNo + " as Paid?", "Mark Paid", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
+            {
+                return;
+            }
+            OleDbConnection ConPay = Dbf.ConPay();
+            OleDbCommand CommPaid = new OleDbCommand("UPDATE DPays SET Sttus=?, DtePaid=? WHERE PayNo=?", ConPay);
+            CommPaid.Parameters.AddWithValue("@Sttus", "Paid");
+            CommPaid.Parameters.AddWithValue("@DtePaid", DateTime.Today.ToShortDateString());
+            CommPaid.Parameters.AddWithValue("@PayNo", PayNo);
+            ConPay.Open();
+            CommPaid.ExecuteNonQuery();
+            ConPay.Close();
+
+            DataTable DtLids = new DataTable();
+            OleDbDataAdapter DatAdaptLids = new OleDbDataAdapter();
+            DatAdaptLids.SelectCommand = new OleDbCommand("SELECT [LID] FROM DPaysData WHERE PayId=?", ConPay);
+            DatAdaptLids.SelectCommand.Parameters.AddWithValue("@PayId", PayNo);
+            DatAdaptLids.Fill(DtLids);
+            foreach (DataRow l in DtLids.Rows)
+            {
+                string lid = l["LID"].ToString().Trim();
+                if (lid.StartsWith("L"))
+                {
+                    Flag(Dbf.Connec(), "UPDATE Loads SET PaidToDrvrID=? WHERE ID=?", PayNo, lid);
+                }
+                if (lid.StartsWith("C"))
+                {
+                    Flag(Dbf.ConDed(), "UPDATE CashAd SET Paied=? WHERE ID=?", PayNo, lid);
+                }
+                if (lid.StartsWith("F"))
+                {
+                    Flag(Dbf.ConDed(), "UPDATE FuelAd SET Paied=? WHERE ID=?", PayNo, lid);
+                }
+            }
+            LoadPays();
+        }
+
+        private void Flag(OleDbConnection con, string sql, string PayNo, string lid)
+        {
+            OleDbCommand CommFlag = new OleDbCommand(sql, con);
+            CommFlag.Parameters.AddWithValue("@Paid", PayNo);
+            CommFlag.Parameters.AddWithValue("@ID", lid.Substring(1));
+            con.Open();
+            CommFlag.ExecuteNonQuery();
+            con.Close();
+        }
+
+        private void BTClose_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}
