@@ -107,7 +107,7 @@ namespace VelriNor
             dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.DgvNewPay.RowHeadersDefaultCellStyle = dataGridViewCellStyle3;
             this.DgvNewPay.RowHeadersVisible = false;
-            this.DgvNewPay.RowTemplate.Height = 16;
+            this.DgvNewPay.RowTemplate.Height = 18;
             this.DgvNewPay.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.DgvNewPay.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.DgvNewPay.Size = new System.Drawing.Size(749, 272);

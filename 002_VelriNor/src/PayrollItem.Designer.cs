@@ -33,6 +33,7 @@ namespace VelriNor
             this.CBDriver.Location = new System.Drawing.Point(60, 10);
             this.CBDriver.Size = new System.Drawing.Size(250, 21);
             this.CBDriver.TabIndex = 0;
+            this.CBDriver.SelectedIndexChanged += new System.EventHandler(this.CBDriver_SelectedIndexChanged);
             this.DgvPays.AllowUserToAddRows = false;
             this.DgvPays.AllowUserToDeleteRows = false;
             this.DgvPays.BackgroundColor = System.Drawing.Color.White;
@@ -80,6 +81,7 @@ namespace VelriNor
             this.Name = "PayrollItem";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Payroll";
+            this.Load += new System.EventHandler(this.PayrollItem_Load);
             ((System.ComponentModel.ISupportInitialize)(this.DgvPays)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -31,8 +31,15 @@ namespace VelriNor
             CBDriver.DisplayMember = "DNam";
             CBDriver.ValueMember = "ID";
             CBDriver.DataSource = DtDrv;
+        }
+
+        /// <summary>
+        /// The list is first loaded here: grid columns set up in the constructor would be made
+        /// again when the form gets its handle.
+        /// </summary>
+        private void PayrollItem_Load(object sender, EventArgs e)
+        {
             LoadPays();
-            CBDriver.SelectedIndexChanged += new EventHandler(CBDriver_SelectedIndexChanged);
         }
 
         private string DrvID()
@@ -46,12 +53,16 @@ namespace VelriNor
         private void LoadPays()
         {
             DtPays.Clear();
-            CommPays = new OleDbCommand("SELECT * FROM DPays WHERE Did=? ORDER BY ID DESC", Dbf.ConPay());
+            CommPays = new OleDbCommand("SELECT [ID],[PayNo],[DTFrom],[DTTo],[Gross],[Deducts],[Amnt],[Sttus],[DtePaid],[FuelAd],[CashAd],[Comm] FROM DPays WHERE Did=? ORDER BY ID DESC", Dbf.ConPay());
             CommPays.Parameters.AddWithValue("@Did", DrvID());
             DatAdaptPays.SelectCommand = CommPays;
             DatAdaptPays.Fill(DtPays);
             DgvPays.DataSource = DtPays;
-            foreach (string c in new string[] { "ID", "Did", "FuelAd", "CashAd", "Comm", "DNam", "SpareOne", "SpareTwo", "SpareThree", "SpareFour" })
+            foreach (DataGridViewColumn c in DgvPays.Columns)
+            {
+                c.Width = 85;
+            }
+            foreach (string c in new string[] { "ID", "FuelAd", "CashAd", "Comm" })
             {
                 DgvPays.Columns[c].Visible = false;
             }
@@ -63,9 +74,6 @@ namespace VelriNor
             DgvPays.Columns["Amnt"].HeaderText = "Net$";
             DgvPays.Columns["Sttus"].HeaderText = "Status";
             DgvPays.Columns["DtePaid"].HeaderText = "Date Paid";
-            DgvPays.Columns["Gross"].DisplayIndex = 3;
-            DgvPays.Columns["Deducts"].DisplayIndex = 4;
-            DgvPays.Columns["Amnt"].DisplayIndex = 5;
             CmPays = (CurrencyManager)BindingContext[DtPays];
         }
 
