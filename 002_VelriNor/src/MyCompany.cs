@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.Data;
 using System.Data.OleDb;
 using System.Media;
@@ -65,8 +64,6 @@ namespace VelriNor
             Commak.ExecuteNonQuery();
             Connect.Close();
             dFoltvt.Default.CompName = TBCNam.Text;
-            // Mono saves a setting still at its default as empty (colours, TTip, InDte), so each is set first.
-            foreach (SettingsProperty p in dFoltvt.Default.Properties) dFoltvt.Default[p.Name] = dFoltvt.Default[p.Name];
             dFoltvt.Default.Save();
             LoadUp();
             LBLStat.Text = "Saved.";
