@@ -70,7 +70,7 @@ namespace VelriNor
                 // Edit mode expects the Invoicing row for InVID to exist, since Rows[0] is read
                 // straight away.
                 DatAdaptI.Fill(DtTableI); TBBrokName.Text = vb.GetBNam(DtTableI.Rows[0]["BrokID"].ToString()); TBPo.Text = DtTableI.Rows[0]["InvPO"].ToString();
-                TBInvDte.Text = DtTableI.Rows[0]["InvDate"].ToString(); TBDteDue.Text = DtTableI.Rows[0]["InvDue"].ToString(); TBStatus.Text = DtTableI.Rows[0]["PendPaid"].ToString();
+                TBInvDte.Value = Convert.ToDateTime(DtTableI.Rows[0]["InvDate"]); TBDteDue.Value = Convert.ToDateTime(DtTableI.Rows[0]["InvDue"]); TBStatus.Text = DtTableI.Rows[0]["PendPaid"].ToString();
                 TBAddBroID.Text = DtTableI.Rows[0]["BrokID"].ToString(); TBComm.Text = DtTableI.Rows[0]["InvComm"].ToString();
                 Comman = new OleDbCommand("SELECT * FROM InvData WHERE InvNo LIKE @InvNo ORDER BY ID", connec); Comman.Parameters.AddWithValue("@InvNo", InvNo);
                 // In edit mode the columns come from InvData itself, including ID, which is
@@ -99,7 +99,7 @@ namespace VelriNor
         /// remove.
         /// </summary>
         private void Amnt()
-        { am = 0; for (int i = 0; i < Dgv.Rows.Count; ++i) { if (Dgv["ItemPrice", i].ToString().Trim() != "") {
+        { am = 0; for (int i = 0; i < Dgv.Rows.Count; ++i) { if (Dgv["ItemPrice", i].Value.ToString().Trim() != "") {
                     // Every character except digits and the dot is stripped before parsing, e.g.
                     // "$1,250.50" gives 1250.50. The total is always shown with two decimals.
                     am += Convert.ToDouble(Regex.Replace(Dgv["ItemPrice", i].Value.ToString(), @"[^.0-9]", "")); } } TBTotInvAmt.Text = am.ToString("0.00"); }

@@ -39,9 +39,9 @@ namespace VelriNor
         private void tabimgs()
         {
             ImageList tabimglist = new ImageList();
-            tabimglist.Images.Add(Image.FromFile(Application.StartupPath + @"\Rsource\Cst.tbb"));
-            tabimglist.Images.Add(Image.FromFile(Application.StartupPath + @"\Rsource\Inv.tbb"));
-            tabimglist.Images.Add(Image.FromFile(Application.StartupPath + @"\Rsource\Sstt.tbb"));
+            tabimglist.Images.Add(Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "Rsource", "Cst.tbb")));
+            tabimglist.Images.Add(Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "Rsource", "Inv.tbb")));
+            tabimglist.Images.Add(Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "Rsource", "Sstt.tbb")));
             
             Billing.ImageList = tabimglist;
             TabBrokers.ImageIndex = 0;
@@ -254,13 +254,13 @@ namespace VelriNor
             DtTable.DefaultView.RowFilter = "BName LIKE '" + System.Text.RegularExpressions.Regex.Replace(TBBroSearch.Text, @"[^\w\ ]", "") + "%'";
             // The binding is dropped while the filter is still applied, so tbser keeps the matched
             // name after the filter is cleared on the next line.
-            tbser.DataBindings.Clear();
+            tbser.DataBindings.Clear(); string fnd = DtTable.DefaultView.Count > 0 ? tbser.Text : "";
             DtTable.DefaultView.RowFilter = "";
             DtTable.DefaultView.Sort = "BName";
             // Find needs the view sorted on BName, so the sort is set again right after the filter
             // is removed. A result below zero means nothing matched, and tbser kept the text of an
             // unfiltered row.
-            int indexx=DtTable.DefaultView.Find(tbser.Text);
+            int indexx=DtTable.DefaultView.Find(fnd);
             if (indexx < 0)
             {
                 TBBroSearch.ForeColor = System.Drawing.Color.Red;

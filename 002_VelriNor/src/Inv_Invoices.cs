@@ -404,7 +404,7 @@ namespace VelriNor
         {
             if (RBRange.Checked)
             {
-                DgvInv.DataSource = "";
+                DgvInv.DataSource = null;
                 gp3.Enabled = true;
                 TBFindInv.Clear();
                 // Defaults the range to the past year up to today. The grid stays empty until Show
@@ -452,11 +452,11 @@ namespace VelriNor
                     // the RowFilter expression.
                     string csearch = Regex.Replace(TBFindInv.Text, @"[^\w\ ]", "");
                     DtTableInv.DefaultView.RowFilter = "InvNum LIKE '" + csearch + "%'";
-                    tbser2.DataBindings.Clear();
+                    tbser2.DataBindings.Clear(); string fnd = DtTableInv.DefaultView.Count > 0 ? tbser2.Text : "";
                     DtTableInv.DefaultView.RowFilter ="";
 
                         DtTableInv.DefaultView.Sort = "InvNum";
-                        int e2 = DtTableInv.DefaultView.Find(tbser2.Text);
+                        int e2 = DtTableInv.DefaultView.Find(fnd);
                         if (e2 < 0)
                         { TBFindInv.ForeColor = System.Drawing.Color.Red;
                         DtCmInv.Position = e1;
@@ -473,11 +473,11 @@ namespace VelriNor
                         tbser2.DataBindings.Clear();
                         tbser2.DataBindings.Add("Text", DtFilt, "InvNum");
                         DtFilt.DefaultView.RowFilter = "InvNum LIKE '" + csearch + "%'";
-                        tbser2.DataBindings.Clear();
+                        tbser2.DataBindings.Clear(); string fnd = DtFilt.DefaultView.Count > 0 ? tbser2.Text : "";
                         DtFilt.DefaultView.RowFilter = "";
                         DtFilt.DefaultView.Sort = "InvNum";
 
-                        int e2 = DtFilt.DefaultView.Find(tbser2.Text);
+                        int e2 = DtFilt.DefaultView.Find(fnd);
                         if (e2 < 0)
                         {
                             TBFindInv.ForeColor = System.Drawing.Color.Red;

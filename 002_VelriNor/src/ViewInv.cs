@@ -28,6 +28,8 @@ namespace VelriNor
         OleDbCommand CommanB = new OleDbCommand();
         OleDbDataAdapter DatAdaptB = new OleDbDataAdapter();
         DataTable DtTableB = new DataTable();
+        // The item the next printed page starts at; back to 0 when the last page is done.
+        int nxtItm = 0;
 
         public ViewInv(string InvNum, string Broid)
         {
@@ -165,7 +167,7 @@ namespace VelriNor
                 // Loading the file throws when the setting names a missing or unreadable file, and
                 // the catch then prints the company name instead. The logo is always stretched to
                 // 400 x 50 regardless of its own shape.
-                System.Drawing.Image imgLogo = System.Drawing.Image.FromFile(Application.StartupPath + "\\" + InvSettings.Default.InvLogo);
+                System.Drawing.Image imgLogo = System.Drawing.Image.FromFile(System.IO.Path.Combine(Application.StartupPath, InvSettings.Default.InvLogo));
                 System.Drawing.Image smallLogo = new Bitmap(imgLogo, 400, 50);
                 // itmX3Adj is 0, so the logo's top-left corner is (200, 40) before the offsets.
                 System.Drawing.Point ulCorner = new System.Drawing.Point(200 + ofX - itmX3Adj, 40 + ofY);
@@ -293,14 +295,15 @@ namespace VelriNor
 
 
             // If the running row position passes the margin height, the method sets HasMorePages
-            // and returns, so the next page is drawn from the top again with the whole header and
-            // the same rows; only lists short enough to fit before that check print as intended.
-            for (int i = 0; i < Dgv.Rows.Count; i++)
+            // and returns, and the next page is drawn with the whole header from the first item
+            // not yet printed.
+            for (int i = nxtItm; i < Dgv.Rows.Count; i++)
             {
                 if (_ey > e.MarginBounds.Height)
                 {
                     _ey = 10;
                     _ex = 10;
+                    nxtItm = i;
                     e.HasMorePages = true;
                     return;
                 }
@@ -322,6 +325,7 @@ namespace VelriNor
                 _ex += Dgv.Columns[0].Width;
 
             }
+            nxtItm = 0;
 
             e.Graphics.DrawString("Comments:", this.Font, Brushes.Black, new RectangleF(35 + ofX, 905 + ofY + bottomAdj, 100, 20));
             e.Graphics.DrawRectangle(Pens.Black, 35 + ofX, 920 + ofY + bottomAdj, 280 - ofset, 110);
