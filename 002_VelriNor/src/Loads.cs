@@ -414,7 +414,7 @@ namespace VelriNor
             // LIKE wildcards typed by the user cannot break the filter expression. Example:
             // "AB-12'" becomes "AB12".
             DtTable.DefaultView.RowFilter = By + " LIKE '" + Regex.Replace(TBSearchBox.Text, @"[^\w\ ]", "") + "%'";
-            string found = tbser.Text; // under Mono a cleared binding still refills tbser when the filter goes
+            string found = DtTable.DefaultView.Count > 0 ? tbser.Text : ""; // under Mono the binding keeps its text when the filter goes or leaves no row
             tbser.DataBindings.Clear();
 
             DtTable.DefaultView.RowFilter = "";

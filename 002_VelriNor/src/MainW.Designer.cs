@@ -773,7 +773,7 @@ namespace VelriNor
             this.CBLoads.Name = "CBLoads";
             this.CBLoads.Size = new System.Drawing.Size(108, 21);
             this.CBLoads.TabIndex = 64;
-            this.CBLoads.TextChanged += new System.EventHandler(this.CBLoads_TextChanged);
+            this.CBLoads.SelectedIndexChanged += new System.EventHandler(this.CBLoads_TextChanged);
             // 
             // LoadsPanel
             // 
@@ -1152,7 +1152,7 @@ namespace VelriNor
             this.CBUnitsLookup.Name = "CBUnitsLookup";
             this.CBUnitsLookup.Size = new System.Drawing.Size(70, 21);
             this.CBUnitsLookup.TabIndex = 65;
-            this.CBUnitsLookup.TextChanged += new System.EventHandler(this.CBUnitsLookup_TextChanged);
+            this.CBUnitsLookup.SelectedIndexChanged += new System.EventHandler(this.CBUnitsLookup_TextChanged);
             // 
             // label7
             // 

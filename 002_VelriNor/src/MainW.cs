@@ -360,11 +360,12 @@ namespace VelriNor
             tbser.DataBindings.Clear();
             this.tbser.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.DtTableL, LoadSorter));
             DtTableL.DefaultView.RowFilter = LoadSorter + " LIKE '" + Regex.Replace(LoadLookup.Text, "[^\\w\\ ]", "") + "%'";
+            string found = DtTableL.DefaultView.Count > 0 ? tbser.Text : ""; // under Mono the binding keeps its text when the filter goes or leaves no row
             tbser.DataBindings.Clear();
             DtTableL.DefaultView.RowFilter = "";
             LoFilt();
             DtTableL.DefaultView.Sort = LoadSorter;
-            int n = DtTableL.DefaultView.Find(tbser.Text);
+            int n = DtTableL.DefaultView.Find(found);
             if (n < 0)
             {
                 LoadLookup.ForeColor = Color.Red;
@@ -391,11 +392,12 @@ namespace VelriNor
             tbser.DataBindings.Clear();
             this.tbser.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.DtTableU, UnitSorter));
             DtTableU.DefaultView.RowFilter = UnitSorter + " LIKE '" + Regex.Replace(UnitLookup.Text, "[^\\w\\ ]", "") + "%'";
+            string found = DtTableU.DefaultView.Count > 0 ? tbser.Text : ""; // under Mono the binding keeps its text when the filter goes or leaves no row
             tbser.DataBindings.Clear();
             DtTableU.DefaultView.RowFilter = "";
             UnFilt();
             DtTableU.DefaultView.Sort = UnitSorter;
-            int n = DtTableU.DefaultView.Find(tbser.Text);
+            int n = DtTableU.DefaultView.Find(found);
             if (n < 0)
             {
                 UnitLookup.ForeColor = Color.Red;
