@@ -175,7 +175,7 @@ namespace VelriNor
             this.Dgv.ReadOnly = true;
             this.Dgv.RowHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.None;
             this.Dgv.RowHeadersVisible = false;
-            this.Dgv.RowTemplate.Height = 16;
+            this.Dgv.RowTemplate.Height = 18;
             this.Dgv.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.Dgv.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.Dgv.ShowCellToolTips = false;
