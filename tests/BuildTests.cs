@@ -20,23 +20,12 @@ public class UpdaterTests
         File.WriteAllText(Path.Combine(dir, "BraleRix Dispatch.exe"), "old program");
         File.WriteAllText(Path.Combine(dir, "curentstate.vsn"), "6");
 
-        TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
-        HttpListener http = new HttpListener();
-        http.Prefixes.Add("http://127.0.0.1:" + port + "/");
-        http.Start();
-        string asked = null;
-        new Thread(() =>
-        {
-            HttpListenerContext c = http.GetContext();
-            asked = c.Request.Url.AbsolutePath;
-            byte[] body = System.Text.Encoding.ASCII.GetBytes("new program");
-            c.Response.OutputStream.Write(body, 0, body.Length);
-            c.Response.Close();
-        }) { IsBackground = true }.Start();
-        File.WriteAllText(Path.Combine(dir, "lct.tx"), "http://127.0.0.1:" + port + "/\n");
+        string served = Path.Combine(dir, "srv");
+        Directory.CreateDirectory(served);
+        File.WriteAllText(Path.Combine(served, "TRKD.zip"), "new program");
+        Process http;
+        string url = T.Serve(served, out http);
+        File.WriteAllText(Path.Combine(dir, "lct.tx"), url + "\n");
 
         ProcessStartInfo psi = new ProcessStartInfo("mono", "Updater.exe 7") { WorkingDirectory = dir, UseShellExecute = false };
         psi.EnvironmentVariables["MONO_IOMAP"] = "all";
@@ -46,7 +35,6 @@ public class UpdaterTests
             string exe = Path.Combine(dir, "BraleRix Dispatch.exe");
             for (int i = 0; i < 150 && !(File.ReadAllText(exe) == "new program" && !File.Exists(Path.Combine(dir, "BakTRKD.exe"))); i++)
                 Thread.Sleep(200);
-            Assert.Equal("/TRKD.zip", asked);
             Assert.Equal("new program", File.ReadAllText(exe));
             Assert.Equal("7", File.ReadAllText(Path.Combine(dir, "curentstate.vsn")));
             Assert.False(File.Exists(Path.Combine(dir, "TRKD.ehe")));
@@ -54,7 +42,7 @@ public class UpdaterTests
         finally
         {
             if (!p.HasExited) p.Kill();
-            http.Stop();
+            http.Kill();
         }
     }
 

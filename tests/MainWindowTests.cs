@@ -5,6 +5,7 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using System.Data;
+using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
@@ -360,25 +361,12 @@ public class MainWindowTests
     {
         Seed();
         MainW m = Start();
-        HttpListener http = new HttpListener();
-        TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        string url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
-        probe.Stop();
-        http.Prefixes.Add(url);
-        http.Start();
-        string served = "4";
-        new Thread(() =>
-        {
-            while (http.IsListening)
-            {
-                HttpListenerContext c;
-                try { c = http.GetContext(); } catch { return; }
-                byte[] body = Encoding.ASCII.GetBytes(c.Request.Url.AbsolutePath == "/vrsi.tx" ? served : url);
-                c.Response.OutputStream.Write(body, 0, body.Length);
-                c.Response.Close();
-            }
-        }) { IsBackground = true }.Start();
+        string dir = Path.Combine(Path.GetTempPath(), "brx-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(dir);
+        File.WriteAllText(Path.Combine(dir, "vrsi.tx"), "4");
+        Process http;
+        string url = T.Serve(dir, out http);
+        File.WriteAllText(Path.Combine(dir, "lct.tx"), url);
         dFoltvt.Default.UpdUrl = url;
         File.WriteAllText(Path.Combine(Application.StartupPath, "curentstate.vsn"), "4");
         string said = null;
@@ -387,12 +375,12 @@ public class MainWindowTests
         T.Call(m, "chkupdt");
         Assert.Equal("Update Message", said);
 
-        served = "5";
+        File.WriteAllText(Path.Combine(dir, "vrsi.tx"), "5");
         T.Answer(f => said = f.Text, DialogResult.No);
         T.Call(m, "chkupdt");
         Assert.Equal("Updates Available...", said);
         Assert.Equal(url, File.ReadAllLines(Path.Combine(Application.StartupPath, "lct.tx"))[0]);
-        http.Stop();
+        http.Kill();
         dFoltvt.Default.Reload();
         Close(m);
     }

@@ -849,7 +849,9 @@ namespace VelriNor
 
         private void helpToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            Process.Start(System.Windows.Forms.Application.StartupPath + "\\Rsource\\BraleRixHelp.chm");
+            string chm = Path.Combine(System.Windows.Forms.Application.StartupPath, "Rsource", "BraleRixHelp.chm");
+            try { Process.Start(chm); }
+            catch (System.ComponentModel.Win32Exception) { Process.Start("xdg-open", "\"" + chm + "\""); } // Mono opens no document itself
         }
 
         private void LoadGrid_DoubleClick(object sender, EventArgs e)
@@ -1501,8 +1503,8 @@ namespace VelriNor
                     TE.Close();
                     if (MessageBox.Show("Updates found!. " + System.Environment.NewLine + " Download and Install Updates?" + System.Environment.NewLine + System.Environment.NewLine + "NOTE: This will close the application" + System.Environment.NewLine + "Do you wish to continue?", "Updates Available...", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
-                        Process.Start(Application.StartupPath + "\\Updater.exe",nw.ToString());
-                        this.Close();
+                        Process.Start(Path.Combine(Application.StartupPath, "Updater.exe"), nw.ToString());
+                        this.Invoke(new MethodInvoker(this.Close)); // the check runs on its own thread
                     }
 
                 }

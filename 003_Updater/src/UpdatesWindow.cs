@@ -122,7 +122,7 @@ namespace Updater
             CL = "1";
             if (LBLAtemp.Text.Trim() != "")
             {
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\" + "BraleRix Dispatch.exe");
+                System.Diagnostics.Process.Start(Path.Combine(Application.StartupPath, "BraleRix Dispatch.exe"));
                 this.Close();
             }
             else
@@ -135,7 +135,7 @@ namespace Updater
         {
             CL = "1";
             TMRClose.Stop();
-            System.Diagnostics.Process.Start(Application.StartupPath + "\\" + "BraleRix Dispatch.exe");
+            System.Diagnostics.Process.Start(Path.Combine(Application.StartupPath, "BraleRix Dispatch.exe"));
             this.Close();
 
         }
