@@ -63,6 +63,8 @@ namespace VelriNor
 		public AddAdvance()
 		{
 			InitializeComponent();
+			// Mono rebuilds a bound grid's columns (all shown) when its handle is made, so it is made first.
+			IntPtr Hdl = DgvAdv.Handle;
 			connec = Dbf.ConDed();
 		}
 		#region Load Data

@@ -39,6 +39,8 @@ namespace VelriNor {
         /// </summary>
         public AddDeductions(string DID) {
             InitializeComponent();
+            // Mono rebuilds a bound grid's columns (all shown) when its handle is made, so it is made first.
+            IntPtr Hdl = DgvFuelAd.Handle; Hdl = DvgCash.Handle; Hdl = DgvMainT.Handle;
             conn = Dbf.ConDed();
             DrvID = DID;
 

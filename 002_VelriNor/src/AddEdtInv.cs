@@ -30,6 +30,8 @@ namespace VelriNor
         public AddEdtInv(String NE, String BroID, String Invoo, String InID)
         {
             InitializeComponent();
+            // Mono rebuilds a bound grid's columns (all shown) when its handle is made, so it is made first.
+            IntPtr Hdl = Dgv.Handle;
             connec = Dbf.ConInv(); InVID = InID.Trim();  TBAddBroID.Text = BroID;
 
             // Ne is "N" for a new invoice and "E" for an edit. The proposed number comes from the

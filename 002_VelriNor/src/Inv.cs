@@ -15,6 +15,8 @@ namespace VelriNor
         public Inv()
         {
             InitializeComponent();
+            // Mono rebuilds a bound grid's columns (all shown) when its handle is made, so it is made first.
+            IntPtr Hdl = Dgv.Handle;
             connec = Dbf.Connec();
             tabimgs();
             LoadBrokers();

@@ -12,6 +12,8 @@ namespace VelriNor
         public Inv_Invoices()
         {
             InitializeComponent();
+            // Mono rebuilds a bound grid's columns (all shown) when its handle is made, so it is made first.
+            IntPtr Hdl = DgvInv.Handle;
             connec = Dbf.ConInv();
             gp3.Enabled = false;
             if (dFoltvt.Default.TTip == "E")

@@ -25,6 +25,8 @@ namespace VelriNor
         public Loads()
         {
             InitializeComponent();
+            // Mono rebuilds a bound grid's columns (all shown) when its handle is made, so it is made first.
+            IntPtr Hdl = Dgv.Handle;
             Connec = Dbf.Connec();
             TBSearchBy.Text = "Load#";
             LoadUp();

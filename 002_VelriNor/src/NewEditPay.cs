@@ -44,6 +44,8 @@ namespace VelriNor
         public NewEditPay()
         {
             InitializeComponent();
+            // Mono rebuilds a bound grid's columns (all shown) when its handle is made, so it is made first.
+            IntPtr Hdl = DgvNewPay.Handle;
             // Each connection comes from DBF; the commands here open and close Connect around
             // every single statement rather than holding it open.
             Connect = Dbf.ConPay();

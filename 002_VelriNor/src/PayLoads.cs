@@ -365,6 +365,8 @@ namespace VelriNor
         public PayLoads(string DID)
         {
             InitializeComponent();
+            // Mono rebuilds a bound grid's columns (all shown) when its handle is made, so it is made first.
+            IntPtr Hdl = DgvAddLoad.Handle; Hdl = DgvPayLods.Handle;
             conn = Dbf.Connec();
             DrvID = DID;
             LoadLoads(DrvID);
