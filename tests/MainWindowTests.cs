@@ -159,8 +159,23 @@ public class MainWindowTests
         return g.Rows.Cast<DataGridViewRow>().First(r => r.Cells[col].Value.ToString() == value);
     }
 
+    // The splash runs on a thread of its own and activates the main window when it ends, so the
+    // window is closed only after that.
+    static void SplashDone()
+    {
+        for (int i = 0; i < 200; i++)
+        {
+            try { if (!Application.OpenForms.Cast<Form>().Any(f => f is Splash)) break; }
+            catch (InvalidOperationException) { }
+            Application.DoEvents();
+            Thread.Sleep(50);
+        }
+        Thread.Sleep(300);
+    }
+
     static void Close(MainW m)
     {
+        SplashDone();
         T.Answer(DialogResult.Yes);
         m.Close();
     }
@@ -401,6 +416,7 @@ public class MainWindowTests
         Assert.True(((ContextMenuStrip)T.Get(m, "IconTrayMenu")).Visible);
         ((ContextMenuStrip)T.Get(m, "IconTrayMenu")).Hide();
 
+        SplashDone();
         T.Answer(DialogResult.No);
         T.Call(m, "exitBraleRixDispatchToolStripMenuItem_Click");
         Assert.True(m.Visible);
