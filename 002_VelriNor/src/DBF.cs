@@ -49,6 +49,18 @@ namespace VelriNor
             return con;
         }
 
+        /// <summary>
+        /// Runs one statement on con with the values as its parameters, in order.
+        /// </summary>
+        public void Exec(OleDbConnection con, string sql, params object[] values)
+        {
+            OleDbCommand Commak = new OleDbCommand(sql, con);
+            foreach (object v in values) Commak.Parameters.AddWithValue("?", v);
+            con.Open();
+            Commak.ExecuteNonQuery();
+            con.Close();
+        }
+
         private void CreateTables(OleDbConnection con, string file)
         {
             string schema;

@@ -82,13 +82,6 @@ namespace VelriNor
             if (CBUnit.SelectedIndex > 0) CBDriver.SelectedIndex = Row(DtDrivers, DtUnits.Rows[CBUnit.SelectedIndex - 1]["DriverID"]);
         }
 
-        private void Exec(OleDbConnection con, string sql, params object[] values)
-        {
-            OleDbCommand c = new OleDbCommand(sql, con);
-            foreach (object v in values) c.Parameters.AddWithValue("?", v);
-            c.ExecuteNonQuery();
-        }
-
         private void BTDispatch_Click(object sender, EventArgs e)
         {
             if (CBUnit.SelectedIndex < 1 || CBDriver.SelectedIndex < 0)
@@ -98,12 +91,10 @@ namespace VelriNor
             }
             DataRow u = DtUnits.Rows[CBUnit.SelectedIndex - 1];
             OleDbConnection con = Dbf.Connec();
-            con.Open();
-            Exec(con, "UPDATE Loads SET [Status]=?,[AssigNumb]=?,[AssignedTo]=?,[DeliveredB]=?,[DeliveredDID]=? WHERE ID=?",
+            Dbf.Exec(con, "UPDATE Loads SET [Status]=?,[AssigNumb]=?,[AssignedTo]=?,[DeliveredB]=?,[DeliveredDID]=? WHERE ID=?",
                 "Dispatched", u["UnitNo"].ToString(), u["ID"].ToString(), CBDriver.Text, DtDrivers.Rows[CBDriver.SelectedIndex]["ID"].ToString(), LdIDL);
-            Exec(con, "UPDATE Units SET [Stat]=?,[LoadNo]=?,[Ufrom]=?,[Uto]=?,[ETA]=?,[updated]=? WHERE ID=?",
+            Dbf.Exec(con, "UPDATE Units SET [Stat]=?,[LoadNo]=?,[Ufrom]=?,[Uto]=?,[ETA]=?,[updated]=? WHERE ID=?",
                 "Dispatched", TBNumb.Text, TBFrom.Text, TBTo.Text, TBETA.Text, DateTime.Today, u["ID"].ToString());
-            con.Close();
             LoadUpL();
         }
 
@@ -115,13 +106,11 @@ namespace VelriNor
                 return;
             }
             OleDbConnection con = Dbf.Connec();
-            con.Open();
-            Exec(con, "UPDATE Loads SET [Status]=?,[DeliveredD]=?,[DeliveredT]=?,[DeliveredB]=?,[DeliveredC]=?,[DeliveredDID]=? WHERE ID=?",
+            Dbf.Exec(con, "UPDATE Loads SET [Status]=?,[DeliveredD]=?,[DeliveredT]=?,[DeliveredB]=?,[DeliveredC]=?,[DeliveredDID]=? WHERE ID=?",
                 "Delivered", DTDelivered.Value.Date, TBDelTime.Text, CBDriver.Text, TBDelComm.Text, DtDrivers.Rows[CBDriver.SelectedIndex]["ID"].ToString(), LdIDL);
             // The unit is free again where the load was delivered.
-            Exec(con, "UPDATE Units SET [Stat]=?,[Loc]=?,[LoadNo]=?,[Ufrom]=?,[Uto]=?,[ETA]=?,[updated]=? WHERE ID=?",
+            Dbf.Exec(con, "UPDATE Units SET [Stat]=?,[Loc]=?,[LoadNo]=?,[Ufrom]=?,[Uto]=?,[ETA]=?,[updated]=? WHERE ID=?",
                 "Available", TBTo.Text, "", "", "", "", DateTime.Today, Ld["AssignedTo"].ToString());
-            con.Close();
             LoadUpL();
         }
 

@@ -185,13 +185,7 @@ namespace VelriNor
                 return;
             }
             OleDbConnection ConPay = Dbf.ConPay();
-            OleDbCommand CommPaid = new OleDbCommand("UPDATE DPays SET Sttus=?, DtePaid=? WHERE PayNo=?", ConPay);
-            CommPaid.Parameters.AddWithValue("@Sttus", "Paid");
-            CommPaid.Parameters.AddWithValue("@DtePaid", DateTime.Today.ToShortDateString());
-            CommPaid.Parameters.AddWithValue("@PayNo", PayNo);
-            ConPay.Open();
-            CommPaid.ExecuteNonQuery();
-            ConPay.Close();
+            Dbf.Exec(ConPay, "UPDATE DPays SET Sttus=?, DtePaid=? WHERE PayNo=?", "Paid", DateTime.Today.ToShortDateString(), PayNo);
 
             DataTable DtLids = new DataTable();
             OleDbDataAdapter DatAdaptLids = new OleDbDataAdapter();
@@ -203,28 +197,18 @@ namespace VelriNor
                 string lid = l["LID"].ToString().Trim();
                 if (lid.StartsWith("L"))
                 {
-                    Flag(Dbf.Connec(), "UPDATE Loads SET PaidToDrvrID=? WHERE ID=?", PayNo, lid);
+                    Dbf.Exec(Dbf.Connec(), "UPDATE Loads SET PaidToDrvrID=? WHERE ID=?", PayNo, lid.Substring(1));
                 }
                 if (lid.StartsWith("C"))
                 {
-                    Flag(Dbf.ConDed(), "UPDATE CashAd SET Paied=? WHERE ID=?", PayNo, lid);
+                    Dbf.Exec(Dbf.ConDed(), "UPDATE CashAd SET Paied=? WHERE ID=?", PayNo, lid.Substring(1));
                 }
                 if (lid.StartsWith("F"))
                 {
-                    Flag(Dbf.ConDed(), "UPDATE FuelAd SET Paied=? WHERE ID=?", PayNo, lid);
+                    Dbf.Exec(Dbf.ConDed(), "UPDATE FuelAd SET Paied=? WHERE ID=?", PayNo, lid.Substring(1));
                 }
             }
             LoadPays();
-        }
-
-        private void Flag(OleDbConnection con, string sql, string PayNo, string lid)
-        {
-            OleDbCommand CommFlag = new OleDbCommand(sql, con);
-            CommFlag.Parameters.AddWithValue("@Paid", PayNo);
-            CommFlag.Parameters.AddWithValue("@ID", lid.Substring(1));
-            con.Open();
-            CommFlag.ExecuteNonQuery();
-            con.Close();
         }
 
         private void BTClose_Click(object sender, EventArgs e)

@@ -79,15 +79,6 @@ namespace VelriNor
             return ((DataRowView)DtCm.Current)["ID"].ToString();
         }
 
-        void Exec(string sql, params object[] values)
-        {
-            OleDbCommand Commak = new OleDbCommand(sql, Connect);
-            foreach (object v in values) Commak.Parameters.AddWithValue("?", v);
-            Connect.Open();
-            Commak.ExecuteNonQuery();
-            Connect.Close();
-        }
-
         object[] Values(params object[] more)
         {
             object[] v = new object[Boxes().Length + more.Length];
@@ -116,7 +107,7 @@ namespace VelriNor
             }
             else if (!NoTnum())
             {
-                Exec("INSERT INTO Trailers ([Tnum],[Yearr],[TrailerType],[TrailerSize],[Plate],[Comm]) VALUES (?,?,?,?,?,?)", Values());
+                Dbf.Exec(Connect, "INSERT INTO Trailers ([Tnum],[Yearr],[TrailerType],[TrailerSize],[Plate],[Comm]) VALUES (?,?,?,?,?,?)", Values());
                 // ORDER BY ID puts the new trailer last.
                 Pos = DtTable.Rows.Count;
                 Done();
@@ -135,7 +126,7 @@ namespace VelriNor
             }
             else if (!NoTnum())
             {
-                Exec("UPDATE Trailers SET Tnum=?, Yearr=?, TrailerType=?, TrailerSize=?, Plate=?, Comm=? WHERE ID=?", Values(TID()));
+                Dbf.Exec(Connect, "UPDATE Trailers SET Tnum=?, Yearr=?, TrailerType=?, TrailerSize=?, Plate=?, Comm=? WHERE ID=?", Values(TID()));
                 Done();
                 SystemSounds.Exclamation.Play();
             }
@@ -146,8 +137,8 @@ namespace VelriNor
             if (MessageBox.Show("Delete Trailer: " + TBTnum.Text + Environment.NewLine + "Its reminders are deleted too.", " Confirm Delete?", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
                 Pos = DtCm.Position - 1;
-                Exec("DELETE FROM Remind WHERE DID=?", "T" + TID());
-                Exec("DELETE FROM Trailers WHERE ID=?", TID());
+                Dbf.Exec(Connect, "DELETE FROM Remind WHERE DID=?", "T" + TID());
+                Dbf.Exec(Connect, "DELETE FROM Trailers WHERE ID=?", TID());
                 LoadUp();
             }
         }

@@ -82,15 +82,6 @@ namespace VelriNor
             LoadUp();
         }
 
-        void Exec(string sql, params object[] values)
-        {
-            OleDbCommand Commak = new OleDbCommand(sql, Connect);
-            foreach (object v in values) Commak.Parameters.AddWithValue("?", v);
-            Connect.Open();
-            Commak.ExecuteNonQuery();
-            Connect.Close();
-        }
-
         object[] Values(params object[] more)
         {
             object[] v = new object[Boxes().Length + more.Length];
@@ -119,7 +110,7 @@ namespace VelriNor
             }
             else if (!NoUnitNo())
             {
-                Exec("INSERT INTO Units ([UnitNo],[Yearr],[TrailerSize],[TrailerType],[MaxWeight],[FuelCard],[Comm],[Stat],[updated],[Driver],[DriverID]) VALUES (?,?,?,?,?,?,?,?,?,?,?)",
+                Dbf.Exec(Connect, "INSERT INTO Units ([UnitNo],[Yearr],[TrailerSize],[TrailerType],[MaxWeight],[FuelCard],[Comm],[Stat],[updated],[Driver],[DriverID]) VALUES (?,?,?,?,?,?,?,?,?,?,?)",
                     Values("Available", DateTime.Today, "", "Available"));
                 // ORDER BY ID puts the new unit last.
                 Pos = DtTable.Rows.Count;
@@ -139,9 +130,9 @@ namespace VelriNor
             }
             else if (!NoUnitNo())
             {
-                Exec("UPDATE Units SET UnitNo=?, Yearr=?, TrailerSize=?, TrailerType=?, MaxWeight=?, FuelCard=?, Comm=? WHERE ID=?", Values(UID()));
+                Dbf.Exec(Connect, "UPDATE Units SET UnitNo=?, Yearr=?, TrailerSize=?, TrailerType=?, MaxWeight=?, FuelCard=?, Comm=? WHERE ID=?", Values(UID()));
                 // The driver holding this unit keeps its number in AssUnum.
-                Exec("UPDATE Drivers SET AssUnum=? WHERE AssUid=?", TBUnitNo.Text, UID());
+                Dbf.Exec(Connect, "UPDATE Drivers SET AssUnum=? WHERE AssUid=?", TBUnitNo.Text, UID());
                 Done();
                 SystemSounds.Exclamation.Play();
             }
@@ -152,9 +143,9 @@ namespace VelriNor
             if (MessageBox.Show("Delete Unit: " + TBUnitNo.Text + Environment.NewLine + "Its reminders are deleted too.", " Confirm Delete?", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
                 Pos = DtCm.Position - 1;
-                Exec("DELETE FROM Remind WHERE DID=?", "U" + UID());
-                Exec("UPDATE Drivers SET AssUid=?, AssUnum=? WHERE AssUid=?", "Available", "", UID());
-                Exec("DELETE FROM Units WHERE ID=?", UID());
+                Dbf.Exec(Connect, "DELETE FROM Remind WHERE DID=?", "U" + UID());
+                Dbf.Exec(Connect, "UPDATE Drivers SET AssUid=?, AssUnum=? WHERE AssUid=?", "Available", "", UID());
+                Dbf.Exec(Connect, "DELETE FROM Units WHERE ID=?", UID());
                 LoadUp();
             }
         }
@@ -162,8 +153,8 @@ namespace VelriNor
         private void BTFree_Click(object sender, EventArgs e)
         {
             Pos = DtCm.Position;
-            Exec("UPDATE Units SET Driver=?, DriverID=? WHERE ID=?", "", "Available", UID());
-            Exec("UPDATE Drivers SET AssUid=?, AssUnum=? WHERE AssUid=?", "Available", "", UID());
+            Dbf.Exec(Connect, "UPDATE Units SET Driver=?, DriverID=? WHERE ID=?", "", "Available", UID());
+            Dbf.Exec(Connect, "UPDATE Drivers SET AssUid=?, AssUnum=? WHERE AssUid=?", "Available", "", UID());
             LoadUp();
             SystemSounds.Exclamation.Play();
         }
