@@ -265,14 +265,16 @@ public class InvoicingTests
         Invoice("00007", id, new DateTime(2024, 3, 2), new DateTime(2024, 4, 1), "Pending", "1850.00");
         Item("00007", "L-1", "1", "1850.00");
         Inv_Invoices l = List(id);
-        string name = null, address = null, total = null;
+        string name = null, address = null, total = null, columns = null;
         int items = 0;
         T.Answer(f =>
         {
             name = T.C(f, "TBName").Text;
             address = T.C(f, "TBAddress").Text;
             total = T.C(f, "TBTotal").Text;
-            items = ((DataGridView)T.C(f, "Dgv")).Rows.Count;
+            DataGridView g = (DataGridView)T.C(f, "Dgv");
+            items = g.Rows.Count;
+            columns = string.Join(",", g.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.Name));
         }, DialogResult.Cancel);
         T.Call(l, "BTViewInv_Click");
 
@@ -281,6 +283,7 @@ public class InvoicingTests
         Assert.EndsWith("Springfield, , ", address);
         Assert.Equal(string.Format("{0:c}", 1850.0), total);
         Assert.Equal(1, items);
+        Assert.Equal("ItemNo,Description,Unts,Rte,ItemPrice", columns);
         l.Close();
     }
 

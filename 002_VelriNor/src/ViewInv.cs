@@ -91,6 +91,8 @@ namespace VelriNor
             DatAdapt.Fill(DtTable);
             // The column names below must exist in InvData; indexing Columns by a missing name
             // returns null and the next property access throws.
+            // Mono rebuilds a bound grid's columns (all shown) when its handle is made, so it is made first.
+            IntPtr Hdl = Dgv.Handle;
             Dgv.DataSource = DtTable;
 
             Dgv.Columns["ID"].Visible = false;
