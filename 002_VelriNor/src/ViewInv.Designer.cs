@@ -102,7 +102,7 @@ namespace VelriNor
             this.Dgv.RowTemplate.DefaultCellStyle.ForeColor = System.Drawing.Color.Black;
             this.Dgv.RowTemplate.DefaultCellStyle.SelectionBackColor = System.Drawing.Color.White;
             this.Dgv.RowTemplate.DefaultCellStyle.SelectionForeColor = System.Drawing.Color.Black;
-            this.Dgv.RowTemplate.Height = 18;
+            this.Dgv.RowTemplate.Height = 22;
             this.Dgv.RowTemplate.ReadOnly = true;
             this.Dgv.RowTemplate.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             this.Dgv.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
