@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using VelriNor;
