@@ -146,6 +146,7 @@ public class InvoicingTests
         Delivered("L-1", "Acme Freight", "1850", "Uni");
         Delivered("L-2", "Acme Freight", "1200.5", "Uni");
         Delivered("L-3", "Blue Line", "99", "Uni");
+        Invoice("00040", id, DateTime.Today, DateTime.Today, "Paid", "10.00");
         InvSettings.Default.InvNo = "00041";
         Inv_Invoices l = List(id);
         int offered = 0;
@@ -154,6 +155,8 @@ public class InvoicingTests
         T.Answer(f =>
         {
             number = ((AddEdtInv)f).TBInvAddED.Text;
+            // A stored number is typed first; the save refuses it and the number is corrected.
+            ((AddEdtInv)f).TBInvAddED.Text = "00040";
             T.Answer(a =>
             {
                 DataGridView g = (DataGridView)T.C(a, "Dgv");
@@ -172,8 +175,24 @@ public class InvoicingTests
                 T.Call(a, "BTOk_Click");
             }, DialogResult.OK);
             T.Call(f, "BTAddOther_Click");
+            // A toll added and removed again is not stored.
+            T.Answer(a =>
+            {
+                ((AddOtherServ)a).ATBItem.Text = "TOLL";
+                ((AddOtherServ)a).TBUnits.Text = "1";
+                ((AddOtherServ)a).TBRate.Text = "25.75";
+                T.Call(a, "BTOk_Click");
+            }, DialogResult.OK);
+            T.Call(f, "BTAddOther_Click");
+            DataGridView items = (DataGridView)T.C(f, "Dgv");
+            items.CurrentCell = items.Rows[3].Cells["ItemNo"];
+            T.Answer(DialogResult.OK);
+            T.Call(f, "BTRemoveItem_Click");
             total = T.C(f, "TBTotInvAmt").Text;
             T.C(f, "TBPo").Text = "PO-77";
+            T.Answer(DialogResult.Yes, DialogResult.OK);
+            T.Call(f, "BTSaveInv_Click");
+            ((AddEdtInv)f).TBInvAddED.Text = "00041";
             T.Answer(DialogResult.Yes, DialogResult.OK);
             T.Call(f, "BTSaveInv_Click");
         }, DialogResult.None);
@@ -182,8 +201,7 @@ public class InvoicingTests
         Assert.Equal(2, offered);
         Assert.Equal("00041", number);
         Assert.Equal("3200.50", total);
-        DataRow r = T.Query(d => d.ConInv(), "SELECT * FROM Invoicing").Rows[0];
-        Assert.Equal("00041", r["InvNum"]);
+        DataRow r = T.Query(d => d.ConInv(), "SELECT * FROM Invoicing WHERE InvNum='00041'").Rows[0];
         Assert.Equal("3200.50", r["InvAmt"]);
         Assert.Equal("Pending", r["PendPaid"]);
         Assert.Equal(id, r["BrokID"]);
@@ -196,7 +214,7 @@ public class InvoicingTests
         Assert.Equal("00041,00041,00041", Col("inv", "SELECT InvNo FROM InvData"));
         Assert.Equal("00041,00041,Uni", Col("main", "SELECT InvNum FROM Loads ORDER BY ID"));
         Assert.Equal("00042", InvSettings.Default.InvNo);
-        Assert.Equal("00041", ((DataGridView)T.C(l, "DgvInv"))["InvNum", 0].Value);
+        Assert.Equal("00041", ((DataGridView)T.C(l, "DgvInv"))["InvNum", 1].Value);
         l.Close();
     }
 
@@ -220,23 +238,28 @@ public class InvoicingTests
         a.Dispose();
     }
 
-    // An item stored without a price is skipped by the total instead of stopping the edit.
+    // An item stored without a price is skipped by the total instead of stopping the edit; a load
+    // removed from the invoice is uninvoiced and its item deleted.
     [Fact]
-    public void EditShowsTheInvoiceEvenWithAnItemWithoutPriceAndSavesIt()
+    public void EditShowsTheInvoiceEvenWithAnItemWithoutPriceRemovesALoadAndSavesIt()
     {
         Data();
         string id = Customer("Acme Freight");
+        Delivered("L-1", "Acme Freight", "1850", "00007");
         Invoice("00007", id, new DateTime(2024, 3, 2), new DateTime(2024, 4, 1), "Pending", "1850.00");
         Item("00007", "L-1", "1", "1850.00");
         Item("00007", "NOTE", "OI", "");
         Inv_Invoices l = List(id);
-        string name = null, total = null;
+        string name = null, total = null, shown = null;
         DateTime date = DateTime.MinValue;
         T.Answer(f =>
         {
             name = T.C(f, "TBBrokName").Text;
             total = T.C(f, "TBTotInvAmt").Text;
             date = ((DateTimePicker)T.C(f, "TBInvDte")).Value;
+            T.Answer(DialogResult.OK, DialogResult.Yes);
+            T.Call(f, "BTRemoveItem_Click");
+            shown = string.Join(",", ((DataGridView)T.C(f, "Dgv")).Rows.Cast<DataGridViewRow>().Select(x => x.Cells["ItemNo"].Value));
             T.C(f, "TBPo").Text = "PO-9";
             ((DateTimePicker)T.C(f, "TBDteDue")).Value = new DateTime(2024, 5, 1);
             T.C(f, "TBComm").Text = "thanks";
@@ -253,7 +276,10 @@ public class InvoicingTests
         Assert.Equal(new DateTime(2024, 5, 1), r["InvDue"]);
         Assert.Equal(new DateTime(2024, 3, 2), r["InvDate"]);
         Assert.Equal("thanks", r["InvComm"]);
-        Assert.Equal("2", Col("inv", "SELECT COUNT(*) FROM InvData"));
+        Assert.Equal("0.00", r["InvAmt"]);
+        Assert.Equal("NOTE", shown);
+        Assert.Equal("NOTE", Col("inv", "SELECT ItemNo FROM InvData"));
+        Assert.Equal("Uni", Col("main", "SELECT InvNum FROM Loads"));
         l.Close();
     }
 
@@ -394,6 +420,12 @@ public class InvoicingTests
         T.Call(l, "Colchan_Tick");
         DataGridView g = (DataGridView)T.C(l, "DgvInv");
         Assert.Equal("Pending,Overdue", string.Join(",", g.Rows.Cast<DataGridViewRow>().Select(x => x.Cells["PendPaid"].Value)));
+        Assert.Equal(string.Format("{0:c}", 0.0), T.C(l, "TBPaid").Text);
+        // Find keeps the filter: the paid invoice is not found.
+        TextBox find = (TextBox)T.C(l, "TBFindInv");
+        find.Text = "00001";
+        Assert.Equal(Color.Red, find.ForeColor);
+        Assert.Equal("00002,00003", string.Join(",", g.Rows.Cast<DataGridViewRow>().Select(x => x.Cells["InvNum"].Value)));
         Assert.Equal(string.Format("{0:c}", 0.0), T.C(l, "TBPaid").Text);
         l.Close();
     }

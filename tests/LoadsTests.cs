@@ -321,14 +321,27 @@ public class LoadsTests
         Seed();
         Book("L1", null);
         Book("K7", null);
+        T.Exec(d => d.Connec(), "INSERT INTO Loads ([Numb],[Broker],[BookedBy],[LFrom],[LTo],[Status],[PickDate],[DelDate]) VALUES (?,?,?,?,?,?,?,?)",
+            "Z9", "Blue Line", "Zed", "Omaha", "Provo", "Available", DateTime.Today, DateTime.Today);
         Loads l = new Loads();
         l.Show();
         T.C(l, "TBSearchBox").Text = "L";
         Assert.Equal("L1", T.C(l, "TBLodNum").Text);
+        // Every other Search By choice looks in its own column.
+        foreach (string[] by in new[] { new[] { "Broker", "Blu" }, new[] { "Booked By", "Zed" }, new[] { "P/U Location", "Oma" }, new[] { "Del Location", "Pro" } })
+        {
+            T.C(l, "TBSearchBox").Text = "";
+            ((ComboBox)T.C(l, "TBSearchBy")).Text = by[0];
+            T.C(l, "TBSearchBox").Text = by[1];
+            Assert.Equal(by[0] + " Z9", by[0] + " " + T.C(l, "TBLodNum").Text);
+        }
+        T.C(l, "TBSearchBox").Text = "";
+        ((ComboBox)T.C(l, "TBSearchBy")).Text = "Load#";
+        T.C(l, "TBSearchBox").Text = "L";
         T.Answer(DialogResult.Yes);
         T.Call(l, "BTNDelete_Click");
-        Assert.Equal("K7", T.Query(d => d.Connec(), "SELECT Numb FROM Loads").Rows.Cast<DataRow>().Single()["Numb"]);
-        Assert.Equal(1, ((DataGridView)T.C(l, "Dgv")).Rows.Count);
+        Assert.Equal("K7,Z9", string.Join(",", T.Query(d => d.Connec(), "SELECT Numb FROM Loads ORDER BY Numb").Rows.Cast<DataRow>().Select(r => r["Numb"])));
+        Assert.Equal(2, ((DataGridView)T.C(l, "Dgv")).Rows.Count);
         l.Close();
     }
 }

@@ -224,6 +224,16 @@ public class MainWindowTests
         Assert.Equal(Color.Red, T.C(m, "LoadLookup").ForeColor);
         T.C(m, "LoadLookup").Text = "Ape";
         Assert.Equal("B-22", g.CurrentRow.Cells["Numb"].Value);
+        // The look-ups only read the boards: after one on each board, Exit answered No leaves both as stored.
+        ((ComboBox)T.C(m, "CBLoads")).Text = "Pickup Location";
+        T.C(m, "LoadLookup").Text = "Ogd";
+        ((ComboBox)T.C(m, "CBUnitsLookup")).Text = "Location";
+        T.C(m, "UnitLookup").Text = "Sh";
+        SplashDone();
+        T.Answer(DialogResult.No);
+        T.Call(m, "exitToolStripMenuItem1_Click");
+        Assert.Equal(new[] { "A-11 Reno Swift", "B-22 Elko Apex" }, g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Numb"].Value + " " + r.Cells["LFrom"].Value + " " + r.Cells["Broker"].Value).OrderBy(x => x));
+        Assert.Equal(new[] { "T-1", "T-2" }, Shown(Grid(m, "UnitGrid"), "UnitNo").OrderBy(x => x));
 
         T.Exec(d => d.Connec(), "INSERT INTO Loads ([Numb],[PickDate],[DelDate],[Status]) VALUES (?,?,?,?)", "D-44", DateTime.Today, DateTime.Today, "Hold");
         T.Call(m, "button3_Click");
@@ -352,11 +362,10 @@ public class MainWindowTests
     }
 
     [Fact]
-    public void BackupThenRestoreBringsTheDataFilesBack()
+    public void BackupOfANewDataFolderThenRestoreBringsTheFourDataFilesBack()
     {
+        // Only the main data file was used; the other three were made with it.
         Seed();
-        foreach (Func<DBF, System.Data.Common.DbConnection> file in new Func<DBF, System.Data.Common.DbConnection>[] { d => d.ConInv(), d => d.ConPay(), d => d.ConDed() })
-            T.Query(file, "SELECT 1");
         MainW m = Start();
         string to = Path.Combine(Path.GetTempPath(), "brx-" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(to);

@@ -229,11 +229,11 @@ public class PayrollTests
     }
 
     [Fact]
-    public void PrintGivesTheStubWithThisYearsTotals()
+    public void PrintGivesTheStubWithTheYearToDateTotalsOfItsYear()
     {
         Seed();
         SeedPay("0040", new DateTime(DateTime.Today.Year - 1, 12, 20));
-        SeedPay("0041", new DateTime(DateTime.Today.Year, 1, 10));
+        SeedPay("0041", new DateTime(DateTime.Today.Year, 1, 1));
         SeedPay("0042", DateTime.Today);
         PayrollItem pi = Open();
 
@@ -253,6 +253,17 @@ public class PayrollTests
         }
         Assert.Equal(2, ((DataTable)T.Get(ppc, "DttaPayD")).Rows.Count);
         Assert.Equal("Moss", ((DataTable)T.Get(ppc, "DttaDrv")).Rows[0]["LName"]);
+
+        // An older pay sums the pays of its own year up to its end: 0041 leaves out the later 0042, 0040 the next year's.
+        DataGridView pays = (DataGridView)T.C(pi, "DgvPays");
+        foreach (int row in new[] { 1, 2 })
+        {
+            pays.CurrentCell = pays.Rows[row].Cells["PayNo"];
+            s = new Steps().On("DialogForm", f => f.DialogResult = DialogResult.Cancel).Start();
+            T.Call(pi, "BTPrint_Click");
+            s.Done();
+            Assert.Equal(pays.Rows[row].Cells["PayNo"].Value + " 1500.00", pays.Rows[row].Cells["PayNo"].Value + " " + T.Get(T.Get(pi, "PPC"), "YGros"));
+        }
         pi.Close();
     }
 

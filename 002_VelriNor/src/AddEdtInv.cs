@@ -145,7 +145,9 @@ namespace VelriNor
             OleDbCommandBuilder cb1 = new OleDbCommandBuilder(DatAdaptI);
             DataRow NewRowI = DtTableI.NewRow(); NewRowI["InvNum"] = TBInvAddED.Text.Trim(); NewRowI["InvDate"] = Convert.ToDateTime(TBInvDte.Text).ToShortDateString();
             NewRowI["InvDue"] = String.Format("{0:dd/MM/yyy}", TBDteDue.Text); NewRowI["InvAmt"] = TBTotInvAmt.Text; NewRowI["PendPaid"] = TBStatus.Text; NewRowI["InvBal"] = TBTotInvAmt.Text; NewRowI["BrokID"] = TBAddBroID.Text;
-            NewRowI["InvPO"] = TBPo.Text; NewRowI["InvComm"] = TBComm.Text; DtTableI.Rows.Add(NewRowI); TbUpdteNEW2();
+            NewRowI["InvPO"] = TBPo.Text; NewRowI["InvComm"] = TBComm.Text; DtTableI.Rows.Add(NewRowI);
+            // The items take the number the invoice is saved under, which may have been corrected since they were added.
+            foreach (DataRow r in DtTable.Rows) { r["InvNo"] = TBInvAddED.Text.Trim(); } TbUpdteNEW2();
             // The invoice counter advances only after the invoice row is written, keeping five
             // digits, e.g. "00041" becomes "00042".
             int p1Int = Convert.ToInt32(InvSettings.Default.InvNo); InvSettings.Default.InvNo = (p1Int + 1).ToString("00000"); InvSettings.Default.Save();
@@ -193,13 +195,13 @@ namespace VelriNor
                         // After the load is released, the grid row goes, the total is recomputed,
                         // and both InvData and the Invoicing header are written at once. This
                         // keeps the stored amount matching the remaining items.
-                        conne.Open(); C.ExecuteNonQuery(); conne.Close(); Dgv.Rows.RemoveAt(Dgv.CurrentRow.Index); Amnt();
+                        conne.Open(); C.ExecuteNonQuery(); conne.Close(); ((DataRowView)Dgv.CurrentRow.DataBoundItem).Delete(); Amnt();
                         OleDbCommandBuilder cb = new OleDbCommandBuilder(DatAdapt); DatAdapt.Update(DtTable); OleDbCommand C1 = new OleDbCommand(); C1.Connection = connec;
                         C1.CommandText = "UPDATE Invoicing SET InvPO=@InvPO, InvDate=@InvDate, InvDue=@InvDue, PendPaid=@PendPaid, InvAmt=@InvAmt, InvComm=@InvComm WHERE ID=@ID";
                         C1.CommandType = CommandType.Text; C1.Parameters.AddWithValue("@InvPO", TBPo.Text); C1.Parameters.AddWithValue("@InvDate", Convert.ToDateTime(TBInvDte.Text).ToShortDateString());
                         C1.Parameters.AddWithValue("@InvDue", Convert.ToDateTime(TBDteDue.Text).ToShortDateString()); C1.Parameters.AddWithValue("@PendPaid", TBStatus.Text); C1.Parameters.AddWithValue("@InvAmt", TBTotInvAmt.Text);
                         C1.Parameters.AddWithValue("@InvComm", TBComm.Text); C1.Parameters.AddWithValue("@ID", InVID); connec.Open(); C1.ExecuteNonQuery(); connec.Close(); } }
-                else { Dgv.Rows.RemoveAt(Dgv.CurrentRow.Index); Amnt(); } SavEdit = "1"; } }
+                else { ((DataRowView)Dgv.CurrentRow.DataBoundItem).Delete(); Amnt(); } SavEdit = "1"; } }
 
         private void BTPrintInv_Click(object sender, EventArgs e) { ViewInv ap = new ViewInv(TBInvAddED.Text.Trim(), ""); ap.ShowDialog(); }
 

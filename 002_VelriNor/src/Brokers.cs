@@ -112,7 +112,7 @@ namespace VelriNor
                 TBBName.Focus();
                 return;
             }
-            Comman = new OleDbCommand("INSERT INTO Brokers ([" + string.Join("],[", Cols) + "]) VALUES (" + string.Join(",", Array.ConvertAll(Cols, c => "?")) + ")", Connect);
+            Comman = new OleDbCommand("INSERT INTO Brokers ([BName],[BNumb],[Address],[City],[State],[Zip],[Phone],[Fax],[Contact],[memoo],[Ratin]) VALUES (?,?,?,?,?,?,?,?,?,?,?)", Connect);
             Save(TBBName.Text);
         }
 

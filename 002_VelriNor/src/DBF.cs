@@ -8,7 +8,7 @@ namespace VelriNor
     /// <summary>
     /// Hands out a new, closed connection per call to one of the four data files in the data folder:
     /// the first line of StartupPath\dFloc.dfl, else StartupPath\NetData. A missing file is created
-    /// with the tables of its section of schema.sql.
+    /// with the tables of its section of schema.sql, and with it the other missing ones of the four.
     /// </summary>
     class DBF
     {
@@ -44,7 +44,10 @@ namespace VelriNor
             if (!File.Exists(path))
             {
                 Directory.CreateDirectory(dir);
-                CreateTables(con, file);
+                // An install ships all four files, so the others missing here are made with this one.
+                foreach (string f in new[] { "Mdfs.dtf", "Incs.dtf", "Pys.dtf", "dduc.dtf" })
+                    if (!File.Exists(Path.Combine(dir, f)))
+                        CreateTables(new OleDbConnection("Data Source=" + Path.Combine(dir, f)), f);
             }
             return con;
         }

@@ -126,10 +126,14 @@ namespace VelriNor
                 TBLName.Text = ".";
                 TBLName.Text = "";
                 // Mono lists a DataSet source as one item, so the combo lists the table and moves the fields with it.
-                CBDriverSelect.SelectedIndexChanged += (s, e) => BindingContext[ds, "dset"].Position = CBDriverSelect.SelectedIndex;
+                CBDriverSelect.SelectedIndexChanged += new EventHandler(CBDriverSelect_SelectedIndexChanged);
                 Connect = Dbf.Connec();
                LoadUp();
         }  
+        void CBDriverSelect_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            BindingContext[ds, "dset"].Position = CBDriverSelect.SelectedIndex;
+        }
         void LoadUp()
         {
             // Bindings must be cleared before LdDrvrs adds them again, because adding a second
@@ -437,7 +441,7 @@ namespace VelriNor
                 TBSavAssUnit.Visible = true;
                 LoadUnits();
                 // Starts with no unit chosen. An empty choice is saved as AssUid "Available".
-                TBSavAssUnit.Text = "";
+                TBSavAssUnit.SelectedIndex = -1;
                 TBAssUnit.Visible = false;
                 CFields();
                 CancelButt.Enabled = true;

@@ -4,7 +4,7 @@ namespace VelriNor
     
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "10.0.0.0")]
-    internal sealed partial class InvSettings : global::System.Configuration.ApplicationSettingsBase {
+    public sealed partial class InvSettings : global::System.Configuration.ApplicationSettingsBase {
         
         private static InvSettings defaultInstance = ((InvSettings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new InvSettings())));
         

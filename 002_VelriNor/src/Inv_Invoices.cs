@@ -430,8 +430,9 @@ namespace VelriNor
         /// <summary>
         /// Incremental invoice-number search. A temporary LIKE prefix filter moves the currency
         /// position to the first match, and tbser2, bound at that moment, picks up its InvNum. The
-        /// filter is then removed, and Find on the view sorted by InvNum locates that number in the
-        /// full list. When nothing matches, the text turns red and the previous row is restored.
+        /// filter then gives way to the status filter again, and Find on the view sorted by InvNum locates
+        /// that number among the invoices it shows. When nothing matches, the text turns red and the
+        /// previous row is restored.
         /// </summary>
         private void TBFindInv_TextChanged(object sender, EventArgs e)
         {
@@ -456,6 +457,7 @@ namespace VelriNor
                     DtTableInv.DefaultView.RowFilter = "InvNum LIKE '" + csearch + "%'";
                     tbser2.DataBindings.Clear(); string fnd = DtTableInv.DefaultView.Count > 0 ? tbser2.Text : "";
                     DtTableInv.DefaultView.RowFilter ="";
+                    FilterStatus();
 
                         DtTableInv.DefaultView.Sort = "InvNum";
                         int e2 = DtTableInv.DefaultView.Find(fnd);
@@ -477,6 +479,7 @@ namespace VelriNor
                         DtFilt.DefaultView.RowFilter = "InvNum LIKE '" + csearch + "%'";
                         tbser2.DataBindings.Clear(); string fnd = DtFilt.DefaultView.Count > 0 ? tbser2.Text : "";
                         DtFilt.DefaultView.RowFilter = "";
+                        FilterStatus();
                         DtFilt.DefaultView.Sort = "InvNum";
 
                         int e2 = DtFilt.DefaultView.Find(fnd);

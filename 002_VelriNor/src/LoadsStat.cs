@@ -114,13 +114,18 @@ namespace VelriNor
             LoadUpL();
         }
 
-        private void Details(string nam, Action<DetailsButton> load)
+        /// <summary>
+        /// Shows the details of nam: of a broker ("Bro"), a shipper or receiver ("Com"), else of a unit (nam is its ID).
+        /// </summary>
+        private void Details(string nam, string of)
         {
             DetailsButton d = new DetailsButton();
             d.nam = nam;
             try
             {
-                load(d);
+                if (of == "Bro") d.LodBro();
+                else if (of == "Com") d.LodCom();
+                else d.lodUn();
             }
             catch (IndexOutOfRangeException)
             {
@@ -130,15 +135,15 @@ namespace VelriNor
             d.ShowDialog();
         }
 
-        private void BTBroDet_Click(object sender, EventArgs e) { Details(TBBroker.Text, d => d.LodBro()); }
+        private void BTBroDet_Click(object sender, EventArgs e) { Details(TBBroker.Text, "Bro"); }
 
-        private void BTFromDet_Click(object sender, EventArgs e) { Details(TBFrom.Text, d => d.LodCom()); }
+        private void BTFromDet_Click(object sender, EventArgs e) { Details(TBFrom.Text, "Com"); }
 
-        private void BTToDet_Click(object sender, EventArgs e) { Details(TBTo.Text, d => d.LodCom()); }
+        private void BTToDet_Click(object sender, EventArgs e) { Details(TBTo.Text, "Com"); }
 
         private void BTUnitDet_Click(object sender, EventArgs e)
         {
-            Details(CBUnit.SelectedIndex > 0 ? DtUnits.Rows[CBUnit.SelectedIndex - 1]["ID"].ToString() : "", d => d.lodUn());
+            Details(CBUnit.SelectedIndex > 0 ? DtUnits.Rows[CBUnit.SelectedIndex - 1]["ID"].ToString() : "", "Unit");
         }
     }
 }

@@ -358,7 +358,7 @@ namespace VelriNor
 
             this.DtCmL.Position = 0;
             tbser.DataBindings.Clear();
-            this.tbser.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.DtTableL, LoadSorter));
+            this.tbser.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.DtTableL, LoadSorter, false, DataSourceUpdateMode.Never)); // read only: under Mono a cleared binding still writes its text back
             DtTableL.DefaultView.RowFilter = LoadSorter + " LIKE '" + Regex.Replace(LoadLookup.Text, "[^\\w\\ ]", "") + "%'";
             string found = DtTableL.DefaultView.Count > 0 ? tbser.Text : ""; // under Mono the binding keeps its text when the filter goes or leaves no row
             tbser.DataBindings.Clear();
@@ -390,7 +390,7 @@ namespace VelriNor
 
             this.DtCmU.Position = 0;
             tbser.DataBindings.Clear();
-            this.tbser.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.DtTableU, UnitSorter));
+            this.tbser.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.DtTableU, UnitSorter, false, DataSourceUpdateMode.Never)); // read only: under Mono a cleared binding still writes its text back
             DtTableU.DefaultView.RowFilter = UnitSorter + " LIKE '" + Regex.Replace(UnitLookup.Text, "[^\\w\\ ]", "") + "%'";
             string found = DtTableU.DefaultView.Count > 0 ? tbser.Text : ""; // under Mono the binding keeps its text when the filter goes or leaves no row
             tbser.DataBindings.Clear();
@@ -1013,6 +1013,7 @@ namespace VelriNor
             sf.Alignment = StringAlignment.Near;
             sf.LineAlignment = StringAlignment.Center;
             sf.Trimming = StringTrimming.EllipsisCharacter;
+            sf.FormatFlags = StringFormatFlags.NoClip; // under Mono a clipped layout box hides all later text on the page
             e.Graphics.DrawString("Unit#", this.Font, Brushes.Black, new RectangleF(20 + pgx, 20 + pgy, 100, 15), sf);
             e.Graphics.DrawString("Status:", this.Font, Brushes.Black, new RectangleF(120 + pgx, 20 + pgy, 80, 15), sf);
             e.Graphics.DrawString("Current Loc:", this.Font, Brushes.Black, new RectangleF(200 + pgx, 20 + pgy, 180, 15), sf);

@@ -327,12 +327,13 @@ namespace VelriNor
             // Only word characters and spaces are kept, so the typed text cannot add quotes or
             // wildcards to the filter expression. For example, "A-1'2" becomes "A12".
             DtTable.DefaultView.RowFilter = "Numb LIKE '" + Regex.Replace(TBFndLoad.Text, "[^\\w\\ ]", "") + "%'";
+            string found = DtTable.DefaultView.Count > 0 ? tbser.Text : ""; // under Mono the binding keeps its text when the filter goes or leaves no row
             tbser.DataBindings.Clear();
             DtTable.DefaultView.RowFilter = "";
             // Find needs the view sorted by Numb. This sort stays in place afterwards, so the
             // loads grid shows loads ordered by number.
             DtTable.DefaultView.Sort = "Numb";
-            int ovr = DtTable.DefaultView.Find(tbser.Text);
+            int ovr = DtTable.DefaultView.Find(found);
             // No match turns the text red and puts the selection back where it was.
             if (ovr < 0)
             {

@@ -124,7 +124,8 @@ namespace VelriNor
         }
 
         /// <summary>
-        /// Prints the current pay with the year-to-date sums of this driver's pays that end this year.
+        /// Prints the current pay with the year-to-date sums of this driver's pays that end in its year,
+        /// up to and including its end date.
         /// </summary>
         private void BTPrint_Click(object sender, EventArgs e)
         {
@@ -136,9 +137,11 @@ namespace VelriNor
             PPC = new PrintPayClass();
             PPC.Gtdata(r["PayNo"].ToString());
             double G = 0, F = 0, C = 0, D = 0, N = 0;
+            DateTime To = Convert.ToDateTime(r["DTTo"].ToString());
             foreach (DataRow p in DtPays.Rows)
             {
-                if (Convert.ToDateTime(p["DTTo"].ToString()).Year == DateTime.Today.Year)
+                DateTime PTo = Convert.ToDateTime(p["DTTo"].ToString());
+                if (PTo.Year == To.Year && PTo <= To)
                 {
                     G += Convert.ToDouble(p["Gross"].ToString());
                     F += Convert.ToDouble(p["FuelAd"].ToString());

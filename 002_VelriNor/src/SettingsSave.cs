@@ -13,7 +13,7 @@ namespace VelriNor
         }
     }
 
-    internal sealed partial class InvSettings
+    public sealed partial class InvSettings
     {
         public override void Save()
         {
