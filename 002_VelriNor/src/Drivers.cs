@@ -161,6 +161,8 @@ namespace VelriNor
             DatAdapt.Fill(ds, "dset");
             TBSavAssUnit.DataSource = ds.Tables["dset"];
             TBSavAssUnit.DisplayMember = "UnitNo";
+            // The list starts with no unit chosen, so picking its first unit is a change (Mono sees none otherwise).
+            TBSavAssUnit.SelectedIndex = -1;
             // TBuId2 and the combo share one data source and position, so TBuId2 always holds the
             // ID of the unit row selected in the combo. The save code reads the unit ID from it.
             TBuId2.DataBindings.Add("Text", ds.Tables["dset"], "ID");
@@ -441,7 +443,7 @@ namespace VelriNor
                 TBSavAssUnit.Visible = true;
                 LoadUnits();
                 // Starts with no unit chosen. An empty choice is saved as AssUid "Available".
-                TBSavAssUnit.SelectedIndex = -1;
+                TBSavAssUnit.Text = "";
                 TBAssUnit.Visible = false;
                 CFields();
                 CancelButt.Enabled = true;

@@ -124,14 +124,17 @@ namespace VelriNor
             Pen p  = new Pen(Color.Black, 1);
             
             StringFormat ltline = new StringFormat();
+            ltline.FormatFlags = StringFormatFlags.NoClip; // under Mono a clipped layout box hides all later text on the page
             ltline.Alignment = StringAlignment.Near;
             ltline.LineAlignment = StringAlignment.Near;
             
             StringFormat lvc = new StringFormat();
+            lvc.FormatFlags = StringFormatFlags.NoClip; // under Mono a clipped layout box hides all later text on the page
             lvc.Alignment = StringAlignment.Far;
             lvc.LineAlignment = StringAlignment.Far;
             
             StringFormat cvc = new StringFormat();
+            cvc.FormatFlags = StringFormatFlags.NoClip; // under Mono a clipped layout box hides all later text on the page
             cvc.Alignment = StringAlignment.Center;
             cvc.LineAlignment = StringAlignment.Center;
           

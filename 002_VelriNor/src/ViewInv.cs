@@ -180,6 +180,7 @@ namespace VelriNor
                 if (InvSettings.Default.InvLogo == "")
                 {
                     StringFormat bdr = new StringFormat();
+                    bdr.FormatFlags = StringFormatFlags.NoClip; // under Mono a clipped layout box hides all later text on the page
                     bdr.Alignment = StringAlignment.Center;
                     bdr.LineAlignment = StringAlignment.Center;
                     bdr.Trimming = StringTrimming.EllipsisCharacter;
@@ -190,6 +191,7 @@ namespace VelriNor
             catch (System.Exception)
             {
                 StringFormat bdr = new StringFormat();
+                bdr.FormatFlags = StringFormatFlags.NoClip; // under Mono a clipped layout box hides all later text on the page
                 bdr.Alignment = StringAlignment.Center;
                 bdr.LineAlignment = StringAlignment.Center;
                 bdr.Trimming = StringTrimming.EllipsisCharacter;
@@ -199,6 +201,7 @@ namespace VelriNor
 
 
             StringFormat Lx = new StringFormat();
+            Lx.FormatFlags = StringFormatFlags.NoClip; // under Mono a clipped layout box hides all later text on the page
             Lx.Alignment = StringAlignment.Near;
             Lx.LineAlignment = StringAlignment.Center;
             Lx.Trimming = StringTrimming.EllipsisCharacter;
@@ -206,14 +209,17 @@ namespace VelriNor
             Pen pLx = new Pen(System.Drawing.Color.Black, 2.5f);
 
             StringFormat Rx = new StringFormat();
+            Rx.FormatFlags = StringFormatFlags.NoClip; // under Mono a clipped layout box hides all later text on the page
             Rx.Alignment = StringAlignment.Far;
             Rx.LineAlignment = StringAlignment.Center;
 
             StringFormat Cx = new StringFormat();
+            Cx.FormatFlags = StringFormatFlags.NoClip; // under Mono a clipped layout box hides all later text on the page
             Cx.Alignment = StringAlignment.Center;
             Cx.LineAlignment = StringAlignment.Center;
 
             StringFormat UL = new StringFormat();
+            UL.FormatFlags = StringFormatFlags.NoClip; // under Mono a clipped layout box hides all later text on the page
             UL.Alignment = StringAlignment.Near;
             UL.LineAlignment = StringAlignment.Near;
             UL.Trimming = StringTrimming.EllipsisCharacter;
@@ -334,6 +340,7 @@ namespace VelriNor
             e.Graphics.DrawString(TBComm.Text, this.Font, Brushes.Black, new RectangleF(37 + ofX, 922 + ofY + bottomAdj, 278 - ofset, 108));
 
             StringFormat UL2 = new StringFormat();
+            UL2.FormatFlags = StringFormatFlags.NoClip; // under Mono a clipped layout box hides all later text on the page
             UL2.Alignment = StringAlignment.Near;
             UL2.LineAlignment = StringAlignment.Center;
             UL2.Trimming = StringTrimming.EllipsisCharacter;
@@ -354,11 +361,13 @@ namespace VelriNor
             e.Graphics.DrawString("Fax: " + InvSettings.Default.CFax, this.Font, Brushes.Black, new RectangleF(col2l, row2l + 83 + ItmYLog, tx2, ty2), UL);
 
             StringFormat Rxx = new StringFormat();
+            Rxx.FormatFlags = StringFormatFlags.NoClip; // under Mono a clipped layout box hides all later text on the page
             Rxx.Alignment = StringAlignment.Far;
             Rxx.LineAlignment = StringAlignment.Center;
             Rxx.Trimming = StringTrimming.EllipsisCharacter;
 
             StringFormat Cxx = new StringFormat();
+            Cxx.FormatFlags = StringFormatFlags.NoClip; // under Mono a clipped layout box hides all later text on the page
             Cxx.Alignment = StringAlignment.Center;
             Cxx.LineAlignment = StringAlignment.Center;
             Cxx.Trimming = StringTrimming.EllipsisCharacter;
