@@ -192,6 +192,7 @@ namespace VelriNor
                         // invoice's number, so a load re-invoiced elsewhere is not touched.
                         OleDbCommand C = new OleDbCommand(); C.Connection = conne; C.CommandText = "UPDATE Loads SET InvNum=@InvNum WHERE ID=@ID AND InvNum=@InvNu";
                         C.CommandType = CommandType.Text; C.Parameters.AddWithValue("@InvNum", "Uni"); C.Parameters.AddWithValue("@ID", TBHidLodID.Text.Trim()); C.Parameters.AddWithValue("@InvNu", TBInvAddED.Text.Trim());
+                        // Under Mono Rows.RemoveAt on a bound grid leaves its DataRow in the table, so the row is deleted.
                         // After the load is released, the grid row goes, the total is recomputed,
                         // and both InvData and the Invoicing header are written at once. This
                         // keeps the stored amount matching the remaining items.
@@ -201,7 +202,7 @@ namespace VelriNor
                         C1.CommandType = CommandType.Text; C1.Parameters.AddWithValue("@InvPO", TBPo.Text); C1.Parameters.AddWithValue("@InvDate", Convert.ToDateTime(TBInvDte.Text).ToShortDateString());
                         C1.Parameters.AddWithValue("@InvDue", Convert.ToDateTime(TBDteDue.Text).ToShortDateString()); C1.Parameters.AddWithValue("@PendPaid", TBStatus.Text); C1.Parameters.AddWithValue("@InvAmt", TBTotInvAmt.Text);
                         C1.Parameters.AddWithValue("@InvComm", TBComm.Text); C1.Parameters.AddWithValue("@ID", InVID); connec.Open(); C1.ExecuteNonQuery(); connec.Close(); } }
-                else { ((DataRowView)Dgv.CurrentRow.DataBoundItem).Delete(); Amnt(); } SavEdit = "1"; } }
+                else { ((DataRowView)Dgv.CurrentRow.DataBoundItem).Delete(); Amnt(); } SavEdit = "1"; } } // the bound row is deleted, as RemoveAt does on .NET
 
         private void BTPrintInv_Click(object sender, EventArgs e) { ViewInv ap = new ViewInv(TBInvAddED.Text.Trim(), ""); ap.ShowDialog(); }
 
