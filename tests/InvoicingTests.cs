@@ -427,6 +427,25 @@ public class InvoicingTests
         Assert.Equal(Color.Red, find.ForeColor);
         Assert.Equal("00002,00003", string.Join(",", g.Rows.Cast<DataGridViewRow>().Select(x => x.Cells["InvNum"].Value)));
         Assert.Equal(string.Format("{0:c}", 0.0), T.C(l, "TBPaid").Text);
+        // A prefix is looked for among the listed invoices, in All and in Range.
+        for (int range = 0; range < 2; range++)
+        {
+            if (range == 1)
+            {
+                ((RadioButton)T.C(l, "RBRange")).Checked = true;
+                ((DateTimePicker)T.C(l, "TBFromDte")).Value = new DateTime(2024, 1, 1);
+                T.Call(l, "BTShow_Click");
+                T.Call(l, "Colchan_Tick");
+            }
+            find.Text = "0000";
+            Assert.Equal(Color.Black, find.ForeColor);
+            Assert.Equal("00002", T.C(l, "TBHidInvEdit").Text);
+            find.Text = "00003";
+            Assert.Equal("00003", T.C(l, "TBHidInvEdit").Text);
+            find.Text = "00001";
+            Assert.Equal(Color.Red, find.ForeColor);
+            Assert.Equal("00002,00003", string.Join(",", g.Rows.Cast<DataGridViewRow>().Select(x => x.Cells["InvNum"].Value).OrderBy(x => x)));
+        }
         l.Close();
     }
 

@@ -230,6 +230,7 @@ public class LoadsTests
         Assert.Equal(new object[] { "Dispatched", "L5", "Acme Mill", "Bay Foods", "03/06/2024 14:00", DateTime.Today },
             new[] { u["Stat"], u["LoadNo"], u["Ufrom"], u["Uto"], u["ETA"], u["updated"] });
         Assert.False(T.C(s, "BTDispatch").Enabled);
+        Assert.Equal("03/06/2024 14:00", T.C(s, "TBETA").Text);
 
         ((DateTimePicker)T.C(s, "DTDelivered")).Value = new DateTime(2024, 3, 6);
         T.C(s, "TBDelTime").Text = "15:30";

@@ -428,7 +428,7 @@ namespace VelriNor
         }
 
         /// <summary>
-        /// Incremental invoice-number search. A temporary LIKE prefix filter moves the currency
+        /// Incremental invoice-number search. A temporary LIKE prefix filter, joined to the status filter, moves the currency
         /// position to the first match, and tbser2, bound at that moment, picks up its InvNum. The
         /// filter then gives way to the status filter again, and Find on the view sorted by InvNum locates
         /// that number among the invoices it shows. When nothing matches, the text turns red and the
@@ -454,7 +454,8 @@ namespace VelriNor
                     // Strips everything except word characters and spaces, so a quote cannot break
                     // the RowFilter expression.
                     string csearch = Regex.Replace(TBFindInv.Text, @"[^\w\ ]", "");
-                    DtTableInv.DefaultView.RowFilter = "InvNum LIKE '" + csearch + "%'";
+                    FilterStatus();
+                    DtTableInv.DefaultView.RowFilter = "InvNum LIKE '" + csearch + "%'" + (Ufilter == "" ? "" : " AND (" + Ufilter + ")");
                     tbser2.DataBindings.Clear(); string fnd = DtTableInv.DefaultView.Count > 0 ? tbser2.Text : "";
                     DtTableInv.DefaultView.RowFilter ="";
                     FilterStatus();
@@ -476,7 +477,8 @@ namespace VelriNor
                         string csearch = Regex.Replace(TBFindInv.Text, @"[^\w\ ]", "");
                         tbser2.DataBindings.Clear();
                         tbser2.DataBindings.Add("Text", DtFilt, "InvNum");
-                        DtFilt.DefaultView.RowFilter = "InvNum LIKE '" + csearch + "%'";
+                        FilterStatus();
+                        DtFilt.DefaultView.RowFilter = "InvNum LIKE '" + csearch + "%'" + (Ufilter == "" ? "" : " AND (" + Ufilter + ")");
                         tbser2.DataBindings.Clear(); string fnd = DtFilt.DefaultView.Count > 0 ? tbser2.Text : "";
                         DtFilt.DefaultView.RowFilter = "";
                         FilterStatus();

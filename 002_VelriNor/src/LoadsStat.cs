@@ -54,6 +54,16 @@ namespace VelriNor
             CBUnit.SelectedIndex = Row(DtUnits, Ld["AssignedTo"]) + 1;
             if (Ld["DeliveredDID"].ToString() != "") CBDriver.SelectedIndex = Row(DtDrivers, Ld["DeliveredDID"]);
             TBETA.Text = TBDel.Text;
+            if (Ld["Status"].ToString() == "Dispatched")
+            {
+                // A dispatched load shows the ETA stored on its unit.
+                DataTable Eta = new DataTable();
+                Comman = new OleDbCommand("SELECT ETA FROM Units WHERE ID=@ID", Dbf.Connec());
+                Comman.Parameters.AddWithValue("@ID", Ld["AssignedTo"].ToString());
+                DatAdapt.SelectCommand = Comman;
+                DatAdapt.Fill(Eta);
+                if (Eta.Rows.Count > 0) TBETA.Text = Eta.Rows[0]["ETA"].ToString();
+            }
             if (Ld["Status"].ToString() == "Delivered")
             {
                 DTDelivered.Value = Convert.ToDateTime(Ld["DeliveredD"]);
