@@ -36,6 +36,40 @@ public class UpdaterTests
             Assert.Equal("new program", File.ReadAllText(exe));
             Assert.Equal("7", File.ReadAllText(Path.Combine(dir, "curentstate.vsn")));
             Assert.False(File.Exists(Path.Combine(dir, "TRKD.ehe")));
+            if (!p.HasExited) p.Kill();
+
+            // A server that is slow to fail twice: the retries go on past the close timer's three seconds.
+            System.Net.Sockets.TcpListener probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            string slowUrl = "http://127.0.0.1:" + ((System.Net.IPEndPoint)probe.LocalEndpoint).Port + "/";
+            probe.Stop();
+            System.Net.HttpListener slow = new System.Net.HttpListener();
+            slow.Prefixes.Add(slowUrl);
+            slow.Start();
+            int tries = 0;
+            new Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        System.Net.HttpListenerContext c = slow.GetContext();
+                        byte[] body = System.Text.Encoding.ASCII.GetBytes(++tries > 2 ? "newest program" : "");
+                        if (tries <= 2) { Thread.Sleep(3500); c.Response.StatusCode = 404; }
+                        c.Response.OutputStream.Write(body, 0, body.Length);
+                        c.Response.Close();
+                    }
+                }
+                catch (Exception) { } // the listener is stopped
+            }) { IsBackground = true }.Start();
+            File.WriteAllText(Path.Combine(dir, "lct.tx"), slowUrl + "\n");
+            psi.Arguments = "Updater.exe 8";
+            p = Process.Start(psi);
+            for (int i = 0; i < 150 && File.ReadAllText(exe) != "newest program"; i++)
+                Thread.Sleep(200);
+            slow.Stop();
+            Assert.Equal("newest program", File.ReadAllText(exe));
+            Assert.Equal(3, tries);
         }
         finally
         {

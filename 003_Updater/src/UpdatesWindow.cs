@@ -22,11 +22,15 @@ namespace Updater
 
             foreach (System.Diagnostics.Process instance in temp)
             {
-                if (instance.ProcessName.StartsWith("BraleRix Dispatch"))
+                try
                 {
-                    instance.Kill();
-                    instance.WaitForExit(10000);
+                    if (instance.ProcessName.StartsWith("BraleRix Dispatch"))
+                    {
+                        instance.Kill();
+                        instance.WaitForExit(10000);
+                    }
                 }
+                catch (InvalidOperationException) { } // the process ended after it was listed
             }
 
             DldTmr.Start();
@@ -78,16 +82,25 @@ namespace Updater
                     LBLstatus.Text = "Error occured while downloading updates...";
                     Application.DoEvents();
                     Thread.Sleep(100);
-                    File.Delete(Application.StartupPath + "\\" + "BraleRix Dispatch.exe");
-                    File.Copy(Application.StartupPath + "\\" + "BakTRKD.exe", Application.StartupPath + "\\" + "BraleRix Dispatch.exe", true);
+                    // restore only from a backup that was made: a failed backup leaves the program as it was
+                    if (File.Exists(Application.StartupPath + "\\" + "BakTRKD.exe"))
+                    {
+                        File.Delete(Application.StartupPath + "\\" + "BraleRix Dispatch.exe");
+                        File.Copy(Application.StartupPath + "\\" + "BakTRKD.exe", Application.StartupPath + "\\" + "BraleRix Dispatch.exe", true);
+                    }
 
                     if (po < 6)
                     {
                         LBLAtemp.Text = "Attempt: " + po;
                         DldTmr.Start();
                     }
+                    else
+                        TMRClose.Start(); // closing while a retry is due would end the retries
                     BTok.Enabled = true;
-                    TMRClose.Start();
+                }
+                finally
+                {
+                    wc.Dispose();
                 }
 
             

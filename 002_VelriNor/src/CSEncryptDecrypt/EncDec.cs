@@ -19,27 +19,29 @@ namespace CSEncryptDecrypt
 			//Create an instance object encryption algorithm
 			DESCryptoServiceProvider desKey = (DESCryptoServiceProvider)System.Security.Cryptography.DES.Create();
 			
-			//Encryption key is generated automatically, and returns a value of ASCII
-			return Encoding.ASCII.GetString(desKey.Key);
+			//Encryption key is generated automatically, and returns one character per key byte (Latin-1 keeps bytes above 127 apart)
+			return Encoding.GetEncoding(28591).GetString(desKey.Key);
 
 		}
 
 		static void EncryptFile(string sInputFilename, string sOutputFilename, string sKey)
 		{
-			FileStream fsInput = new FileStream(sInputFilename, FileMode.Open, FileAccess.Read);
-			FileStream fsEncrypted = new FileStream(sOutputFilename, FileMode.Create, FileAccess.Write);
-			DESCryptoServiceProvider DES = new DESCryptoServiceProvider();
-			//The same key is used to encrypt and decrypt the file - key must be exactly the same
-			DES.Key = Encoding.ASCII.GetBytes(sKey);
-			DES.IV = Encoding.ASCII.GetBytes(sKey);
-			ICryptoTransform desencrypt = DES.CreateEncryptor();
-			CryptoStream cryptostreamEncr = new CryptoStream(fsEncrypted, desencrypt, CryptoStreamMode.Write);
-			byte[] bytearrayInput = new byte[fsInput.Length];
-			fsInput.Read(bytearrayInput, 0, bytearrayInput.Length);
-			cryptostreamEncr.Write(bytearrayInput, 0, bytearrayInput.Length);
-			cryptostreamEncr.Close();
-			fsInput.Close();
-			fsEncrypted.Close();
+			using (FileStream fsInput = new FileStream(sInputFilename, FileMode.Open, FileAccess.Read))
+			using (FileStream fsEncrypted = new FileStream(sOutputFilename, FileMode.Create, FileAccess.Write))
+			{
+				DESCryptoServiceProvider DES = new DESCryptoServiceProvider();
+				//The same key is used to encrypt and decrypt the file - key must be exactly the same
+				DES.Key = Encoding.GetEncoding(28591).GetBytes(sKey);
+				DES.IV = Encoding.GetEncoding(28591).GetBytes(sKey);
+				ICryptoTransform desencrypt = DES.CreateEncryptor();
+				CryptoStream cryptostreamEncr = new CryptoStream(fsEncrypted, desencrypt, CryptoStreamMode.Write);
+				byte[] bytearrayInput = new byte[fsInput.Length];
+				fsInput.Read(bytearrayInput, 0, bytearrayInput.Length);
+				cryptostreamEncr.Write(bytearrayInput, 0, bytearrayInput.Length);
+				cryptostreamEncr.Close();
+				fsInput.Close();
+				fsEncrypted.Close();
+			}
 
 		}
 
@@ -47,13 +49,14 @@ namespace CSEncryptDecrypt
 		{
 			DESCryptoServiceProvider DES = new DESCryptoServiceProvider();
 			//To decrypt a file - key must be exactly the same
-			DES.Key = Encoding.ASCII.GetBytes(sKey);
-			DES.IV = Encoding.ASCII.GetBytes(sKey);
+			DES.Key = Encoding.GetEncoding(28591).GetBytes(sKey);
+			DES.IV = Encoding.GetEncoding(28591).GetBytes(sKey);
 			FileStream fsread = new FileStream(sInputFilename, FileMode.Open, FileAccess.Read);
 			ICryptoTransform desdecrypt = DES.CreateDecryptor();
 			CryptoStream cryptostreamDecr = new CryptoStream(fsread, desdecrypt, CryptoStreamMode.Read);
 			StreamWriter fsDecrypted = new StreamWriter(sOutputFilename);
-			fsDecrypted.Write(new StreamReader(cryptostreamDecr).ReadToEnd());
+			using (StreamReader rdDecr = new StreamReader(cryptostreamDecr))
+				fsDecrypted.Write(rdDecr.ReadToEnd());
 			fsDecrypted.Flush();
 			fsDecrypted.Close();
 		}

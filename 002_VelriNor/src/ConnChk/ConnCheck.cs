@@ -41,7 +41,9 @@ namespace ConnChk
 
 			for(int retu = 0; retu < here.Items.Count; retu++)
 			{
-				IPAddress[] addresslist = Dns.GetHostAddresses(here.Items[retu].ToString());
+				IPAddress[] addresslist;
+				try { addresslist = Dns.GetHostAddresses(here.Items[retu].ToString()); }
+				catch(System.Net.Sockets.SocketException) { continue; } // a name that does not resolve has no address
 
 				foreach(IPAddress ppp in addresslist)
 				{
@@ -50,7 +52,7 @@ namespace ConnChk
 			}
 			string retor = "N";
 			int retun = 0;
-			while(retor == "N")
+			while(retor == "N" && retun < here.Items.Count)
 			{
 				try
 				{
@@ -70,7 +72,7 @@ namespace ConnChk
 				}
 
 			}
-			return here.Items[retun].ToString();
+			return ""; // no listed computer holds the data file
 		}
 
 	}
