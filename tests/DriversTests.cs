@@ -45,6 +45,12 @@ static class D
         T.Call(alerts, "BTAddAlert_Click");
     }
 
+    // Writes of the given kind fail as on a locked data file, until D.X("DROP TRIGGER fail").
+    public static void Fail(string when)
+    {
+        X("CREATE TRIGGER fail " + when + " BEGIN SELECT RAISE(ABORT, 'database is locked'); END");
+    }
+
     public static void MoveTo(Form f, int row)
     {
         ((CurrencyManager)f.BindingContext[T.Get(f, "DtTable")]).Position = row;
@@ -82,6 +88,25 @@ public class DriversTests
         Assert.Equal("License Expires", r["RemNam"]);
         Assert.Equal(expires, Convert.ToDateTime(r["RemDat"]));
         Assert.Equal("N", r["Remresolved"]);
+
+        // A typed unit that only begins a listed one gives no unit; a failed licence reminder leaves later saves working.
+        D.Unit("U-20", "Available", "");
+        D.Fail("BEFORE INSERT ON Remind");
+        T.Call(d, "NewButt_Click");
+        T.C(d, "TBLName").Text = "Lee";
+        T.C(d, "TBLicNum").Text = "D-9";
+        T.C(d, "TBSavAssUnit").Text = "U-2";
+        string said = null;
+        T.Answer(f => said = f.Text, DialogResult.OK);
+        T.Call(d, "NewButt_Click");
+        D.X("DROP TRIGGER fail");
+        Assert.Contains("Reminder Error", said);
+        Assert.Equal("Available", D.V("SELECT AssUid FROM Drivers WHERE LName='Lee'"));
+        Assert.Equal("Available", D.V("SELECT DriverID FROM Units WHERE UnitNo='U-20'"));
+        T.Call(d, "EditButt_Click");
+        T.C(d, "TBCity").Text = "Tulsa";
+        T.Call(d, "EditButt_Click");
+        Assert.Equal("Tulsa", D.V("SELECT City FROM Drivers WHERE LName='Lee'"));
     }
 
     [Fact]
@@ -109,6 +134,7 @@ public class DriversTests
         D.Driver("Lee", "Anna", "Available", "");
         D.Driver("Smith", "John", "1", "U-1");
         D.Reminder("D2", "D", "License Expires", DateTime.Today.AddDays(40), "14");
+        D.Reminder("D2", "D", "Medical", DateTime.Today.AddDays(90), "5");
         Drivers d = new Drivers();
         d.Show();
         ((ComboBox)T.C(d, "CBDriverSelect")).SelectedIndex = 1;
@@ -123,6 +149,7 @@ public class DriversTests
         Assert.Equal("2", D.V("SELECT AssUid FROM Drivers WHERE ID=2"));
         Assert.Equal("Available", D.V("SELECT DriverID FROM Units WHERE UnitNo='U-1'"));
         Assert.Equal("2", D.V("SELECT DriverID FROM Units WHERE UnitNo='U-2'"));
+        Assert.Equal(DateTime.Today.AddDays(90).ToLongDateString(), D.V("SELECT RemDat FROM Remind WHERE RemNam='Medical'"));
 
         T.Answer(DialogResult.Yes);
         T.Call(d, "DeleteButt_Click");
@@ -148,6 +175,19 @@ public class DriversTests
         status.SelectedIndex = status.FindStringExact("Active");
         Assert.Equal("Inactive", D.V("SELECT DStat FROM Drivers"));
         Assert.Equal(Color.Green, T.C(d, "groupBox2").ForeColor);
+
+        // A failed write is told, and the next click writes.
+        D.Fail("BEFORE UPDATE ON Drivers");
+        MethodInfo down = typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic);
+        down.Invoke(status, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+        string said = null;
+        T.Answer(f => said = f.Text, DialogResult.OK);
+        status.SelectedIndex = status.FindStringExact("Inactive");
+        D.X("DROP TRIGGER fail");
+        Assert.Contains("Save Error", said);
+        down.Invoke(status, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+        status.SelectedIndex = status.FindStringExact("Active");
+        Assert.Equal("Active", D.V("SELECT DStat FROM Drivers"));
     }
 
     [Fact]
@@ -342,6 +382,13 @@ public class RemindersTests
         Assert.StartsWith("Trailer: TR-5,   Plates", g.Rows[1].Cells["Fld"].Value.ToString());
         Assert.StartsWith("Brale Freight,   Insurance", g.Rows[2].Cells["Fld"].Value.ToString());
         Assert.Equal(new[] { Color.Red, Color.Blue, Color.Green }, g.Rows.Cast<DataGridViewRow>().Select(x => x.Cells["Fld"].Style.ForeColor));
+
+        // An empty day count counts as none, and a reminder with no date leaves the others listed.
+        D.Reminder("D1", "D", "No lead time", DateTime.Today.AddDays(-1), "");
+        D.X("INSERT INTO Remind (DID, RemNam, RemDat, RemDays, RemType, RemNotes, Remresolved) VALUES ('D1','No date','','5','D','','N')");
+        w.RemChk();
+        Assert.Equal(4, g.Rows.Count);
+        Assert.StartsWith("Driver: Smith John,   No lead time", g.Rows[3].Cells["Fld"].Value.ToString());
     }
 
     [Fact]
@@ -372,6 +419,10 @@ public class RemindersTests
         a.Show();
         DataGridView g = (DataGridView)T.C(a, "dgv");
         Assert.Equal(new[] { "RemNam" }, g.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.Name));
+        D.Fail("BEFORE UPDATE ON Remind");
+        T.Answer(DialogResult.OK);
+        Assert.ThrowsAny<Exception>(() => T.Call(a, "BTResolveAlert_Click"));
+        D.X("DROP TRIGGER fail");
         T.Answer(f => T.C(f, "TbComment").Text = "New card on file", DialogResult.OK);
         T.Call(a, "BTResolveAlert_Click");
 
@@ -382,5 +433,35 @@ public class RemindersTests
         Assert.EndsWith("New card on file", r["RemresolvedNote"].ToString());
         Assert.Equal(0, g.Rows.Count);
         Assert.Single(((ListBox)T.C(a, "LBResolved")).Items);
+    }
+
+    [Fact]
+    public void CancelDropsAReminderEditAndAFailedSaveLeavesTheNextWorking()
+    {
+        T.NewData();
+        D.Reminder("D1", "D", "Medical", DateTime.Today.AddDays(20), "0");
+        D.Reminder("D1", "D", "Plates", DateTime.Today.AddDays(20), "7");
+        Drivers_Alerts a = new Drivers_Alerts();
+        a.did = "D1";
+        a.typ = "D";
+        a.LodUp();
+        a.Show();
+        ((CurrencyManager)T.Get(a, "DtCm")).Position = 1;
+        T.Call(a, "BTEditAlert_Click");
+        T.C(a, "TBAlertLbl").Text = "Plates renewed";
+        T.Call(a, "BTClose_Click");
+        Assert.Equal("Plates", T.C(a, "TBAlertLbl").Text);
+        Assert.Equal("Plates", ((DataGridView)T.C(a, "dgv")).Rows[1].Cells["RemNam"].Value);
+        T.Call(a, "BTEditAlert_Click");
+        T.Call(a, "BTEditAlert_Click");
+        Assert.Equal("Plates 7", D.V("SELECT RemNam || ' ' || RemDays FROM Remind WHERE ID=2"));
+
+        D.Fail("BEFORE INSERT ON Remind");
+        T.Call(a, "BTAddAlert_Click");
+        T.C(a, "TBAlertLbl").Text = "Tyres";
+        Assert.ThrowsAny<Exception>(() => T.Call(a, "BTAddAlert_Click"));
+        D.X("DROP TRIGGER fail");
+        T.Call(a, "BTAddAlert_Click");
+        Assert.Equal("Tyres", D.V("SELECT RemNam FROM Remind WHERE ID=3"));
     }
 }

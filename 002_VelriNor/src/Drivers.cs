@@ -673,8 +673,8 @@ namespace VelriNor
                     Comman.Parameters.Add(ParPEcnt);
 
                     Connect.Open();
-                    Comman.ExecuteNonQuery();
-                    Connect.Close();
+                    try { Comman.ExecuteNonQuery(); }
+                    finally { Connect.Close(); }
                     EditButt.Enabled = true;
                     DeleteButt.Enabled = true;
                     CancelButt.Enabled = false;
@@ -695,9 +695,9 @@ namespace VelriNor
                     // before saving.
                     if (TBSavAssUnit.Text.Trim() != "")
                     {
-                        // FindString is a prefix match, unlike the exact match used when saving
-                        // AssUid. When no listed unit matches, nothing is written to Units.
-                        if (TBSavAssUnit.FindString(TBSavAssUnit.Text.Trim()) < 0)
+                        // The same exact match as when saving AssUid. When no listed unit matches,
+                        // nothing is written to Units.
+                        if (TBSavAssUnit.FindStringExact(TBSavAssUnit.Text.Trim()) < 0)
                         {
                         }
                         else
@@ -716,8 +716,8 @@ namespace VelriNor
                             CommanR.Parameters.AddWithValue("@ID", TBuId2.Text);
 
                             Connect.Open();
-                            CommanR.ExecuteNonQuery();
-                            Connect.Close();
+                            try { CommanR.ExecuteNonQuery(); }
+                            finally { Connect.Close(); }
                         }
                     }
                     // A reminder is created only when a licence number was entered.
@@ -789,6 +789,7 @@ namespace VelriNor
                         }
                         catch (Exception)
                         {
+                            Connect.Close();
                             MessageBox.Show("Error trying to set a reminder for the drivers license expiry date. Please set this manually using \"Set Reminders\". ", "Reminder Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                     }
@@ -882,8 +883,8 @@ namespace VelriNor
                 Comman.Parameters.AddWithValue("@ID", TBHid.Text);
 
                 Connect.Open();
-                Comman.ExecuteNonQuery();
-                Connect.Close();
+                try { Comman.ExecuteNonQuery(); }
+                finally { Connect.Close(); }
 
                 // TBAssUnit still holds the unit text from before unbinding, so a difference from
                 // the combo means the assignment changed. Nothing touches Units if it did not.
@@ -902,8 +903,8 @@ namespace VelriNor
                     CommanR.Parameters.AddWithValue("@ID", TBuId1.Text);
 
                     Connect.Open();
-                    CommanR.ExecuteNonQuery();
-                    Connect.Close();
+                    try { CommanR.ExecuteNonQuery(); }
+                    finally { Connect.Close(); }
 
                     // The new unit is claimed only if the typed text exactly matches a listed unit
                     // and is not empty.
@@ -920,15 +921,14 @@ namespace VelriNor
                             CommanP.CommandText = "UPDATE Units SET Driver=@Driver, DriverID=@DriverID WHERE ID=@ID";
                             CommanP.CommandType = CommandType.Text;
 
-                            // The combo is disabled during editing, so its text here is still the
-                            // FullNam shown before this save.
-                            CommanP.Parameters.AddWithValue("@Driver", CBDriverSelect.Text);
+                            // The unit gets the FullNam just saved, in the same "Last First" form.
+                            CommanP.Parameters.AddWithValue("@Driver", TBLName.Text + " " + TBFname.Text);
                             CommanP.Parameters.AddWithValue("@DriverID", TBHid.Text);
                             CommanP.Parameters.AddWithValue("@ID", TBuId2.Text);
 
                             Connect.Open();
-                            CommanP.ExecuteNonQuery();
-                            Connect.Close();
+                            try { CommanP.ExecuteNonQuery(); }
+                            finally { Connect.Close(); }
                         }
                     }
                 }
@@ -948,8 +948,8 @@ namespace VelriNor
                 TBAssUnit.Visible = true;
 
                     SystemSounds.Exclamation.Play();
-                    // Only existing reminder rows with this driver's key are changed. If none
-                    // exist, nothing is inserted here.
+                    // Only this driver's open licence reminder is changed. If none exists,
+                    // nothing is inserted here.
                     if (TBLicNum.Text.Trim() != "")
                     {
                         try
@@ -957,12 +957,13 @@ namespace VelriNor
                             OleDbCommand CommanDR = new OleDbCommand();
 
                             CommanDR.Connection = Connect;
-                            CommanDR.CommandText = "UPDATE Remind SET RemDat=@RemDat WHERE DID=@ID";
+                            CommanDR.CommandText = "UPDATE Remind SET RemDat=@RemDat WHERE DID=@ID AND RemNam=@RemNam";
                             CommanDR.CommandType = CommandType.Text;
                             // Must use the same long-date format as the insert in NewButt so all
                             // reminder dates have one textual form.
                             CommanDR.Parameters.AddWithValue("@RemDat", Convert.ToDateTime(TBLicExpyr.Text).ToLongDateString());
                             CommanDR.Parameters.AddWithValue("@ID", "D" + TBHid.Text);
+                            CommanDR.Parameters.AddWithValue("@RemNam", "License Expires");
 
                             Connect.Open();
                             CommanDR.ExecuteNonQuery();
@@ -970,6 +971,7 @@ namespace VelriNor
                         }
                         catch (Exception)
                         {
+                            Connect.Close();
                             MessageBox.Show("Error trying to set a reminder for the drivers license expiry. Please set this manually using \"Set Reminders\". ", "Reminder Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                     }
@@ -1012,8 +1014,8 @@ namespace VelriNor
                     CommanR.Parameters.AddWithValue("@ID", "D" + TBHid.Text);
 
                     Connect.Open();
-                    CommanR.ExecuteNonQuery();
-                    Connect.Close();
+                    try { CommanR.ExecuteNonQuery(); }
+                    finally { Connect.Close(); }
 
                     OleDbCommand CommanP = new OleDbCommand();
 
@@ -1028,8 +1030,8 @@ namespace VelriNor
                     CommanP.Parameters.AddWithValue("@ID", TBuId1.Text);
 
                     Connect.Open();
-                    CommanP.ExecuteNonQuery();
-                    Connect.Close();
+                    try { CommanP.ExecuteNonQuery(); }
+                    finally { Connect.Close(); }
 
                     OleDbCommand Comman = new OleDbCommand();
 
@@ -1040,8 +1042,8 @@ namespace VelriNor
                     Comman.Parameters.AddWithValue("@ID", TBHid.Text);
 
                     Connect.Open();
-                    Comman.ExecuteNonQuery();
-                    Connect.Close();
+                    try { Comman.ExecuteNonQuery(); }
+                    finally { Connect.Close(); }
                     
                     LoadUp();
                     // When the first driver was deleted, or nothing was selected, idx - 1 can be
@@ -1125,7 +1127,7 @@ namespace VelriNor
             else
                 ev.HasMorePages = false;
             PrintBrush.Dispose();
-
+            PrintFont.Dispose(); filled.Dispose();
         }
          
 
@@ -1154,6 +1156,7 @@ namespace VelriNor
             Dvr_Alert.Text = Dvr_Alert.Text + " For Driver:  "+ CBDriverSelect.Text;
             Dvr_Alert.LbLR.Text = CBDriverSelect.Text;
             Dvr_Alert.ShowDialog();
+            Dvr_Alert.Dispose();
         }
 
         /// <summary>
@@ -1167,7 +1170,7 @@ namespace VelriNor
             {
                 // Reset first, so a single click allows at most one write.
                 AcIn = 0;
-                // A failed status write is ignored. The screen can then show a status that differs
+                // A failed status write is shown. The screen can then show a status that differs
                 // from the database until the next reload.
                 try
                 {
@@ -1187,6 +1190,8 @@ namespace VelriNor
                 }
                 catch (Exception)
                 {
+                    Connect.Close();
+                    MessageBox.Show("Error trying to save the driver status. Please try again.", "Save Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
         }
@@ -1306,6 +1311,7 @@ namespace VelriNor
             Units U = new Units();
             U.BTDrivers.Enabled = false;
             U.ShowDialog();
+            U.Dispose();
             LoadUnits();
         }
 

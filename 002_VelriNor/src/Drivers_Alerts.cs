@@ -46,9 +46,9 @@ namespace VelriNor
 
         /// <summary>
         /// Reloads both lists for the driver, rebinds the detail boxes and sets which buttons are
-        /// enabled. Every add, edit, delete, resolve and cancel-of-new ends here. Each try block
-        /// swallows its own errors, so a failed query leaves that list empty but the button logic
-        /// still runs.
+        /// enabled. Every add, edit, delete, resolve and cancel ends here. A failed query of the
+        /// open reminders is shown and leaves that list empty, a failed one of the resolved list
+        /// leaves it empty, and the button logic still runs.
         /// </summary>
         public void LodUp()//.....................................................................................loadup
         {
@@ -106,7 +106,7 @@ namespace VelriNor
                 tmr.Start();
             }
             catch (Exception)
-            {  }
+            { MessageBox.Show("Error trying to load the reminders.", "Reminder Error", MessageBoxButtons.OK, MessageBoxIcon.Warning); }
             //
             //Resolved alerts....
             //
@@ -170,9 +170,9 @@ namespace VelriNor
 
         private void CBDays_CheckedChanged(object sender, EventArgs e)
         {
-            // Turning the lead time on starts it at 5 days. Turning it off stores 0 and locks the
-            // box.
-            if (CBDays.Checked) { TBDays.ReadOnly = false;  TBDays.Text = "5"; }
+            // Turning the lead time on from 0 starts it at 5 days; a lead time whose text turned it
+            // on is kept. Turning it off stores 0 and locks the box.
+            if (CBDays.Checked) { TBDays.ReadOnly = false;  if (TBDays.Text.Trim() == "0") TBDays.Text = "5"; }
             else { TBDays.Text = "0"; TBDays.ReadOnly = true; }
         }
 
@@ -291,8 +291,8 @@ namespace VelriNor
                     // The connection is opened only around the single command. The adapters in
                     // LodUp open and close it themselves during Fill.
                     Connect.Open();
-                    Commak.ExecuteNonQuery();
-                    Connect.Close();
+                    try { Commak.ExecuteNonQuery(); }
+                    finally { Connect.Close(); }
                     //-..........RESTORE EDIT CONTROLS.........
                     BTAddAlert.Text = "New";
                     BTClose.Text = "Close Reminders";
@@ -378,8 +378,8 @@ namespace VelriNor
                     Commak.Parameters.AddWithValue("@ID", TBHidAlerts.Text);
 
                     Connect.Open();
-                    Commak.ExecuteNonQuery();
-                    Connect.Close();
+                    try { Commak.ExecuteNonQuery(); }
+                    finally { Connect.Close(); }
                     //-..........RESTORE EDIT CONTROLS.........
                     BTAddAlert.Enabled = true;
                     BTClose.Text = "Close Reminders";
@@ -420,8 +420,8 @@ namespace VelriNor
                     Commak.Parameters.AddWithValue("@ID", TBHidAlerts.Text);
 
                     Connect.Open();
-                    Commak.ExecuteNonQuery();
-                    Connect.Close();
+                    try { Commak.ExecuteNonQuery(); }
+                    finally { Connect.Close(); }
 
                     Unbind(); clearTb();
                     // After removing a row, the selection steps back one row. For the first row
@@ -469,8 +469,8 @@ namespace VelriNor
                     Commak.Parameters.AddWithValue("@ID", TBHidAlerts.Text);
 
                     Connect.Open();
-                    Commak.ExecuteNonQuery();
-                    Connect.Close();
+                    try { Commak.ExecuteNonQuery(); }
+                    finally { Connect.Close(); }
 
                     Unbind(); clearTb();
                     Pos--;
@@ -478,6 +478,7 @@ namespace VelriNor
                     System.Media.SystemSounds.Exclamation.Play();
                 }
             }
+            Frm.Dispose();
         }
 
         private void BTRemoveResolved_Click(object sender, EventArgs e)//.................remove resolved
@@ -503,8 +504,8 @@ namespace VelriNor
                     Commak.Parameters.AddWithValue("@ID", TBHidResolved.Text);
 
                     Connect.Open();
-                    Commak.ExecuteNonQuery();
-                    Connect.Close();
+                    try { Commak.ExecuteNonQuery(); }
+                    finally { Connect.Close(); }
                     TBResolvedAlerts.Text = "";
                     LodUp();
                     // Reselects the item just above the one removed. An index of -1 clears the
@@ -526,8 +527,8 @@ namespace VelriNor
         }
 
         /// <summary>
-        /// Puts every control back to view mode. Only a cancelled add reloads, because New dropped
-        /// the bindings and blanked the boxes, while Edit left them bound.
+        /// Puts every control back to view mode and reloads: New dropped the bindings and blanked
+        /// the boxes, and Edit left them bound, so the edits went into the row.
         /// </summary>
         private void CanProc()//.........................................................................cancel processing button
         {
@@ -551,6 +552,7 @@ namespace VelriNor
                 BTAddAlert.Text = "New";
                 LodUp();
             }
+            else { Pos = DtCm.Position; LodUp(); }
         }
 
         /// <summary>
@@ -565,8 +567,8 @@ namespace VelriNor
 
         /// <summary>
         /// Colours each open reminder as ahead, due today or overdue. Grid row x is read against
-        /// table row x, so this relies on the grid showing the table in its own order. A row whose
-        /// RemDat will not parse is left uncoloured by the catch.
+        /// the table row it shows, so a sorted grid is coloured right. A row whose RemDat will
+        /// not parse is left uncoloured by the catch.
         /// </summary>
         private void tmr_Tick(object sender, EventArgs e)
         {   tmr.Stop();
@@ -576,17 +578,17 @@ namespace VelriNor
                     {
                         // Comparing with DateTime.Today and not Now means a stored date with no
                         // time part counts as due for the whole day.
-                        if (Convert.ToDateTime(dsA.Tables["dsAa"].Rows[x]["RemDat"].ToString()) > DateTime.Today)
+                        if (Convert.ToDateTime(((DataRowView)dgv.Rows[x].DataBoundItem)["RemDat"].ToString()) > DateTime.Today)
                         {
                             dgv.Rows[x].Cells["RemNam"].Style.ForeColor = dFoltvt.Default.CAvailable;
                             dgv.Rows[x].Cells["RemNam"].Style.SelectionForeColor = dFoltvt.Default.CAvailable;
                         }
-                        if (Convert.ToDateTime(dsA.Tables["dsAa"].Rows[x]["RemDat"].ToString()) == DateTime.Today)
+                        if (Convert.ToDateTime(((DataRowView)dgv.Rows[x].DataBoundItem)["RemDat"].ToString()) == DateTime.Today)
                         {
                             dgv.Rows[x].Cells["RemNam"].Style.ForeColor = dFoltvt.Default.CAssigned;
                             dgv.Rows[x].Cells["RemNam"].Style.SelectionForeColor = dFoltvt.Default.CAssigned;
                         }
-                        if (Convert.ToDateTime(dsA.Tables["dsAa"].Rows[x]["RemDat"].ToString()) < DateTime.Today)
+                        if (Convert.ToDateTime(((DataRowView)dgv.Rows[x].DataBoundItem)["RemDat"].ToString()) < DateTime.Today)
                         {
                             dgv.Rows[x].Cells["RemNam"].Style.ForeColor = dFoltvt.Default.CDispatched;
                             dgv.Rows[x].Cells["RemNam"].Style.SelectionForeColor = dFoltvt.Default.CDispatched;

@@ -45,6 +45,7 @@ namespace VelriNor
             d.LodUp();
             d.LbLR.Text = TbHidNam.Text;
             d.ShowDialog();
+            d.Dispose();
             RemChk();
         }
 
@@ -56,6 +57,7 @@ namespace VelriNor
             d.LodUp();
             d.LbLR.Text = TbHidNam.Text;
             d.ShowDialog();
+            d.Dispose();
             RemChk();
         }
 
@@ -92,9 +94,11 @@ namespace VelriNor
                 string DayAlt1 = ds.Tables["ds"].Rows[d]["RemDays"].ToString();
                 string DateEnd = ds.Tables["ds"].Rows[d]["RemDat"].ToString();
                 // The alert opens RemDays before RemDat; e.g. RemDat 10 March with RemDays 7 gives
-                // 3 March, so the row is listed from 3 March on. A non-date RemDat or non-numeric
-                // RemDays throws here and stops the whole refresh.
-                DateTime ValDate = Convert.ToDateTime(DateEnd).AddDays(-Convert.ToInt32(DayAlt1));
+                // 3 March, so the row is listed from 3 March on. An empty RemDays counts as 0; a row
+                // whose RemDat or RemDays will not parse is not listed, and the others still are.
+                DateTime ValDate;
+                try { ValDate = Convert.ToDateTime(DateEnd).AddDays(-Convert.ToInt32(DayAlt1.Trim() == "" ? "0" : DayAlt1)); }
+                catch (FormatException) { continue; }
 
                 // Only reminders whose warning date has arrived are listed; the loop index d
                 // counts source rows while i counts listed rows, so the two differ once any row is
@@ -242,19 +246,17 @@ namespace VelriNor
                     // Column 2 holds the raw RemDat text; later than today uses CAvailable, equal
                     // CAssigned, earlier CDispatched, matching the green, blue and red legend
                     // labels. A row whose date cannot be parsed keeps its default colour.
-                    if (Convert.ToDateTime(DtTable.Rows[i][2].ToString()) > DateTime.Today)
+                    if (Convert.ToDateTime(((DataRowView)Dgv.Rows[i].DataBoundItem)[2].ToString()) > DateTime.Today)
                     {
-                        // Grid rows are matched to DtTable by position, which holds only while the
-                        // grid is not sorted.
                         Dgv.Rows[i].Cells["Fld"].Style.ForeColor = dFoltvt.Default.CAvailable;
                         Dgv.Rows[i].Cells["Fld"].Style.SelectionForeColor = dFoltvt.Default.CAvailable;
                     }
-                    if (Convert.ToDateTime(DtTable.Rows[i][2].ToString()) == DateTime.Today)
+                    if (Convert.ToDateTime(((DataRowView)Dgv.Rows[i].DataBoundItem)[2].ToString()) == DateTime.Today)
                     {
                         Dgv.Rows[i].Cells["Fld"].Style.ForeColor = dFoltvt.Default.CAssigned;
                         Dgv.Rows[i].Cells["Fld"].Style.SelectionForeColor = dFoltvt.Default.CAssigned;
                     }
-                    if (Convert.ToDateTime(DtTable.Rows[i][2].ToString()) < DateTime.Today)
+                    if (Convert.ToDateTime(((DataRowView)Dgv.Rows[i].DataBoundItem)[2].ToString()) < DateTime.Today)
                     {
                         Dgv.Rows[i].Cells["Fld"].Style.ForeColor = dFoltvt.Default.CDispatched;
                         Dgv.Rows[i].Cells["Fld"].Style.SelectionForeColor = dFoltvt.Default.CDispatched;
