@@ -280,6 +280,27 @@ public class InvoicingTests
         Assert.Equal("NOTE", shown);
         Assert.Equal("NOTE", Col("inv", "SELECT ItemNo FROM InvData"));
         Assert.Equal("Uni", Col("main", "SELECT InvNum FROM Loads"));
+
+        // Loads added in an edit are marked with the invoice's number when it is saved; on a
+        // day-first culture the due date picked is the one stored.
+        Delivered("L-2", "Acme Freight", "1200", "Uni");
+        System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+        System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-GB");
+        try
+        {
+            T.Answer(f =>
+            {
+                T.Answer(a => { ((DataGridView)T.C(a, "Dgv")).SelectAll(); T.Call(a, "BTOk_Click"); }, DialogResult.OK);
+                T.Call(f, "BTAddLoad_Click");
+                ((DateTimePicker)T.C(f, "TBDteDue")).Value = new DateTime(2024, 5, 2);
+                T.Answer(DialogResult.OK);
+                T.Call(f, "BTSaveInv_Click");
+            }, DialogResult.OK);
+            T.Call(l, "BTEdit_Click");
+        }
+        finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+        Assert.Equal("00007,00007", Col("main", "SELECT InvNum FROM Loads ORDER BY ID"));
+        Assert.Equal(new DateTime(2024, 5, 2), T.Query(d => d.ConInv(), "SELECT InvDue FROM Invoicing").Rows[0][0]);
         l.Close();
     }
 
@@ -372,6 +393,20 @@ public class InvoicingTests
         Assert.Equal("cheque 4411", shown);
         Assert.True(readOnly);
         l.Close();
+
+        // On a day-first culture the day picked is the day stored.
+        Invoice("00006", id, new DateTime(2024, 3, 2), DateTime.Today.AddDays(30), "Pending", "10.00");
+        System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+        System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-GB");
+        try
+        {
+            l = List(id);
+            T.Answer(f => { ((InvPaidConf)f).TBDte.Value = new DateTime(2024, 3, 4); T.Call(f, "BTConf_Click"); }, DialogResult.OK);
+            T.Call(l, "BTInvPaid_Click");
+            l.Close();
+        }
+        finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+        Assert.Equal("03/04/2024", Col("inv", "SELECT InvDatePaid FROM Invoicing WHERE InvNum='00006'"));
     }
 
     [Fact]
@@ -447,6 +482,16 @@ public class InvoicingTests
             Assert.Equal("00002,00003", string.Join(",", g.Rows.Cast<DataGridViewRow>().Select(x => x.Cells["InvNum"].Value).OrderBy(x => x)));
         }
         l.Close();
+
+        // An invoice without a due date stays Pending, the later ones are still marked, and the
+        // marking is done once.
+        T.Exec(d => d.ConInv(), "UPDATE Invoicing SET InvDue=NULL WHERE InvNum='00002'");
+        l = List(id);
+        T.Call(l, "Colchan_Tick");
+        g = (DataGridView)T.C(l, "DgvInv");
+        Assert.Equal("Paid,Pending,Overdue", string.Join(",", g.Rows.Cast<DataGridViewRow>().Select(x => x.Cells["PendPaid"].Value)));
+        Assert.False(((Timer)T.Get(l, "Colchan")).Enabled);
+        l.Close();
     }
 
     [Fact]
@@ -489,6 +534,19 @@ public class InvoicingTests
         a.Show();
         Assert.Equal(2, ((DataGridView)T.C(a, "Dgv")).Rows.Count);
         a.Close();
+
+        // In the range view the list after a delete is still the range.
+        Invoice("00006", id, new DateTime(2024, 3, 2), new DateTime(2024, 4, 1), "Pending", "1.00");
+        Invoice("00007", id, new DateTime(2023, 1, 2), new DateTime(2023, 2, 1), "Pending", "2.00");
+        Invoice("00008", id, new DateTime(2024, 3, 9), new DateTime(2024, 4, 8), "Pending", "3.00");
+        ((RadioButton)T.C(l, "RBRange")).Checked = true;
+        ((DateTimePicker)T.C(l, "TBFromDte")).Value = new DateTime(2024, 3, 1);
+        ((DateTimePicker)T.C(l, "TBToDte")).Value = new DateTime(2024, 3, 31);
+        T.Call(l, "BTShow_Click");
+        T.Answer(DialogResult.Yes);
+        T.Call(l, "BTDelInv_Click");
+        Assert.Equal("00007,00008", Col("inv", "SELECT InvNum FROM Invoicing ORDER BY ID"));
+        Assert.Equal("00008", string.Join(",", ((DataGridView)T.C(l, "DgvInv")).Rows.Cast<DataGridViewRow>().Select(x => x.Cells["InvNum"].Value)));
         l.Close();
     }
 

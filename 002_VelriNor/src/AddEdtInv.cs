@@ -38,7 +38,7 @@ namespace VelriNor
             // stored counter setting.
             if (NE == "N") { Ne = NE; LoadForNew(BroID); TBInvAddED.Text = InvSettings.Default.InvNo.Trim();
             // The due date defaults to one day after today.
-            TBInvDte.Text = DateTime.Today.ToShortDateString(); TBDteDue.Text = DateTime.Today.AddDays(1).ToShortDateString(); }
+            TBInvDte.Value = DateTime.Today; TBDteDue.Value = DateTime.Today.AddDays(1); }
             else { TBInvAddED.Text = Invoo; LoadForEdit(BroID, Invoo); Ne = "E"; BTPrintInv.Enabled = true; }
         }
 
@@ -143,8 +143,8 @@ namespace VelriNor
 
             // This builder supplies the insert command for the new Invoicing row.
             OleDbCommandBuilder cb1 = new OleDbCommandBuilder(DatAdaptI);
-            DataRow NewRowI = DtTableI.NewRow(); NewRowI["InvNum"] = TBInvAddED.Text.Trim(); NewRowI["InvDate"] = Convert.ToDateTime(TBInvDte.Text).ToShortDateString();
-            NewRowI["InvDue"] = String.Format("{0:dd/MM/yyy}", TBDteDue.Text); NewRowI["InvAmt"] = TBTotInvAmt.Text; NewRowI["PendPaid"] = TBStatus.Text; NewRowI["InvBal"] = TBTotInvAmt.Text; NewRowI["BrokID"] = TBAddBroID.Text;
+            DataRow NewRowI = DtTableI.NewRow(); NewRowI["InvNum"] = TBInvAddED.Text.Trim(); NewRowI["InvDate"] = TBInvDte.Value.ToShortDateString();
+            NewRowI["InvDue"] = TBDteDue.Value.ToShortDateString(); NewRowI["InvAmt"] = TBTotInvAmt.Text; NewRowI["PendPaid"] = TBStatus.Text; NewRowI["InvBal"] = TBTotInvAmt.Text; NewRowI["BrokID"] = TBAddBroID.Text;
             NewRowI["InvPO"] = TBPo.Text; NewRowI["InvComm"] = TBComm.Text; DtTableI.Rows.Add(NewRowI);
             // The items take the number the invoice is saved under, which may have been corrected since they were added.
             foreach (DataRow r in DtTable.Rows) { r["InvNo"] = TBInvAddED.Text.Trim(); } TbUpdteNEW2();
@@ -168,12 +168,15 @@ namespace VelriNor
 
         private void SavForEdit()
         { OleDbCommand C = new OleDbCommand(); C.Connection = connec; C.CommandText = "UPDATE Invoicing SET InvPO=@InvPO, InvDate=@InvDate, InvDue=@InvDue, PendPaid=@PendPaid, InvAmt=@InvAmt, InvComm=@InvComm WHERE ID=@ID";
-            C.CommandType = CommandType.Text; C.Parameters.AddWithValue("@InvPO", TBPo.Text); C.Parameters.AddWithValue("@InvDate", Convert.ToDateTime(TBInvDte.Text).ToShortDateString());
-            C.Parameters.AddWithValue("@InvDue", Convert.ToDateTime(TBDteDue.Text).ToShortDateString()); C.Parameters.AddWithValue("@PendPaid", TBStatus.Text); C.Parameters.AddWithValue("@InvAmt", TBTotInvAmt.Text);
+            C.CommandType = CommandType.Text; C.Parameters.AddWithValue("@InvPO", TBPo.Text); C.Parameters.AddWithValue("@InvDate", TBInvDte.Value.ToShortDateString());
+            C.Parameters.AddWithValue("@InvDue", TBDteDue.Value.ToShortDateString()); C.Parameters.AddWithValue("@PendPaid", TBStatus.Text); C.Parameters.AddWithValue("@InvAmt", TBTotInvAmt.Text);
             C.Parameters.AddWithValue("@InvComm", TBComm.Text); C.Parameters.AddWithValue("@ID", InVID); connec.Open(); C.ExecuteNonQuery(); connec.Close();
             // Item rows added or removed during the edit are written back to InvData after the
             // header.
-            OleDbCommandBuilder cb = new OleDbCommandBuilder(DatAdapt); DatAdapt.Update(DtTable); MessageBox.Show("Saved...", " Edit"); }
+            OleDbCommandBuilder cb = new OleDbCommandBuilder(DatAdapt); DatAdapt.Update(DtTable);
+            // Loads added during the edit are marked with this invoice's number, as a new invoice marks its loads; only loads still "Uni" change.
+            OleDbConnection conne = Dbf.Connec(); conne.Open(); foreach (DataRow r in DtTable.Rows) { OleDbCommand L = new OleDbCommand("UPDATE Loads SET InvNum=@InvNum WHERE ID LIKE @ID AND InvNum=@Uni", conne);
+                L.Parameters.AddWithValue("@InvNum", TBInvAddED.Text.Trim()); L.Parameters.AddWithValue("@ID", r["LodID"].ToString()); L.Parameters.AddWithValue("@Uni", "Uni"); L.ExecuteNonQuery(); } conne.Close(); MessageBox.Show("Saved...", " Edit"); }
 
         private void TbUpdteEDIT() { DatAdapt.Update(DtTable); DatAdaptI.Update(DtTableI); }
 
@@ -199,8 +202,8 @@ namespace VelriNor
                         conne.Open(); C.ExecuteNonQuery(); conne.Close(); ((DataRowView)Dgv.CurrentRow.DataBoundItem).Delete(); Amnt();
                         OleDbCommandBuilder cb = new OleDbCommandBuilder(DatAdapt); DatAdapt.Update(DtTable); OleDbCommand C1 = new OleDbCommand(); C1.Connection = connec;
                         C1.CommandText = "UPDATE Invoicing SET InvPO=@InvPO, InvDate=@InvDate, InvDue=@InvDue, PendPaid=@PendPaid, InvAmt=@InvAmt, InvComm=@InvComm WHERE ID=@ID";
-                        C1.CommandType = CommandType.Text; C1.Parameters.AddWithValue("@InvPO", TBPo.Text); C1.Parameters.AddWithValue("@InvDate", Convert.ToDateTime(TBInvDte.Text).ToShortDateString());
-                        C1.Parameters.AddWithValue("@InvDue", Convert.ToDateTime(TBDteDue.Text).ToShortDateString()); C1.Parameters.AddWithValue("@PendPaid", TBStatus.Text); C1.Parameters.AddWithValue("@InvAmt", TBTotInvAmt.Text);
+                        C1.CommandType = CommandType.Text; C1.Parameters.AddWithValue("@InvPO", TBPo.Text); C1.Parameters.AddWithValue("@InvDate", TBInvDte.Value.ToShortDateString());
+                        C1.Parameters.AddWithValue("@InvDue", TBDteDue.Value.ToShortDateString()); C1.Parameters.AddWithValue("@PendPaid", TBStatus.Text); C1.Parameters.AddWithValue("@InvAmt", TBTotInvAmt.Text);
                         C1.Parameters.AddWithValue("@InvComm", TBComm.Text); C1.Parameters.AddWithValue("@ID", InVID); connec.Open(); C1.ExecuteNonQuery(); connec.Close(); } }
                 else { ((DataRowView)Dgv.CurrentRow.DataBoundItem).Delete(); Amnt(); } SavEdit = "1"; } } // the bound row is deleted, as RemoveAt does on .NET
 

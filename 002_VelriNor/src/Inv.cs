@@ -150,6 +150,7 @@ namespace VelriNor
         {
             Brokers brok = new Brokers();
             brok.ShowDialog();
+            brok.Dispose();
             // The list is reloaded after the edit dialog closes so added, renamed or deleted
             // customers show up.
             LoadBrokers();
@@ -302,6 +303,7 @@ namespace VelriNor
                 Showing_Invoices.TbBroID = TBHid.Text;
                 Showing_Invoices.LoadInv();
                 Showing_Invoices.ShowDialog();
+                Showing_Invoices.Dispose();
             }
         }
 
@@ -313,6 +315,7 @@ namespace VelriNor
             Showing_Invoices.TbBroID = TBHid.Text;
             Showing_Invoices.LoadInv();
             Showing_Invoices.ShowDialog();
+            Showing_Invoices.Dispose();
         }
 
         // Settings
@@ -320,6 +323,7 @@ namespace VelriNor
         {
             Inv_CompdetailsSettings CompSettings = new Inv_CompdetailsSettings();
             CompSettings.ShowDialog();
+            CompSettings.Dispose();
         }
 
         //Show All 
@@ -334,6 +338,7 @@ namespace VelriNor
             Showing_Invoices.TbBroID = TBHid.Text;
             Showing_Invoices.LoadInv();
             Showing_Invoices.ShowDialog();
+            Showing_Invoices.Dispose();
         }
 
         private void Dgv_Click(object sender, EventArgs e)

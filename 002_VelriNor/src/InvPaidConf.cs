@@ -33,7 +33,7 @@ namespace VelriNor
 			InitializeComponent();
 			connec = Dbf.ConInv();
 			TBInv.Text = InvNo;
-			TBDte.Text = System.DateTime.Today.ToShortDateString();
+			TBDte.Value = System.DateTime.Today;
 			timer1.Start();
 		}
 
@@ -59,7 +59,7 @@ namespace VelriNor
 			Comman.Parameters.AddWithValue("?", TBInv.Text);
 			DatAdapt.SelectCommand = Comman;
 			DatAdapt.Fill(DtTable);
-			DtTable.Rows[0]["InvDatePaid"] = string.Format("{0:MM/dd/yyyy}", System.Convert.ToDateTime(TBDte.Text));
+			DtTable.Rows[0]["InvDatePaid"] = string.Format("{0:MM/dd/yyyy}", TBDte.Value);
 			DtTable.Rows[0]["PendPaid"] = "Paid";
 			DtTable.Rows[0]["InvPaidComm"] = textBox1.Text;
 			tblUpdt();

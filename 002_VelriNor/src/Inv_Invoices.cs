@@ -244,9 +244,10 @@ namespace VelriNor
                       cmd1.ExecuteNonQuery();
                       connec.Close();
 
-                    LoadInv();
+                    // The list is reloaded in the mode shown, as after the other dialogs.
+                    if (RBRange.Checked) { ButtonShow(); } else { LoadInv(); }
                     // Selects the row above the deleted one; an out-of-range position is ignored.
-                    try { DtCmInv.Position = d - 1; }
+                    try { (RBRange.Checked ? cmRin : DtCmInv).Position = d - 1; }
                     catch (Exception) { }
                     
                 }
@@ -353,8 +354,8 @@ namespace VelriNor
                 DtFilt.CaseSensitive = true;
                 CommanInv = new OleDbCommand("SELECT * FROM Invoicing WHERE [BrokID] LIKE @BrokID AND InvDate BETWEEN @UDateStart AND @UDateEnd ORDER BY ID", connec);
                 CommanInv.Parameters.AddWithValue("@BrokID", TbBroID ?? "");
-                CommanInv.Parameters.AddWithValue("@UDateStart", Convert.ToDateTime(TBFromDte.Text));
-                CommanInv.Parameters.AddWithValue("@UDateEnd", Convert.ToDateTime(TBToDte.Text));
+                CommanInv.Parameters.AddWithValue("@UDateStart", TBFromDte.Value.Date);
+                CommanInv.Parameters.AddWithValue("@UDateEnd", TBToDte.Value.Date);
                 DatAdaptInv.SelectCommand = CommanInv;
                 DatAdaptInv.TableMappings.Clear();
                 DatAdaptInv.TableMappings.Add("Table", "Invoicing");
@@ -377,10 +378,8 @@ namespace VelriNor
                 ClearDB();
                 DtFilt.Clear();
                 CommanInv = new OleDbCommand("SELECT * FROM Invoicing WHERE [InvDate] BETWEEN @DtStart AND @DtEnd ORDER BY ID DESC", connec);
-                // Here the dates are passed as strings; the LodInv "0" branch converts them to
-                // DateTime.
-                CommanInv.Parameters.AddWithValue("DtStart", TBFromDte.Text);
-                CommanInv.Parameters.AddWithValue("DtEnd", TBToDte.Text);
+                CommanInv.Parameters.AddWithValue("DtStart", TBFromDte.Value.Date);
+                CommanInv.Parameters.AddWithValue("DtEnd", TBToDte.Value.Date);
                 DatAdaptInv.SelectCommand = CommanInv;
                 DtFilt.CaseSensitive = true;
                 DatAdaptInv.TableMappings.Clear();
@@ -411,8 +410,8 @@ namespace VelriNor
                 TBFindInv.Clear();
                 // Defaults the range to the past year up to today. The grid stays empty until Show
                 // is pressed.
-                TBFromDte.Text = DateTime.Today.AddYears(-1).ToShortDateString();
-                TBToDte.Text = DateTime.Today.ToShortDateString();
+                TBFromDte.Value = DateTime.Today.AddYears(-1);
+                TBToDte.Value = DateTime.Today;
             }
             
         }
@@ -576,8 +575,8 @@ namespace VelriNor
             {
                 if (DgvInv["PendPaid",i].Value.ToString() != "Paid")
                 {
-                    // Throws if InvDue is empty or null; Colchan_Tick catches that and retries.
-                    if (Convert.ToDateTime(DgvInv["InvDue", i].Value.ToString()) < Convert.ToDateTime(DateTime.Today.ToShortDateString()))
+                    // An invoice without a due date never falls overdue.
+                    if (DgvInv["InvDue", i].Value.ToString() != "" && Convert.ToDateTime(DgvInv["InvDue", i].Value.ToString()) < Convert.ToDateTime(DateTime.Today.ToShortDateString()))
                     {
                         DgvInv["PendPaid",i].Value = "Overdue";
                         this.DgvInv["PendPaid", i].Style.ForeColor = System.Drawing.Color.Red;

@@ -174,6 +174,7 @@ namespace VelriNor
                 // itmX3Adj is 0, so the logo's top-left corner is (200, 40) before the offsets.
                 System.Drawing.Point ulCorner = new System.Drawing.Point(200 + ofX - itmX3Adj, 40 + ofY);
                 e.Graphics.DrawImage(smallLogo, ulCorner);
+                smallLogo.Dispose(); imgLogo.Dispose();
 
                 // When InvLogo is empty the path is just the startup folder; if loading that does
                 // not throw, this draws the name in the same 400 x 40 box the logo would use.
@@ -184,8 +185,9 @@ namespace VelriNor
                     bdr.Alignment = StringAlignment.Center;
                     bdr.LineAlignment = StringAlignment.Center;
                     bdr.Trimming = StringTrimming.EllipsisCharacter;
-                    Font bdrfont = new Font(this.Font.ToString(), 24);
+                    Font bdrfont = new Font(this.Font.FontFamily, 24);
                     e.Graphics.DrawString(InvSettings.Default.CNam, bdrfont, Brushes.Black, new RectangleF(200 + ofX - itmX3Adj, 40 + ofY, 400, 40), bdr);
+                    bdrfont.Dispose();
                 }
             }
             catch (System.Exception)
@@ -195,8 +197,9 @@ namespace VelriNor
                 bdr.Alignment = StringAlignment.Center;
                 bdr.LineAlignment = StringAlignment.Center;
                 bdr.Trimming = StringTrimming.EllipsisCharacter;
-                Font bdrfont = new Font(this.Font.ToString(), 24);
+                Font bdrfont = new Font(this.Font.FontFamily, 24);
                 e.Graphics.DrawString(InvSettings.Default.CNam, bdrfont, Brushes.Black, new RectangleF(200 + ofX - itmX3Adj, 40 + ofY, 400, 40), bdr);
+                bdrfont.Dispose();
             }
 
 
@@ -224,7 +227,7 @@ namespace VelriNor
             UL.LineAlignment = StringAlignment.Near;
             UL.Trimming = StringTrimming.EllipsisCharacter;
 
-            Font Lf = new Font(this.Font.ToString(), 14, FontStyle.Bold);
+            Font Lf = new Font(this.Font.FontFamily, 14, FontStyle.Bold);
             e.Graphics.DrawString("Invoice", Lf, Brushes.Black, new RectangleF(25 + ofX, 30 + ofY, 300, 30), Lx);
 
             // Left Side Items
@@ -313,6 +316,7 @@ namespace VelriNor
                     _ex = 10;
                     nxtItm = i;
                     e.HasMorePages = true;
+                    Lf.Dispose(); pLx.Dispose(); pFillBlack.Dispose();
                     return;
                 }
 
@@ -350,7 +354,7 @@ namespace VelriNor
             int tx2 = 200;
             int ty2 = 100;
 
-            Font f = new Font(this.Font.ToString(), 10, FontStyle.Bold);
+            Font f = new Font(this.Font.FontFamily, 10, FontStyle.Bold);
             string CAdrLine = InvSettings.Default.CAddress + System.Environment.NewLine +
                 InvSettings.Default.CCity + ", " + InvSettings.Default.CState + ", " + InvSettings.Default.CZip;
 
@@ -380,7 +384,7 @@ namespace VelriNor
             int ty3 = 30;
 
 
-            Font f2 = new Font(this.Font.ToString(), 10, FontStyle.Bold);
+            Font f2 = new Font(this.Font.FontFamily, 10, FontStyle.Bold);
             e.Graphics.DrawString("Total Invoice:", f2, Brushes.Black, new RectangleF(col3r - 130, row3r, tx, ty3), Rxx);
             e.Graphics.DrawRectangle(Pens.Black, col3r, 930 + ofY + ItmY3Log, 150, 30);
             e.Graphics.DrawString(TBTotal.Text, f2, Brushes.Black, new RectangleF(col3r, 930 + ofY + ItmY3Log, 150, 30), Cxx);
@@ -390,6 +394,7 @@ namespace VelriNor
             e.Graphics.DrawString("Payment Due By:", f2, Brushes.Black, new RectangleF(col3r - 82, row3r + 45, tx - 50, ty3 + 20), Rxx);
             e.Graphics.DrawRectangle(Pens.Black, col3r, 985 + ofY + ItmY3Log, 150, 30);
             e.Graphics.DrawString(InvDue.Text, f2, Brushes.Black, new RectangleF(col3r, 985 + ofY + ItmY3Log, 150, 30), Cxx);
+            f.Dispose(); f2.Dispose(); Lf.Dispose(); pLx.Dispose(); pFillBlack.Dispose();
 
         }
 
