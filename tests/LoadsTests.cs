@@ -153,6 +153,12 @@ public class LoadsTests
         Assert.True(T.C(l, "DelInfo").Enabled);
         T.Call(l, "DelInfo_Click");
         Assert.Equal(new[] { "05/10/2024", "T-7", "Doe Jan" }, shown);
+
+        // A delete there asks the range again; cancelled, the current loads are listed, not the old rows.
+        ((CurrencyManager)T.Get(l, "DtCm")).Position = 0;
+        T.Answer(DialogResult.Yes, DialogResult.Cancel);
+        T.Call(l, "BTNDelete_Click");
+        Assert.Equal("0 Displaying Current Loads", ((DataGridView)T.C(l, "Dgv")).Rows.Count + " " + T.C(l, "LbLDL").Text);
         l.Close();
     }
 
@@ -344,5 +350,18 @@ public class LoadsTests
         Assert.Equal("K7,Z9", string.Join(",", T.Query(d => d.Connec(), "SELECT Numb FROM Loads ORDER BY Numb").Rows.Cast<DataRow>().Select(r => r["Numb"])));
         Assert.Equal(2, ((DataGridView)T.C(l, "Dgv")).Rows.Count);
         l.Close();
+
+        // A dispatched load without a delivery date is listed and coloured like the rest.
+        T.Exec(d => d.Connec(), "INSERT INTO Loads ([Numb],[Status],[PickDate]) VALUES (?,?,?)", "D4", "Dispatched", DateTime.Today);
+        Loads again = new Loads();
+        again.Show();
+        T.Call(again, "TmrLoads_Tick");
+        Assert.Equal(3, ((DataGridView)T.C(again, "Dgv")).Rows.Count);
+        ((CurrencyManager)T.Get(again, "DtCm")).Position = 2;
+        string seen = null;
+        T.Answer(f => seen = f.Text + " " + T.C(f, "TBDel").Text + ".", DialogResult.Cancel);
+        T.Call(again, "BTView_Click");
+        Assert.Equal("Load# D4 .", seen);
+        again.Close();
     }
 }

@@ -241,6 +241,12 @@ public class MainWindowTests
         T.Call(m, "MainColChange_Tick");
         Assert.Equal(dFoltvt.Default.CDispatched, Row(g, "Numb", "B-22").Cells["Status"].Style.ForeColor);
         Assert.Equal(Color.Red, Row(g, "Numb", "A-11").Cells["PickDate"].Style.ForeColor);
+        // A load and a unit without a date are listed and coloured like the rest.
+        T.Exec(d => d.Connec(), "INSERT INTO Loads ([Numb],[PickDate],[Status]) VALUES (?,?,?)", "E-55", DateTime.Today, "Dispatched");
+        T.Exec(d => d.Connec(), "INSERT INTO Units ([UnitNo],[Stat]) VALUES (?,?)", "T-3", "Off");
+        T.Call(m, "button3_Click");
+        T.Call(m, "MainColChange_Tick");
+        Assert.Equal("Dispatched Off", Row(g, "Numb", "E-55").Cells["Status"].Value + " " + Row(Grid(m, "UnitGrid"), "UnitNo", "T-3").Cells["Stat"].Value);
 
         ((CheckBox)T.C(m, "Autrefresh")).Checked = false;
         Assert.False(((Timer)T.Get(m, "AutoRefreshTimer")).Enabled);

@@ -25,9 +25,11 @@ namespace VelriNor
             string dir;
             try
             {
-                StreamReader TE = new StreamReader(Path.Combine(Application.StartupPath, "dFloc.dfl"));
-                dir = TE.ReadLine().Trim();
-                TE.Close();
+                using (StreamReader TE = new StreamReader(Path.Combine(Application.StartupPath, "dFloc.dfl")))
+                {
+                    dir = TE.ReadLine().Trim();
+                    TE.Close();
+                }
             }
             catch
             {

@@ -88,6 +88,7 @@ namespace VelriNor
 
 		private void filltable()
 		{
+			DtTab.Clear();
 			DatAdapt.Fill(DtTab);
 		}
 

@@ -45,8 +45,7 @@ namespace VelriNor
         {
             // DL selects the view: 0 shows current loads, 1 shows delivered loads in a date range,
             // 2 shows all loads booked in a date range. Modes 1 and 2 ask for the range first; on
-            // cancel they fall back to mode 0 and return without refilling, so the grid keeps
-            // whatever rows it already held.
+            // cancel they fall back to mode 0 and reload the current loads.
             if (DL == 2)
             {
                 Delivered_Loads_Options d = new Delivered_Loads_Options();
@@ -69,6 +68,8 @@ namespace VelriNor
                     DelInfo.Enabled = false;
                     BTShowAllLds.Enabled = true;
                     BTExpFile.Enabled = true;
+                    DelLdsLBL.Visible = false;
+                    LoadUp();
                     return;
                 }
             }
@@ -95,6 +96,8 @@ namespace VelriNor
                     DelInfo.Enabled = false;
                     BTShowAllLds.Enabled = true;
                     BTExpFile.Enabled = true;
+                    DelLdsLBL.Visible = false;
+                    LoadUp();
                     return;
                 }
             }
@@ -168,8 +171,7 @@ namespace VelriNor
         /// <summary>
         /// ColChan sets the status colour from the user settings, then colours the dates. For
         /// Available and Assigned loads the pickup date is checked; for Dispatched loads the
-        /// delivery date is checked. A date before today is red, today or later is green. Every row
-        /// must hold a Status value and parseable dates, or ToString and ToDateTime throw.
+        /// delivery date is checked. A date before today is red, today or later or empty is green.
         /// </summary>
         private void ColChan()
         {
@@ -206,7 +208,7 @@ namespace VelriNor
                     // Example: with today as 10 March, a pickup on 9 March is red and a pickup on
                     // 10 March is green, because the comparison uses a date-only value against
                     // DateTime.Today.
-                    if (!DateCol(Convert.ToDateTime(Dgv.Rows[c].Cells["PickDate"].Value.ToString().Trim()).ToShortDateString()))
+                    if (Dgv.Rows[c].Cells["PickDate"].Value.ToString().Trim() != "" && !DateCol(Convert.ToDateTime(Dgv.Rows[c].Cells["PickDate"].Value.ToString().Trim()).ToShortDateString()))
                     {
                         Dgv.Rows[c].Cells["PickDate"].Style.ForeColor = Color.Red;
                         Dgv.Rows[c].Cells["PickDate"].Style.SelectionForeColor = Color.Red;
@@ -224,7 +226,7 @@ namespace VelriNor
                         Dgv.Rows[c].Cells["PickDate"].Style.ForeColor = Color.Green;
                         Dgv.Rows[c].Cells["PickDate"].Style.SelectionForeColor = Color.Green;
                         
-                        if (!DateCol(Convert.ToDateTime(Dgv.Rows[c].Cells["DelDate"].Value.ToString().Trim()).ToShortDateString()))
+                        if (Dgv.Rows[c].Cells["DelDate"].Value.ToString().Trim() != "" && !DateCol(Convert.ToDateTime(Dgv.Rows[c].Cells["DelDate"].Value.ToString().Trim()).ToShortDateString()))
                         {
                             Dgv.Rows[c].Cells["DelDate"].Style.ForeColor = Color.Red;
                             Dgv.Rows[c].Cells["DelDate"].Style.SelectionForeColor = Color.Red;
@@ -281,9 +283,9 @@ namespace VelriNor
             if (Lf.NeEd == 2)
             {
                 LoadUp();
-                // Setting Pos after LoadUp only affects the next reload, not the current
-                // selection.
+                // ORDER BY ID lists the new load last; the CurrencyManager clamps Pos to that row.
                 Pos = Dgv.Rows.Count;
+                DtCm.Position = Pos;
             }
         }
 

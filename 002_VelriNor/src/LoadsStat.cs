@@ -46,8 +46,8 @@ namespace VelriNor
             TBFrom.Text = Ld["LFrom"].ToString();
             TBTo.Text = Ld["LTo"].ToString();
             TBBroker.Text = Ld["Broker"].ToString();
-            TBPick.Text = Convert.ToDateTime(Ld["PickDate"]).ToShortDateString();
-            TBDel.Text = Convert.ToDateTime(Ld["DelDate"]).ToShortDateString();
+            TBPick.Text = Ld["PickDate"] is DateTime ? ((DateTime)Ld["PickDate"]).ToShortDateString() : "";
+            TBDel.Text = Ld["DelDate"] is DateTime ? ((DateTime)Ld["DelDate"]).ToShortDateString() : "";
             TBPrice.Text = Ld["Price"].ToString();
             TBDist.Text = Ld["Distance"].ToString();
             TBBooked.Text = Ld["BookedBy"] + "  " + (Ld["DateBooked"] is DateTime ? ((DateTime)Ld["DateBooked"]).ToShortDateString() : "");

@@ -59,10 +59,11 @@ namespace VelriNor
 
             try
             {
-                StreamReader TE = new StreamReader(Application.StartupPath + "\\dFloc.dfl");
-
-                toolstripDatafilePath.Text = "Datafile Path: " + TE.ReadLine().Trim();
-                TE.Close();
+                using (StreamReader TE = new StreamReader(Application.StartupPath + "\\dFloc.dfl"))
+                {
+                    toolstripDatafilePath.Text = "Datafile Path: " + TE.ReadLine().Trim();
+                    TE.Close();
+                }
             }
             catch
             {
@@ -309,6 +310,10 @@ namespace VelriNor
 
         private bool DateCol(string dte)
         {
+            if (dte == "")
+            {
+                return true; // an empty date cell is not past due
+            }
             DateTime dteV=Convert.ToDateTime(dte);
             if (dteV >= DateTime.Today)
             {
@@ -873,8 +878,9 @@ namespace VelriNor
 
                  LdStat.ShowDialog(); 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show("Error... Unable to open the load details: " + ex.Message, "Load Error.", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 LBLoadsRet.Visible = false;
                 if (Autrefresh.Checked)
                 {
@@ -936,8 +942,9 @@ namespace VelriNor
                  Prim.LoadUp();
                  Prim.ShowDialog(); 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show("Error... Unable to open the unit details: " + ex.Message, "Unit Error.", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 LBUnitsRet.Visible = false;
                 if (Autrefresh.Checked)
                 {
@@ -1083,7 +1090,7 @@ namespace VelriNor
             Splash spl = new Splash();
             spl.ShowDialog();
             spl.Dispose();           
-            this.Activate();
+            this.Invoke(new MethodInvoker(this.Activate)); // the splash runs on its own thread
 
         }
         private DateTime kr_o;
@@ -1310,9 +1317,11 @@ namespace VelriNor
             try
             {
                 Fpath = "";
-                StreamReader TE = new StreamReader(Application.StartupPath + "\\dFloc.dfl");
-                Fpath = TE.ReadLine().Trim();
-                TE.Close();
+                using (StreamReader TE = new StreamReader(Application.StartupPath + "\\dFloc.dfl"))
+                {
+                    Fpath = TE.ReadLine().Trim();
+                    TE.Close();
+                }
 
             }
             catch
@@ -1396,9 +1405,11 @@ namespace VelriNor
             try
             {
                 Fpath = "";
-                StreamReader TE = new StreamReader(Application.StartupPath + "\\dFloc.dfl");
-                Fpath = TE.ReadLine().Trim();
-                TE.Close();
+                using (StreamReader TE = new StreamReader(Application.StartupPath + "\\dFloc.dfl"))
+                {
+                    Fpath = TE.ReadLine().Trim();
+                    TE.Close();
+                }
 
             }
             catch
@@ -1488,14 +1499,17 @@ namespace VelriNor
         }
         private void chkupdt()
         {
+            WebClient wb = null;
+            System.IO.StreamReader rd = null;
+            System.IO.StreamReader TE = null;
             try
             {
-                WebClient wb = new WebClient();
+                wb = new WebClient();
                 wb.DownloadFile(dFoltvt.Default.UpdUrl + "vrsi.tx", Application.StartupPath + "\\vrsi.tx");
                 wb.DownloadFile(dFoltvt.Default.UpdUrl + "lct.tx", Application.StartupPath + "\\lct.tx");
-                System.IO.StreamReader rd = System.IO.File.OpenText(Application.StartupPath + "\\vrsi.tx");
+                rd = System.IO.File.OpenText(Application.StartupPath + "\\vrsi.tx");
                 int nw = Convert.ToInt32(rd.ReadLine());
-                System.IO.StreamReader TE = System.IO.File.OpenText(Application.StartupPath + "\\curentstate.vsn");
+                TE = System.IO.File.OpenText(Application.StartupPath + "\\curentstate.vsn");
                 int od = Convert.ToInt32(TE.ReadLine());
 
                 if (nw > od)
@@ -1523,6 +1537,12 @@ namespace VelriNor
             catch (Exception)
             {
                 MessageBox.Show("Error occured while checking for updates... Please try again in a few minutes...", "Update ERROR");
+            }
+            finally
+            {
+                if (rd != null) rd.Close();
+                if (TE != null) TE.Close();
+                if (wb != null) wb.Dispose();
             }
         }
 
