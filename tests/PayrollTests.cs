@@ -95,6 +95,9 @@ public class PayrollTests
             T.C(f, "TBDesc").Text = "Cash Advance fuel stop";
             T.C(f, "TBAmnt").Text = "200";
             T.Call(f, "BTAdd_Click");
+            ((RadioButton)T.C(f, "RBFuel")).Checked = true;
+            T.C(f, "TBAmnt").Text = "50";
+            T.Call(f, "BTAdd_Click");
             T.Call(f, "button2_Click");
         }).Start();
         T.Call(pi, "BTAdvances_Click");
@@ -134,10 +137,17 @@ public class PayrollTests
             })
             .On("AddDeductions", f =>
             {
+                // Each advance is added twice: the second time is refused, so it is deducted once.
                 T.Call(f, "BTAddCash_Click");
+                T.Call(f, "BTAddCash_Click");
+                T.Call(f, "BTAddFuel_Click");
+                T.Call(f, "BTAddFuel_Click");
                 ((Button)T.C(f, "BTCloseAdd")).PerformClick();
             })
             .On("AddOtherServ", f => T.Call(f, "BTOk_Click"))
+            .On("MessageBoxForm", f => f.DialogResult = DialogResult.OK)
+            .On("AddOtherServ", f => T.Call(f, "BTOk_Click"))
+            .On("MessageBoxForm", f => f.DialogResult = DialogResult.OK)
             .Start();
         T.Call(pi, "BTNew_Click");
         s.Done();
@@ -148,14 +158,15 @@ public class PayrollTests
         Assert.Equal("Moss Ann", pay["DNam"]);
         Assert.Equal("Pending", pay["Sttus"]);
         Assert.Equal("425.00", pay["Gross"]);
-        Assert.Equal("-200.00", pay["Deducts"]);
+        Assert.Equal("-250.00", pay["Deducts"]);
         Assert.Equal("-200.00", pay["CashAd"]);
-        Assert.Equal("225.00", pay["Amnt"]);
+        Assert.Equal("-50.00", pay["FuelAd"]);
+        Assert.Equal("175.00", pay["Amnt"]);
         Assert.Equal(DateTime.Today.AddDays(-7).ToShortDateString(), pay["DTFrom"]);
         Assert.Equal(DateTime.Today.ToShortDateString(), pay["DTTo"]);
         Assert.Equal("0042", PaySett.Default.NxtPay);
         DataTable lines = T.Query(d => d.ConPay(), "SELECT LID, ItemNo, Amnt, DedorAdd FROM DPaysData WHERE PayId=? ORDER BY ID", "0042");
-        Assert.Equal(new[] { "L1|L-501|375.00|A", "|BONUS|50.00|A", "C1|CADD|-200.00|D" },
+        Assert.Equal(new[] { "L1|L-501|375.00|A", "|BONUS|50.00|A", "C1|CADD|-200.00|D", "F1|FADD|-50.00|D" },
             lines.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
         Assert.Equal(1, ((DataGridView)T.C(pi, "DgvPays")).Rows.Count);
         pi.Close();
@@ -225,6 +236,25 @@ public class PayrollTests
         Assert.Equal(DateTime.Today.AddDays(-7).ToShortDateString(), pay["DTFrom"]);
         Assert.Equal(3, T.Query(d => d.ConPay(), "SELECT * FROM DPaysData WHERE PayId=?", "0042").Rows.Count);
         Assert.Equal("1550.00", ((DataGridView)T.C(pi, "DgvPays")).Rows[0].Cells["Gross"].Value);
+
+        // An item added and the pay left with Close, not Save: the header totals follow the lines too.
+        s = new Steps()
+            .On("NewEditPay", f =>
+            {
+                T.Call(f, "BTAddItems_Click");
+                T.Call(f, "BTCancel_Click");
+            })
+            .On("AddOtherServ", f =>
+            {
+                ((AddOtherServ)f).TBRate.Text = "10";
+                T.Call(f, "BTOk_Click");
+            })
+            .Start();
+        T.Call(pi, "BTEdit_Click");
+        s.Done();
+        pay = T.Query(d => d.ConPay(), "SELECT * FROM DPays").Rows.Cast<DataRow>().Single();
+        Assert.Equal("1560.00", pay["Gross"]);
+        Assert.Equal("1360.00", pay["Amnt"]);
         pi.Close();
     }
 
@@ -296,17 +326,22 @@ public class PayrollTests
         Seed();
         PayrollItem pi = Open();
 
+        string said = null;
         Steps s = new Steps().On("AddAdvance", f =>
         {
             ((RadioButton)T.C(f, "RBFuel")).Checked = true;
             Assert.Equal("Fuel Advance. Card No. FC-5501 ", T.C(f, "TBDesc").Text);
+            // An amount with no digits is refused as a missing one is.
+            T.C(f, "TBAmnt").Text = "n/a";
+            T.Call(f, "BTAdd_Click");
             T.C(f, "TBAmnt").Text = "1234.5";
             T.Call(f, "BTAdd_Click");
             Assert.Equal("1,234.50", T.C(f, "TBtot").Text);
             T.Call(f, "button2_Click");
-        }).Start();
+        }).On("MessageBoxForm", f => { said = f.Text; f.DialogResult = DialogResult.OK; }).Start();
         T.Call(pi, "BTAdvances_Click");
         s.Done();
+        Assert.Equal("Unable to Add", said);
 
         DataRow fuel = T.Query(d => d.ConDed(), "SELECT * FROM FuelAd").Rows.Cast<DataRow>().Single();
         Assert.Equal(new object[] { "1", "1", "FC-5501", "1,234.50", DateTime.Today.ToShortDateString(), "UnP", "F" },

@@ -143,7 +143,8 @@ namespace VelriNor
 		private void BTAdd_Click(object sender, System.EventArgs e)
 		{
 
-			if(TBDesc.Text.Trim() == "" || TBAmnt.Text.Trim() == "")
+			double n;
+			if(TBDesc.Text.Trim() == "" || TBAmnt.Text.Trim() == "" || !double.TryParse(Regex.Replace(TBAmnt.Text, @"[^.0-9]", ""), out n))
 			{
 				MessageBox.Show("A Description and Amount must be entered.",
 					"Unable to Add",MessageBoxButtons.OK,MessageBoxIcon.Exclamation);
@@ -433,8 +434,14 @@ namespace VelriNor
 				}
 
 				connec.Open();
-				Comm.ExecuteNonQuery();
-				connec.Close();
+				try
+				{
+					Comm.ExecuteNonQuery();
+				}
+				finally
+				{
+					connec.Close();
+				}
 				loadupad();
 				// When the list is empty after removal, CurrentRow is null. The error is swallowed
 				// so the handler still disables the button.

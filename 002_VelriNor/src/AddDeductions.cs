@@ -230,6 +230,11 @@ namespace VelriNor {
 
         #region UI interactions
         private void BTAddCash_Click(object sender, EventArgs e) {
+            // An advance is deducted once: its "C" + ID key below shows it is already in the table.
+            if (DtMainT.Select("DIDad = 'C" + DtTCash.Rows[DvgCash.CurrentRow.Index]["ID"].ToString() + "'").Length > 0) {
+                MessageBox.Show("This advance is already in the Deductions Table.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             ado = new AddOtherServ();
             ado.Text = "Add Cash Advance Deduction";
             ado.ATBItem.Text = "CADD";
@@ -274,6 +279,10 @@ namespace VelriNor {
         }
 
         private void BTAddFuel_Click(object sender, EventArgs e) {
+            if (DtMainT.Select("DIDad = 'F" + DtTFuel.Rows[DgvFuelAd.CurrentRow.Index]["ID"].ToString() + "'").Length > 0) {
+                MessageBox.Show("This advance is already in the Deductions Table.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             ado = new AddOtherServ();
             ado.Text = "Add Fuel Advance Deduction";
             ado.ATBItem.Text = "FADD"; //Just to notify that this was the ADD button when it is unflagged in the advances table

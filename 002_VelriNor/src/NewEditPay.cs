@@ -24,6 +24,11 @@ namespace VelriNor
         /// two values are tested.
         /// </summary>
         public string NorE = "N";
+        /// <summary>
+        /// Set when lines are added in "E" mode, so Close writes the header and its totals as
+        /// Save does.
+        /// </summary>
+        bool LinesAdded = false;
         DBF Dbf = new DBF();
         OleDbConnection Connect = new OleDbConnection();
         OleDbConnection connAdv = new OleDbConnection();
@@ -336,6 +341,7 @@ namespace VelriNor
                 // shows the new rows with their database IDs.
                 if (NorE == "E")
                 {
+                    LinesAdded = true;
                     DtTableEdit.Clear();
                     DatAdaptEdit.Fill(DtTableEdit);
                     try
@@ -468,6 +474,7 @@ namespace VelriNor
                 }
                 else
                 {
+                    LinesAdded = true;
                     DtTableEdit.Clear();
                     DatAdaptEdit.Fill(DtTableEdit);
                     try
@@ -608,6 +615,7 @@ namespace VelriNor
 
                 if (NorE == "E")
                 {
+                    LinesAdded = true;
                     DtTableEdit.Clear();
                     DatAdaptEdit.Fill(DtTableEdit);
                     try
@@ -1088,7 +1096,8 @@ namespace VelriNor
 #region Cancel button
         /// <summary>
         /// Only a new pay asks before closing, since its lines exist only in memory; edits are
-        /// already saved line by line, so the button just closes.
+        /// already saved line by line, so the button just closes, after writing the header as
+        /// Save does when lines were added.
         /// </summary>
         private void BTCancel_Click(object sender, EventArgs e)
         {
@@ -1098,6 +1107,10 @@ namespace VelriNor
                 {
                     this.Close();
                 }
+            }
+            else if (LinesAdded)
+            {
+                BTSaveClose_Click(sender, e);
             }
             else
             {

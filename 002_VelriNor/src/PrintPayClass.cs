@@ -202,6 +202,7 @@ namespace VelriNor
                     // HasMorePages makes the framework call this handler again. It resumes at
                     // NextRow and redraws the page heading.
                     e.HasMorePages = true;
+                    printFontBold.Dispose(); printFont.Dispose(); printFontB.Dispose(); printFontH.Dispose(); p.Dispose(); ltline.Dispose(); lvc.Dispose(); cvc.Dispose();
                     return;
                 }
                    
@@ -283,6 +284,7 @@ namespace VelriNor
             // box, so text past about two lines is clipped.
             e.Graphics.DrawString("Notes:", printFont, Brushes.Black, new RectangleF(16 + leftMar, Lne + topMar + 100, 50, 15));
             e.Graphics.DrawString("" + this.DttaPayH.Rows[0]["Comm"] + "", printFont, Brushes.Black, new RectangleF(16 + leftMar, Lne + topMar + 115, 780, 30));
+            printFontBold.Dispose(); printFont.Dispose(); printFontB.Dispose(); printFontH.Dispose(); p.Dispose(); ltline.Dispose(); lvc.Dispose(); cvc.Dispose();
         }
 
         public void PrntPayYTD(string ID)
