@@ -331,6 +331,13 @@ public class InvoicingTests
         Assert.Equal(string.Format("{0:c}", 1850.0), total);
         Assert.Equal(1, items);
         Assert.Equal("ItemNo,Description,Unts,Rte,ItemPrice", columns);
+
+        // An invoice without a due date is shown with the due date blank.
+        T.Exec(d => d.ConInv(), "UPDATE Invoicing SET InvDue=NULL");
+        string due = null;
+        T.Answer(f => due = T.C(f, "InvDue").Text, DialogResult.Cancel);
+        T.Call(l, "BTViewInv_Click");
+        Assert.Equal("", due);
         l.Close();
     }
 

@@ -75,7 +75,7 @@ namespace VelriNor
 
             TBPoNumb.Text = DtTableI.Rows[0]["InvPO"].ToString();
             InvDate.Text = Convert.ToDateTime(DtTableI.Rows[0]["InvDate"]).ToShortDateString();
-            InvDue.Text = Convert.ToDateTime(DtTableI.Rows[0]["InvDue"]).ToShortDateString();
+            InvDue.Text = DtTableI.Rows[0]["InvDue"] is DateTime ? ((DateTime)DtTableI.Rows[0]["InvDue"]).ToShortDateString() : "";
             TBStat.Text = DtTableI.Rows[0]["PendPaid"].ToString();
             // InvAmt is turned into text and back into a double, so a null or non-numeric amount
             // throws here. "{0:c}" formats with the current culture's currency symbol and two
