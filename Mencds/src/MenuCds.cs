@@ -7,9 +7,9 @@ namespace Mencds
         public string Start_End_Point()
         {
             // Both calls go to the one margin instance this menu owns.
-            return (Cde.Print_Position_X_Y(Cde.prnt()));
+            return margin.Print_Position_X_Y(margin.prnt());
         }
 
-        private InvMargin.InvMrgin Cde = new InvMargin.InvMrgin();
+        private InvMrgin margin = new InvMrgin();
     }
 }
