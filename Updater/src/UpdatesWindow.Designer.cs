@@ -31,10 +31,10 @@ namespace Updater
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(UpdatesWindow));
             this.BTok = new System.Windows.Forms.Button();
-            this.LBLwot = new System.Windows.Forms.Label();
+            this.LBLUpdating = new System.Windows.Forms.Label();
             this.LBLstatus = new System.Windows.Forms.Label();
             this.DldTmr = new System.Windows.Forms.Timer(this.components);
-            this.LBLAtemp = new System.Windows.Forms.Label();
+            this.LBLAttempt = new System.Windows.Forms.Label();
             this.TMRClose = new System.Windows.Forms.Timer(this.components);
             this.LBLPwait = new System.Windows.Forms.Label();
             this.SuspendLayout();
@@ -51,16 +51,16 @@ namespace Updater
             this.BTok.UseVisualStyleBackColor = true;
             this.BTok.Click += new System.EventHandler(this.BTok_Click);
             // 
-            // LBLwot
+            // LBLUpdating
             // 
-            this.LBLwot.AutoSize = true;
-            this.LBLwot.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LBLwot.ForeColor = System.Drawing.Color.Navy;
-            this.LBLwot.Location = new System.Drawing.Point(5, 8);
-            this.LBLwot.Name = "LBLwot";
-            this.LBLwot.Size = new System.Drawing.Size(216, 20);
-            this.LBLwot.TabIndex = 1;
-            this.LBLwot.Text = "Updating: BraleRix. Dispatch";
+            this.LBLUpdating.AutoSize = true;
+            this.LBLUpdating.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LBLUpdating.ForeColor = System.Drawing.Color.Navy;
+            this.LBLUpdating.Location = new System.Drawing.Point(5, 8);
+            this.LBLUpdating.Name = "LBLUpdating";
+            this.LBLUpdating.Size = new System.Drawing.Size(216, 20);
+            this.LBLUpdating.TabIndex = 1;
+            this.LBLUpdating.Text = "Updating: BraleRix. Dispatch";
             // 
             // LBLstatus
             // 
@@ -78,15 +78,15 @@ namespace Updater
             this.DldTmr.Interval = 500;
             this.DldTmr.Tick += new System.EventHandler(this.DldTmr_Tick);
             // 
-            // LBLAtemp
+            // LBLAttempt
             // 
-            this.LBLAtemp.AutoSize = true;
-            this.LBLAtemp.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LBLAtemp.Location = new System.Drawing.Point(321, 12);
-            this.LBLAtemp.Name = "LBLAtemp";
-            this.LBLAtemp.Size = new System.Drawing.Size(59, 16);
-            this.LBLAtemp.TabIndex = 5;
-            this.LBLAtemp.Text = "Attempt: ";
+            this.LBLAttempt.AutoSize = true;
+            this.LBLAttempt.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LBLAttempt.Location = new System.Drawing.Point(321, 12);
+            this.LBLAttempt.Name = "LBLAttempt";
+            this.LBLAttempt.Size = new System.Drawing.Size(59, 16);
+            this.LBLAttempt.TabIndex = 5;
+            this.LBLAttempt.Text = "Attempt: ";
             // 
             // TMRClose
             // 
@@ -111,8 +111,8 @@ namespace Updater
             this.Controls.Add(this.LBLPwait);
             this.Controls.Add(this.LBLstatus);
             this.Controls.Add(this.BTok);
-            this.Controls.Add(this.LBLAtemp);
-            this.Controls.Add(this.LBLwot);
+            this.Controls.Add(this.LBLAttempt);
+            this.Controls.Add(this.LBLUpdating);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MaximizeBox = false;
@@ -129,10 +129,10 @@ namespace Updater
         #endregion
 
         private System.Windows.Forms.Button BTok;
-        private System.Windows.Forms.Label LBLwot;
+        private System.Windows.Forms.Label LBLUpdating;
         private System.Windows.Forms.Label LBLstatus;
         private System.Windows.Forms.Timer DldTmr;
-        private System.Windows.Forms.Label LBLAtemp;
+        private System.Windows.Forms.Label LBLAttempt;
         private System.Windows.Forms.Timer TMRClose;
         private System.Windows.Forms.Label LBLPwait;
     }

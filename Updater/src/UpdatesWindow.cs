@@ -10,24 +10,24 @@ namespace Updater
     public partial class UpdatesWindow : Form
     {
         string vrsn;
-        int po = 1;
-        string CL = "0";
+        int attempt = 1;
+        string canClose = "0";
 
         public UpdatesWindow(string vrs)
         {
             InitializeComponent();
             vrsn=vrs;
 
-            System.Diagnostics.Process[] temp = System.Diagnostics.Process.GetProcesses();
+            System.Diagnostics.Process[] processes = System.Diagnostics.Process.GetProcesses();
 
-            foreach (System.Diagnostics.Process instance in temp)
+            foreach (System.Diagnostics.Process process in processes)
             {
                 try
                 {
-                    if (instance.ProcessName.StartsWith("BraleRix Dispatch"))
+                    if (process.ProcessName.StartsWith("BraleRix Dispatch"))
                     {
-                        instance.Kill();
-                        instance.WaitForExit(10000);
+                        process.Kill();
+                        process.WaitForExit(10000);
                     }
                 }
                 catch (InvalidOperationException) { } // the process ended after it was listed
@@ -39,7 +39,7 @@ namespace Updater
 
         private void dld()
         {
-            LBLAtemp.Text = "Attempt: " + po;
+            LBLAttempt.Text = "Attempt: " + attempt;
             System.Net.WebClient wc = new System.Net.WebClient();
             
                 try
@@ -89,9 +89,9 @@ namespace Updater
                         File.Copy(Application.StartupPath + "\\" + "BakTRKD.exe", Application.StartupPath + "\\" + "BraleRix Dispatch.exe", true);
                     }
 
-                    if (po < 6)
+                    if (attempt < 6)
                     {
-                        LBLAtemp.Text = "Attempt: " + po;
+                        LBLAttempt.Text = "Attempt: " + attempt;
                         DldTmr.Start();
                     }
                     else
@@ -116,24 +116,24 @@ namespace Updater
             if (LtstVersionS != "")
             {
                 dld();
-                po++;
+                attempt++;
             }
             else
             {
                 LBLstatus.Text = "Error! TRKD00982";
-                LBLwot.Text = "";
+                LBLUpdating.Text = "";
                 LBLPwait.Text = "";
-                LBLAtemp.Text = "";
+                LBLAttempt.Text = "";
                 BTok.Enabled = true;
                 LBLPwait.Text = "Please click Close";
-                CL = "1";
+                canClose = "1";
             }
         }
 
         private void BTok_Click(object sender, EventArgs e)
         {
-            CL = "1";
-            if (LBLAtemp.Text.Trim() != "")
+            canClose = "1";
+            if (LBLAttempt.Text.Trim() != "")
             {
                 System.Diagnostics.Process.Start(Path.Combine(Application.StartupPath, "BraleRix Dispatch.exe"));
                 this.Close();
@@ -146,7 +146,7 @@ namespace Updater
 
         private void TMRClose_Tick(object sender, EventArgs e)
         {
-            CL = "1";
+            canClose = "1";
             TMRClose.Stop();
             System.Diagnostics.Process.Start(Path.Combine(Application.StartupPath, "BraleRix Dispatch.exe"));
             this.Close();
@@ -155,7 +155,7 @@ namespace Updater
 
         private void UpdatesWindow_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (CL == "0")
+            if (canClose == "0")
             {
                 e.Cancel = true;
             }
