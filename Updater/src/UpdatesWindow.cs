@@ -76,7 +76,7 @@ namespace Updater
                     TMRClose.Start();
                     BTok.Enabled = true;
                 }
-                catch (Exception e)
+                catch (Exception)
                 {
                     LBLPwait.Visible = false;
                     LBLstatus.Text = "Error occured while downloading updates...";
@@ -109,9 +109,8 @@ namespace Updater
         private void DldTmr_Tick(object sender, EventArgs e)
         {
             DldTmr.Stop();
-            string TRKDvn = vrsn;
             string nonDigits = @"[^0-9 ]"; //regular expression to remove non-digits from latest-version
-            string LtstVersionS = Regex.Replace(TRKDvn, nonDigits, "").Trim();
+            string LtstVersionS = Regex.Replace(vrsn, nonDigits, "").Trim();
 
             if (LtstVersionS != "")
             {
