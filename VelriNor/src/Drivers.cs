@@ -226,7 +226,7 @@ namespace VelriNor
                 }
             }
         }
-        private void button4_Click(object sender, System.EventArgs e)
+        private void ExitButt_Click(object sender, System.EventArgs e)
         {
             Close();
         }
@@ -2095,7 +2095,7 @@ namespace VelriNor
             this.ExitButt.Text = "Close";
             this.ExitButt.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.ExitButt.UseVisualStyleBackColor = true;
-            this.ExitButt.Click += new System.EventHandler(this.button4_Click);
+            this.ExitButt.Click += new System.EventHandler(this.ExitButt_Click);
             // 
             // CancelButt
             // 
