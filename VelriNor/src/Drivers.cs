@@ -90,7 +90,7 @@ namespace VelriNor
         /// 1 while a New or Edit is in progress and 0 otherwise; FormClosing checks it to ask
         /// before discarding unsaved input.
         /// </summary>
-        short FCp = 0;
+        short EditMode = 0;
         private System.Windows.Forms.Timer TmrActInAct;
         private System.Windows.Forms.ComboBox CBAct;
         /// <summary>
@@ -111,8 +111,8 @@ namespace VelriNor
         private System.Windows.Forms.Label label31;
         private System.Windows.Forms.TextBox TBAssUnit;
         private System.Windows.Forms.ComboBox TBSavAssUnit;
-        private System.Windows.Forms.TextBox TBuId1;
-        private System.Windows.Forms.TextBox TBuId2;
+        private System.Windows.Forms.TextBox TBAssUid;
+        private System.Windows.Forms.TextBox TBSavAssUid;
         public System.Windows.Forms.Button BTManUnits;
         private System.Windows.Forms.TextBox TBLicExp;
         private System.ComponentModel.IContainer components = null;
@@ -143,9 +143,9 @@ namespace VelriNor
         }
         void LoadUnits()
         {
-            // TBuId2 is rebound on each call, so its old binding is removed first to avoid a
+            // TBSavAssUid is rebound on each call, so its old binding is removed first to avoid a
             // duplicate-binding exception.
-            TBuId2.DataBindings.Clear();
+            TBSavAssUid.DataBindings.Clear();
             // These locals hide the form fields of the same names, so the unit list gets its own
             // DataSet and never disturbs the driver bindings.
             OleDbCommand Comman = new OleDbCommand();
@@ -163,9 +163,9 @@ namespace VelriNor
             TBSavAssUnit.DisplayMember = "UnitNo";
             // The list starts with no unit chosen, so picking its first unit is a change (Mono sees none otherwise).
             TBSavAssUnit.SelectedIndex = -1;
-            // TBuId2 and the combo share one data source and position, so TBuId2 always holds the
+            // TBSavAssUid and the combo share one data source and position, so TBSavAssUid always holds the
             // ID of the unit row selected in the combo. The save code reads the unit ID from it.
-            TBuId2.DataBindings.Add("Text", ds.Tables["dset"], "ID");
+            TBSavAssUid.DataBindings.Add("Text", ds.Tables["dset"], "ID");
         } 
         void LdDrvrs()
         {
@@ -196,7 +196,7 @@ namespace VelriNor
             TBAltPhone.DataBindings.Add("Text", ds, "dset.AltPhone");
             TBComment.DataBindings.Add("Text", ds, "dset.memoo");
             TBHid.DataBindings.Add("Text", ds, "dset.ID");
-            TBuId1.DataBindings.Add("Text", ds, "dset.AssUid");
+            TBAssUid.DataBindings.Add("Text", ds, "dset.AssUid");
             TBAssUnit.DataBindings.Add("Text", ds, "dset.AssUnum");
             TBSSN.DataBindings.Add("Text", ds, "dset.SSN");
             TBDOB.DataBindings.Add("Text", ds, "dset.DOB");
@@ -218,7 +218,7 @@ namespace VelriNor
         {
             // Closing is only questioned in add or edit mode. Choosing No keeps the form open and
             // keeps what was typed.
-            if (FCp == 1)
+            if (EditMode == 1)
             {
                 if (MessageBox.Show("You are in Edit Mode do you want to Exit?   ", "Exit   ", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2) == DialogResult.No)
                 {
@@ -232,7 +232,7 @@ namespace VelriNor
         }
         /// <summary>
         /// Detaches every bound field so that typing in add or edit mode does not write into the
-        /// shared DataSet rows. TBuId1 and TBAssUnit keep the text they had, which the Edit save
+        /// shared DataSet rows. TBAssUid and TBAssUnit keep the text they had, which the Edit save
         /// uses to find the unit the driver held before.
         /// </summary>
         void UnHookBindings()
@@ -250,7 +250,7 @@ namespace VelriNor
             TBAltPhone.DataBindings.Clear();
             TBEmail.DataBindings.Clear();
             TBComment.DataBindings.Clear();
-            TBuId1.DataBindings.Clear();
+            TBAssUid.DataBindings.Clear();
             TBAssUnit.DataBindings.Clear();
             TBLicNum.DataBindings.Clear();
             TBLicState.DataBindings.Clear();
@@ -265,7 +265,7 @@ namespace VelriNor
         }
         /// <summary>
         /// Puts the form in edit mode. Driver selection is disabled so the record under edit cannot
-        /// change before Save. TBAssUnit, TBuId1, TBHid and the licence-expiry text box stay
+        /// change before Save. TBAssUnit, TBAssUid, TBHid and the licence-expiry text box stay
         /// read-only; the unit and expiry are changed through the combo and date picker instead.
         /// </summary>
         void UnLockTB()
@@ -411,7 +411,7 @@ namespace VelriNor
             CBAct.Enabled = true;
             LockTB();
             LoadUp();
-            FCp = 0;
+            EditMode = 0;
             // idx was saved when New or Edit began. After LoadUp the list is rebuilt, so the
             // previous selection is restored by position.
             CBDriverSelect.SelectedIndex = idx;
@@ -429,7 +429,7 @@ namespace VelriNor
         /// </summary>
         void NewButt_Click(object sender, System.EventArgs e)
         {
-            FCp = 1;
+            EditMode = 1;
             if (NewButt.Text == "New")
             {
                 TBLicExpyr.Visible = true;
@@ -644,9 +644,9 @@ namespace VelriNor
                         {
                             ParAssUid.ParameterName = "AssUid";
                             ParAssUid.DbType = DbType.String;
-                            // TBuId2 follows the combo's selected row, so it holds the ID of the
+                            // TBSavAssUid follows the combo's selected row, so it holds the ID of the
                             // chosen unit.
-                            ParAssUid.Value = TBuId2.Text.Trim();
+                            ParAssUid.Value = TBSavAssUid.Text.Trim();
                             Comman.Parameters.Add(ParAssUid);
                         }
                     }
@@ -713,7 +713,7 @@ namespace VelriNor
                             // "Available" are the free ones.
                             CommanR.Parameters.AddWithValue("@Driver", TBLName.Text + " " + TBFname.Text);
                             CommanR.Parameters.AddWithValue("@DriverID", TBHid.Text);
-                            CommanR.Parameters.AddWithValue("@ID", TBuId2.Text);
+                            CommanR.Parameters.AddWithValue("@ID", TBSavAssUid.Text);
 
                             Connect.Open();
                             try { CommanR.ExecuteNonQuery(); }
@@ -798,7 +798,7 @@ namespace VelriNor
                     SystemSounds.Exclamation.Play();
                     StatStrip.Text = "Manage Drivers: " + TBFname.Text.Trim() + " " + TBLName.Text.Trim() + " Saved";
                     // Leaves edit mode so closing the form no longer asks for confirmation.
-                    FCp = 0;
+                    EditMode = 0;
                 }
                 else
                 {
@@ -813,7 +813,7 @@ namespace VelriNor
         /// </summary>
         void EditButt_Click(object sender, System.EventArgs e)
         {
-            FCp = 1;
+            EditMode = 1;
             if (EditButt.Text == "Edit")
             {
                 idx = CBDriverSelect.SelectedIndex;
@@ -877,7 +877,7 @@ namespace VelriNor
                 {
                     if (TBSavAssUnit.FindStringExact(TBSavAssUnit.Text.Trim()) < 0)
                     { Comman.Parameters.AddWithValue("@AssUid", "Available"); }
-                    else { Comman.Parameters.AddWithValue("@AssUid", TBuId2.Text.Trim()); }
+                    else { Comman.Parameters.AddWithValue("@AssUid", TBSavAssUid.Text.Trim()); }
                 }
                 Comman.Parameters.AddWithValue("@AssUnum", TBSavAssUnit.Text);
                 Comman.Parameters.AddWithValue("@ID", TBHid.Text);
@@ -896,11 +896,11 @@ namespace VelriNor
                     CommanR.CommandText = "UPDATE Units SET Driver=@Driver, DriverID=@DriverID WHERE ID=@ID";
                     CommanR.CommandType = CommandType.Text;
 
-                    // Releases the old unit first. TBuId1 holds the AssUid of the driver before
+                    // Releases the old unit first. TBAssUid holds the AssUid of the driver before
                     // editing, and is "Available" when there was no unit.
                     CommanR.Parameters.AddWithValue("@Driver", "");
                     CommanR.Parameters.AddWithValue("@DriverID", "Available");
-                    CommanR.Parameters.AddWithValue("@ID", TBuId1.Text);
+                    CommanR.Parameters.AddWithValue("@ID", TBAssUid.Text);
 
                     Connect.Open();
                     try { CommanR.ExecuteNonQuery(); }
@@ -924,7 +924,7 @@ namespace VelriNor
                             // The unit gets the FullNam just saved, in the same "Last First" form.
                             CommanP.Parameters.AddWithValue("@Driver", TBLName.Text + " " + TBFname.Text);
                             CommanP.Parameters.AddWithValue("@DriverID", TBHid.Text);
-                            CommanP.Parameters.AddWithValue("@ID", TBuId2.Text);
+                            CommanP.Parameters.AddWithValue("@ID", TBSavAssUid.Text);
 
                             Connect.Open();
                             try { CommanP.ExecuteNonQuery(); }
@@ -942,7 +942,7 @@ namespace VelriNor
                 // Rebinding has to happen before the reminder update, so TBHid is read from the
                 // reloaded row. Selecting idx restores the same driver.
                 LoadUp();
-                FCp = 0;
+                EditMode = 0;
                 CBDriverSelect.SelectedIndex = idx;
                 TBSavAssUnit.Visible = false;
                 TBAssUnit.Visible = true;
@@ -1003,7 +1003,7 @@ namespace VelriNor
                 {
 
                     // Order matters: reminders are keyed by "D" plus the driver ID and the unit by
-                    // TBuId1, and both values come from the bound driver row. That row is only
+                    // TBAssUid, and both values come from the bound driver row. That row is only
                     // deleted last.
                     OleDbCommand CommanR = new OleDbCommand();
 
@@ -1027,7 +1027,7 @@ namespace VelriNor
                     // Frees the driver's unit by putting it back to DriverID "Available" with no
                     // driver name.
                     CommanP.Parameters.AddWithValue("@DriverID", "Available");
-                    CommanP.Parameters.AddWithValue("@ID", TBuId1.Text);
+                    CommanP.Parameters.AddWithValue("@ID", TBAssUid.Text);
 
                     Connect.Open();
                     try { CommanP.ExecuteNonQuery(); }
@@ -1396,8 +1396,8 @@ namespace VelriNor
             this.label31 = new System.Windows.Forms.Label();
             this.TBAssUnit = new System.Windows.Forms.TextBox();
             this.TBSavAssUnit = new System.Windows.Forms.ComboBox();
-            this.TBuId1 = new System.Windows.Forms.TextBox();
-            this.TBuId2 = new System.Windows.Forms.TextBox();
+            this.TBAssUid = new System.Windows.Forms.TextBox();
+            this.TBSavAssUid = new System.Windows.Forms.TextBox();
             this.statusStrip1.SuspendLayout();
             this.groupBox1.SuspendLayout();
             this.groupBox2.SuspendLayout();
@@ -2197,35 +2197,35 @@ namespace VelriNor
             this.TBSavAssUnit.TabIndex = 236;
             this.TBSavAssUnit.Visible = false;
             // 
-            // TBuId1
+            // TBAssUid
             // 
-            this.TBuId1.BackColor = System.Drawing.SystemColors.Control;
-            this.TBuId1.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.TBuId1.Font = new System.Drawing.Font("Microsoft Sans Serif", 1.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.TBuId1.ForeColor = System.Drawing.SystemColors.Control;
-            this.TBuId1.Location = new System.Drawing.Point(549, 459);
-            this.TBuId1.Name = "TBuId1";
-            this.TBuId1.Size = new System.Drawing.Size(10, 3);
-            this.TBuId1.TabIndex = 239;
+            this.TBAssUid.BackColor = System.Drawing.SystemColors.Control;
+            this.TBAssUid.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.TBAssUid.Font = new System.Drawing.Font("Microsoft Sans Serif", 1.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.TBAssUid.ForeColor = System.Drawing.SystemColors.Control;
+            this.TBAssUid.Location = new System.Drawing.Point(549, 459);
+            this.TBAssUid.Name = "TBAssUid";
+            this.TBAssUid.Size = new System.Drawing.Size(10, 3);
+            this.TBAssUid.TabIndex = 239;
             // 
-            // TBuId2
+            // TBSavAssUid
             // 
-            this.TBuId2.BackColor = System.Drawing.SystemColors.Control;
-            this.TBuId2.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.TBuId2.Font = new System.Drawing.Font("Microsoft Sans Serif", 1.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.TBuId2.ForeColor = System.Drawing.SystemColors.Control;
-            this.TBuId2.Location = new System.Drawing.Point(545, 440);
-            this.TBuId2.Name = "TBuId2";
-            this.TBuId2.Size = new System.Drawing.Size(10, 3);
-            this.TBuId2.TabIndex = 240;
+            this.TBSavAssUid.BackColor = System.Drawing.SystemColors.Control;
+            this.TBSavAssUid.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.TBSavAssUid.Font = new System.Drawing.Font("Microsoft Sans Serif", 1.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.TBSavAssUid.ForeColor = System.Drawing.SystemColors.Control;
+            this.TBSavAssUid.Location = new System.Drawing.Point(545, 440);
+            this.TBSavAssUid.Name = "TBSavAssUid";
+            this.TBSavAssUid.Size = new System.Drawing.Size(10, 3);
+            this.TBSavAssUid.TabIndex = 240;
             // 
             // Drivers
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(563, 489);
-            this.Controls.Add(this.TBuId2);
-            this.Controls.Add(this.TBuId1);
+            this.Controls.Add(this.TBSavAssUid);
+            this.Controls.Add(this.TBAssUid);
             this.Controls.Add(this.label31);
             this.Controls.Add(this.BTManUnits);
             this.Controls.Add(this.TBHid);
