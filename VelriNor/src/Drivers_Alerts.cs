@@ -223,13 +223,13 @@ namespace VelriNor
                 else
                 {
                     OleDbCommand Commak = new OleDbCommand();
-                    OleDbParameter param1 = new OleDbParameter();
-                    OleDbParameter param2 = new OleDbParameter();
-                    OleDbParameter param3 = new OleDbParameter();
-                    OleDbParameter param4 = new OleDbParameter();
-                    OleDbParameter param5 = new OleDbParameter();
-                    OleDbParameter param6 = new OleDbParameter();
-                    OleDbParameter param7 = new OleDbParameter();
+                    OleDbParameter ParRemDID = new OleDbParameter();
+                    OleDbParameter ParRemNam = new OleDbParameter();
+                    OleDbParameter ParRemDat = new OleDbParameter();
+                    OleDbParameter ParRemDay = new OleDbParameter();
+                    OleDbParameter ParRemType = new OleDbParameter();
+                    OleDbParameter ParRemNotes = new OleDbParameter();
+                    OleDbParameter ParRemresolved = new OleDbParameter();
                     Commak.Connection = Connect;
                     // OleDb binds "?" markers by position, not by name. The parameters must be
                     // added in the same order as the column list, and the ParameterName values are
@@ -237,56 +237,56 @@ namespace VelriNor
                     Commak.CommandText =
               "INSERT INTO Remind ([DID],[RemNam],[RemDat],[RemDays],[RemType],[RemNotes],[Remresolved]) VALUES (?,?,?,?,?,?,?)";
                     Commak.CommandType = CommandType.Text;
-                    param1.ParameterName = "DID";
-                    param1.DbType = DbType.String;
-                    param1.Value = did;
-                    Commak.Parameters.Add(param1);
-                    param2.ParameterName = "RemNam";
-                    param2.DbType = DbType.String;
-                    param2.Value = TBAlertLbl.Text;
-                    Commak.Parameters.Add(param2);
-                    param3.ParameterName = "RemDat";
-                    param3.DbType = DbType.String;
-                    param3.Value = TBDtePicker.Text;
-                    Commak.Parameters.Add(param3);
+                    ParRemDID.ParameterName = "DID";
+                    ParRemDID.DbType = DbType.String;
+                    ParRemDID.Value = did;
+                    Commak.Parameters.Add(ParRemDID);
+                    ParRemNam.ParameterName = "RemNam";
+                    ParRemNam.DbType = DbType.String;
+                    ParRemNam.Value = TBAlertLbl.Text;
+                    Commak.Parameters.Add(ParRemNam);
+                    ParRemDat.ParameterName = "RemDat";
+                    ParRemDat.DbType = DbType.String;
+                    ParRemDat.Value = TBDtePicker.Text;
+                    Commak.Parameters.Add(ParRemDat);
                     // An unchecked or blank lead time is stored as "0". That is the value
                     // TBDays_TextChanged treats as off.
                     if (CBDays.Checked)
                     {
                         if (TBDays.Text.Trim() != "")
                         {
-                            param4.ParameterName = "RemDays";
-                            param4.DbType = DbType.String;
-                            param4.Value = TBDays.Text;
-                            Commak.Parameters.Add(param4);
+                            ParRemDay.ParameterName = "RemDays";
+                            ParRemDay.DbType = DbType.String;
+                            ParRemDay.Value = TBDays.Text;
+                            Commak.Parameters.Add(ParRemDay);
                         }
                         else
                         {
-                            param4.ParameterName = "RemDays";
-                            param4.DbType = DbType.String;
-                            param4.Value = "0";
-                            Commak.Parameters.Add(param4);
+                            ParRemDay.ParameterName = "RemDays";
+                            ParRemDay.DbType = DbType.String;
+                            ParRemDay.Value = "0";
+                            Commak.Parameters.Add(ParRemDay);
                         }
                     }
                     else
                     {
-                        param4.ParameterName = "RemDays";
-                        param4.DbType = DbType.String;
-                        param4.Value = "0";
-                        Commak.Parameters.Add(param4);
+                        ParRemDay.ParameterName = "RemDays";
+                        ParRemDay.DbType = DbType.String;
+                        ParRemDay.Value = "0";
+                        Commak.Parameters.Add(ParRemDay);
                     }
-                    param5.ParameterName = "RemType";
-                    param5.DbType = DbType.String;
-                    param5.Value = typ;
-                    Commak.Parameters.Add(param5);
-                    param6.ParameterName = "RemNotes";
-                    param6.DbType = DbType.String;
-                    param6.Value = TBNotes.Text;
-                    Commak.Parameters.Add(param6);
-                    param7.ParameterName = "Remresolved";
-                    param7.DbType = DbType.String;
-                    param7.Value = "N";
-                    Commak.Parameters.Add(param7);
+                    ParRemType.ParameterName = "RemType";
+                    ParRemType.DbType = DbType.String;
+                    ParRemType.Value = typ;
+                    Commak.Parameters.Add(ParRemType);
+                    ParRemNotes.ParameterName = "RemNotes";
+                    ParRemNotes.DbType = DbType.String;
+                    ParRemNotes.Value = TBNotes.Text;
+                    Commak.Parameters.Add(ParRemNotes);
+                    ParRemresolved.ParameterName = "Remresolved";
+                    ParRemresolved.DbType = DbType.String;
+                    ParRemresolved.Value = "N";
+                    Commak.Parameters.Add(ParRemresolved);
 
                     // The connection is opened only around the single command. The adapters in
                     // LodUp open and close it themselves during Fill.
