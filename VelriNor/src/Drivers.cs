@@ -1308,10 +1308,10 @@ namespace VelriNor
         /// </summary>
         private void BTManUnits_Click(object sender, System.EventArgs e)
         {
-            Units U = new Units();
-            U.BTDrivers.Enabled = false;
-            U.ShowDialog();
-            U.Dispose();
+            Units UnitList = new Units();
+            UnitList.BTDrivers.Enabled = false;
+            UnitList.ShowDialog();
+            UnitList.Dispose();
             LoadUnits();
         }
 

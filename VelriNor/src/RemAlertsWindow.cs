@@ -39,25 +39,25 @@ namespace VelriNor
 
         private void BTViewAlert_Click(object sender, EventArgs e)
         {
-            Drivers_Alerts d = new Drivers_Alerts();
-            d.did = TbHid.Text;
-            d.typ = ds.Tables["ds"].Select("DID='" + TbHid.Text + "'")[0]["RemType"].ToString();
-            d.LodUp();
-            d.LbLR.Text = TbHidNam.Text;
-            d.ShowDialog();
-            d.Dispose();
+            Drivers_Alerts Rem_Alert = new Drivers_Alerts();
+            Rem_Alert.did = TbHid.Text;
+            Rem_Alert.typ = ds.Tables["ds"].Select("DID='" + TbHid.Text + "'")[0]["RemType"].ToString();
+            Rem_Alert.LodUp();
+            Rem_Alert.LbLR.Text = TbHidNam.Text;
+            Rem_Alert.ShowDialog();
+            Rem_Alert.Dispose();
             RemChk();
         }
 
         private void Dgv_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            Drivers_Alerts d = new Drivers_Alerts();
-            d.did = TbHid.Text;
-            d.typ = ds.Tables["ds"].Select("DID='" + TbHid.Text + "'")[0]["RemType"].ToString();
-            d.LodUp();
-            d.LbLR.Text = TbHidNam.Text;
-            d.ShowDialog();
-            d.Dispose();
+            Drivers_Alerts Rem_Alert = new Drivers_Alerts();
+            Rem_Alert.did = TbHid.Text;
+            Rem_Alert.typ = ds.Tables["ds"].Select("DID='" + TbHid.Text + "'")[0]["RemType"].ToString();
+            Rem_Alert.LodUp();
+            Rem_Alert.LbLR.Text = TbHidNam.Text;
+            Rem_Alert.ShowDialog();
+            Rem_Alert.Dispose();
             RemChk();
         }
 

@@ -81,10 +81,10 @@ namespace VelriNor
 
         object[] Values(params object[] more)
         {
-            object[] v = new object[Boxes().Length + more.Length];
-            for (int i = 0; i < Boxes().Length; i++) v[i] = Boxes()[i].Text;
-            more.CopyTo(v, Boxes().Length);
-            return v;
+            object[] vals = new object[Boxes().Length + more.Length];
+            for (int i = 0; i < Boxes().Length; i++) vals[i] = Boxes()[i].Text;
+            more.CopyTo(vals, Boxes().Length);
+            return vals;
         }
 
         bool NoTnum()

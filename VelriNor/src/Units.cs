@@ -84,10 +84,10 @@ namespace VelriNor
 
         object[] Values(params object[] more)
         {
-            object[] v = new object[Boxes().Length + more.Length];
-            for (int i = 0; i < Boxes().Length; i++) v[i] = Boxes()[i].Text;
-            more.CopyTo(v, Boxes().Length);
-            return v;
+            object[] vals = new object[Boxes().Length + more.Length];
+            for (int i = 0; i < Boxes().Length; i++) vals[i] = Boxes()[i].Text;
+            more.CopyTo(vals, Boxes().Length);
+            return vals;
         }
 
         bool NoUnitNo()
@@ -172,9 +172,9 @@ namespace VelriNor
 
         private void BTDrivers_Click(object sender, EventArgs e)
         {
-            Drivers D = new Drivers();
-            D.BTManUnits.Enabled = false;
-            D.ShowDialog();
+            Drivers EmpList = new Drivers();
+            EmpList.BTManUnits.Enabled = false;
+            EmpList.ShowDialog();
             LoadUp();
         }
 
