@@ -78,9 +78,6 @@ namespace VelriNor
         OleDbCommand CommanQ = new OleDbCommand();
         OleDbDataAdapter DatAdaptQ = new OleDbDataAdapter();
         DataSet ds = new DataSet("dset");
-        OleDbCommand Comman = new OleDbCommand();
-        OleDbDataAdapter DatAdapt = new OleDbDataAdapter();
-        DataTable DtTable = new DataTable();
         /// <summary>
         /// Index of the driver selected before New, Edit or Delete began, so the same row can be
         /// reselected after the list is reloaded.
@@ -146,7 +143,7 @@ namespace VelriNor
             // TBSavAssUid is rebound on each call, so its old binding is removed first to avoid a
             // duplicate-binding exception.
             TBSavAssUid.DataBindings.Clear();
-            // These locals hide the form fields of the same names, so the unit list gets its own
+            // The local ds hides the form field of the same name, so the unit list gets its own
             // DataSet and never disturbs the driver bindings.
             OleDbCommand Comman = new OleDbCommand();
             OleDbDataAdapter DatAdapt = new OleDbDataAdapter();
@@ -1099,7 +1096,6 @@ namespace VelriNor
             string Line = null;
             Font PrintFont = new Font("Microsoft Sans Serif", 10.5f);
             SolidBrush PrintBrush = new SolidBrush(Color.Black);
-            PaperSize thePaperSize = new PaperSize();
             Font filled = new Font("Microsoft Sans Serif", 10.5f, FontStyle.Bold);
 
             ev.Graphics.DrawString("Name:", PrintFont, PrintBrush, LeftMargin, TopMargin + 60f, new StringFormat());
