@@ -1192,7 +1192,7 @@ namespace VelriNor
             }
         }
 
-        private void CBAct_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
+        private void CBAct_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             AcIn = 1;
         }
@@ -1931,7 +1931,7 @@ namespace VelriNor
             this.CBAct.SelectedIndexChanged += new System.EventHandler(this.CBAct_SelectedIndexChanged);
             this.CBAct.SelectedIndexChanged += new System.EventHandler(this.CBAct_TextChanged);
             this.CBAct.Leave += new System.EventHandler(this.CBAct_Leave);
-            this.CBAct.MouseDown += new System.Windows.Forms.MouseEventHandler(this.CBAct_MouseClick);
+            this.CBAct.MouseDown += new System.Windows.Forms.MouseEventHandler(this.CBAct_MouseDown);
             // 
             // label15
             // 
