@@ -72,13 +72,13 @@ namespace VelriNor
 
         private void BTReminders_Click(object sender, EventArgs e)
         {
-            Drivers_Alerts Dvr_Alert = new Drivers_Alerts();
-            Dvr_Alert.did = "C" + CID;
-            Dvr_Alert.typ = "C";
-            Dvr_Alert.LodUp();
-            Dvr_Alert.Text = Dvr_Alert.Text + " For:  " + TBCNam.Text;
-            Dvr_Alert.LbLR.Text = TBCNam.Text;
-            Dvr_Alert.ShowDialog();
+            Drivers_Alerts Comp_Alert = new Drivers_Alerts();
+            Comp_Alert.did = "C" + CID;
+            Comp_Alert.typ = "C";
+            Comp_Alert.LodUp();
+            Comp_Alert.Text = Comp_Alert.Text + " For:  " + TBCNam.Text;
+            Comp_Alert.LbLR.Text = TBCNam.Text;
+            Comp_Alert.ShowDialog();
         }
 
         private void BTClose_Click(object sender, EventArgs e)

@@ -145,13 +145,13 @@ namespace VelriNor
 
         private void BTReminders_Click(object sender, EventArgs e)
         {
-            Drivers_Alerts Dvr_Alert = new Drivers_Alerts();
-            Dvr_Alert.did = "T" + TID();
-            Dvr_Alert.typ = "T";
-            Dvr_Alert.LodUp();
-            Dvr_Alert.Text = Dvr_Alert.Text + " For Trailer:  " + TBTnum.Text;
-            Dvr_Alert.LbLR.Text = TBTnum.Text;
-            Dvr_Alert.ShowDialog();
+            Drivers_Alerts Trl_Alert = new Drivers_Alerts();
+            Trl_Alert.did = "T" + TID();
+            Trl_Alert.typ = "T";
+            Trl_Alert.LodUp();
+            Trl_Alert.Text = Trl_Alert.Text + " For Trailer:  " + TBTnum.Text;
+            Trl_Alert.LbLR.Text = TBTnum.Text;
+            Trl_Alert.ShowDialog();
         }
 
         private void BTClose_Click(object sender, EventArgs e)

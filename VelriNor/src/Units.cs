@@ -161,13 +161,13 @@ namespace VelriNor
 
         private void BTReminders_Click(object sender, EventArgs e)
         {
-            Drivers_Alerts Dvr_Alert = new Drivers_Alerts();
-            Dvr_Alert.did = "U" + UID();
-            Dvr_Alert.typ = "U";
-            Dvr_Alert.LodUp();
-            Dvr_Alert.Text = Dvr_Alert.Text + " For Unit:  " + TBUnitNo.Text;
-            Dvr_Alert.LbLR.Text = TBUnitNo.Text;
-            Dvr_Alert.ShowDialog();
+            Drivers_Alerts Unit_Alert = new Drivers_Alerts();
+            Unit_Alert.did = "U" + UID();
+            Unit_Alert.typ = "U";
+            Unit_Alert.LodUp();
+            Unit_Alert.Text = Unit_Alert.Text + " For Unit:  " + TBUnitNo.Text;
+            Unit_Alert.LbLR.Text = TBUnitNo.Text;
+            Unit_Alert.ShowDialog();
         }
 
         private void BTDrivers_Click(object sender, EventArgs e)
