@@ -78,9 +78,6 @@ namespace VelriNor
         OleDbCommand CommanQ = new OleDbCommand();
         OleDbDataAdapter DatAdaptQ = new OleDbDataAdapter();
         DataSet ds = new DataSet("dset");
-        OleDbCommand Comman = new OleDbCommand();
-        OleDbDataAdapter DatAdapt = new OleDbDataAdapter();
-        DataTable DtTable = new DataTable();
         /// <summary>
         /// Index of the driver selected before New, Edit or Delete began, so the same row can be
         /// reselected after the list is reloaded.
@@ -90,7 +87,7 @@ namespace VelriNor
         /// 1 while a New or Edit is in progress and 0 otherwise; FormClosing checks it to ask
         /// before discarding unsaved input.
         /// </summary>
-        short FCp = 0;
+        short EditMode = 0;
         private System.Windows.Forms.Timer TmrActInAct;
         private System.Windows.Forms.ComboBox CBAct;
         /// <summary>
@@ -111,8 +108,8 @@ namespace VelriNor
         private System.Windows.Forms.Label label31;
         private System.Windows.Forms.TextBox TBAssUnit;
         private System.Windows.Forms.ComboBox TBSavAssUnit;
-        private System.Windows.Forms.TextBox TBuId1;
-        private System.Windows.Forms.TextBox TBuId2;
+        private System.Windows.Forms.TextBox TBAssUid;
+        private System.Windows.Forms.TextBox TBSavAssUid;
         public System.Windows.Forms.Button BTManUnits;
         private System.Windows.Forms.TextBox TBLicExp;
         private System.ComponentModel.IContainer components = null;
@@ -143,10 +140,10 @@ namespace VelriNor
         }
         void LoadUnits()
         {
-            // TBuId2 is rebound on each call, so its old binding is removed first to avoid a
+            // TBSavAssUid is rebound on each call, so its old binding is removed first to avoid a
             // duplicate-binding exception.
-            TBuId2.DataBindings.Clear();
-            // These locals hide the form fields of the same names, so the unit list gets its own
+            TBSavAssUid.DataBindings.Clear();
+            // The local ds hides the form field of the same name, so the unit list gets its own
             // DataSet and never disturbs the driver bindings.
             OleDbCommand Comman = new OleDbCommand();
             OleDbDataAdapter DatAdapt = new OleDbDataAdapter();
@@ -163,9 +160,9 @@ namespace VelriNor
             TBSavAssUnit.DisplayMember = "UnitNo";
             // The list starts with no unit chosen, so picking its first unit is a change (Mono sees none otherwise).
             TBSavAssUnit.SelectedIndex = -1;
-            // TBuId2 and the combo share one data source and position, so TBuId2 always holds the
+            // TBSavAssUid and the combo share one data source and position, so TBSavAssUid always holds the
             // ID of the unit row selected in the combo. The save code reads the unit ID from it.
-            TBuId2.DataBindings.Add("Text", ds.Tables["dset"], "ID");
+            TBSavAssUid.DataBindings.Add("Text", ds.Tables["dset"], "ID");
         } 
         void LdDrvrs()
         {
@@ -196,7 +193,7 @@ namespace VelriNor
             TBAltPhone.DataBindings.Add("Text", ds, "dset.AltPhone");
             TBComment.DataBindings.Add("Text", ds, "dset.memoo");
             TBHid.DataBindings.Add("Text", ds, "dset.ID");
-            TBuId1.DataBindings.Add("Text", ds, "dset.AssUid");
+            TBAssUid.DataBindings.Add("Text", ds, "dset.AssUid");
             TBAssUnit.DataBindings.Add("Text", ds, "dset.AssUnum");
             TBSSN.DataBindings.Add("Text", ds, "dset.SSN");
             TBDOB.DataBindings.Add("Text", ds, "dset.DOB");
@@ -218,7 +215,7 @@ namespace VelriNor
         {
             // Closing is only questioned in add or edit mode. Choosing No keeps the form open and
             // keeps what was typed.
-            if (FCp == 1)
+            if (EditMode == 1)
             {
                 if (MessageBox.Show("You are in Edit Mode do you want to Exit?   ", "Exit   ", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2) == DialogResult.No)
                 {
@@ -226,13 +223,13 @@ namespace VelriNor
                 }
             }
         }
-        private void button4_Click(object sender, System.EventArgs e)
+        private void ExitButt_Click(object sender, System.EventArgs e)
         {
             Close();
         }
         /// <summary>
         /// Detaches every bound field so that typing in add or edit mode does not write into the
-        /// shared DataSet rows. TBuId1 and TBAssUnit keep the text they had, which the Edit save
+        /// shared DataSet rows. TBAssUid and TBAssUnit keep the text they had, which the Edit save
         /// uses to find the unit the driver held before.
         /// </summary>
         void UnHookBindings()
@@ -250,7 +247,7 @@ namespace VelriNor
             TBAltPhone.DataBindings.Clear();
             TBEmail.DataBindings.Clear();
             TBComment.DataBindings.Clear();
-            TBuId1.DataBindings.Clear();
+            TBAssUid.DataBindings.Clear();
             TBAssUnit.DataBindings.Clear();
             TBLicNum.DataBindings.Clear();
             TBLicState.DataBindings.Clear();
@@ -265,7 +262,7 @@ namespace VelriNor
         }
         /// <summary>
         /// Puts the form in edit mode. Driver selection is disabled so the record under edit cannot
-        /// change before Save. TBAssUnit, TBuId1, TBHid and the licence-expiry text box stay
+        /// change before Save. TBAssUnit, TBAssUid, TBHid and the licence-expiry text box stay
         /// read-only; the unit and expiry are changed through the combo and date picker instead.
         /// </summary>
         void UnLockTB()
@@ -411,7 +408,7 @@ namespace VelriNor
             CBAct.Enabled = true;
             LockTB();
             LoadUp();
-            FCp = 0;
+            EditMode = 0;
             // idx was saved when New or Edit began. After LoadUp the list is rebuilt, so the
             // previous selection is restored by position.
             CBDriverSelect.SelectedIndex = idx;
@@ -429,7 +426,7 @@ namespace VelriNor
         /// </summary>
         void NewButt_Click(object sender, System.EventArgs e)
         {
-            FCp = 1;
+            EditMode = 1;
             if (NewButt.Text == "New")
             {
                 TBLicExpyr.Visible = true;
@@ -644,9 +641,9 @@ namespace VelriNor
                         {
                             ParAssUid.ParameterName = "AssUid";
                             ParAssUid.DbType = DbType.String;
-                            // TBuId2 follows the combo's selected row, so it holds the ID of the
+                            // TBSavAssUid follows the combo's selected row, so it holds the ID of the
                             // chosen unit.
-                            ParAssUid.Value = TBuId2.Text.Trim();
+                            ParAssUid.Value = TBSavAssUid.Text.Trim();
                             Comman.Parameters.Add(ParAssUid);
                         }
                     }
@@ -713,7 +710,7 @@ namespace VelriNor
                             // "Available" are the free ones.
                             CommanR.Parameters.AddWithValue("@Driver", TBLName.Text + " " + TBFname.Text);
                             CommanR.Parameters.AddWithValue("@DriverID", TBHid.Text);
-                            CommanR.Parameters.AddWithValue("@ID", TBuId2.Text);
+                            CommanR.Parameters.AddWithValue("@ID", TBSavAssUid.Text);
 
                             Connect.Open();
                             try { CommanR.ExecuteNonQuery(); }
@@ -798,7 +795,7 @@ namespace VelriNor
                     SystemSounds.Exclamation.Play();
                     StatStrip.Text = "Manage Drivers: " + TBFname.Text.Trim() + " " + TBLName.Text.Trim() + " Saved";
                     // Leaves edit mode so closing the form no longer asks for confirmation.
-                    FCp = 0;
+                    EditMode = 0;
                 }
                 else
                 {
@@ -813,7 +810,7 @@ namespace VelriNor
         /// </summary>
         void EditButt_Click(object sender, System.EventArgs e)
         {
-            FCp = 1;
+            EditMode = 1;
             if (EditButt.Text == "Edit")
             {
                 idx = CBDriverSelect.SelectedIndex;
@@ -877,7 +874,7 @@ namespace VelriNor
                 {
                     if (TBSavAssUnit.FindStringExact(TBSavAssUnit.Text.Trim()) < 0)
                     { Comman.Parameters.AddWithValue("@AssUid", "Available"); }
-                    else { Comman.Parameters.AddWithValue("@AssUid", TBuId2.Text.Trim()); }
+                    else { Comman.Parameters.AddWithValue("@AssUid", TBSavAssUid.Text.Trim()); }
                 }
                 Comman.Parameters.AddWithValue("@AssUnum", TBSavAssUnit.Text);
                 Comman.Parameters.AddWithValue("@ID", TBHid.Text);
@@ -896,11 +893,11 @@ namespace VelriNor
                     CommanR.CommandText = "UPDATE Units SET Driver=@Driver, DriverID=@DriverID WHERE ID=@ID";
                     CommanR.CommandType = CommandType.Text;
 
-                    // Releases the old unit first. TBuId1 holds the AssUid of the driver before
+                    // Releases the old unit first. TBAssUid holds the AssUid of the driver before
                     // editing, and is "Available" when there was no unit.
                     CommanR.Parameters.AddWithValue("@Driver", "");
                     CommanR.Parameters.AddWithValue("@DriverID", "Available");
-                    CommanR.Parameters.AddWithValue("@ID", TBuId1.Text);
+                    CommanR.Parameters.AddWithValue("@ID", TBAssUid.Text);
 
                     Connect.Open();
                     try { CommanR.ExecuteNonQuery(); }
@@ -924,7 +921,7 @@ namespace VelriNor
                             // The unit gets the FullNam just saved, in the same "Last First" form.
                             CommanP.Parameters.AddWithValue("@Driver", TBLName.Text + " " + TBFname.Text);
                             CommanP.Parameters.AddWithValue("@DriverID", TBHid.Text);
-                            CommanP.Parameters.AddWithValue("@ID", TBuId2.Text);
+                            CommanP.Parameters.AddWithValue("@ID", TBSavAssUid.Text);
 
                             Connect.Open();
                             try { CommanP.ExecuteNonQuery(); }
@@ -942,7 +939,7 @@ namespace VelriNor
                 // Rebinding has to happen before the reminder update, so TBHid is read from the
                 // reloaded row. Selecting idx restores the same driver.
                 LoadUp();
-                FCp = 0;
+                EditMode = 0;
                 CBDriverSelect.SelectedIndex = idx;
                 TBSavAssUnit.Visible = false;
                 TBAssUnit.Visible = true;
@@ -1003,7 +1000,7 @@ namespace VelriNor
                 {
 
                     // Order matters: reminders are keyed by "D" plus the driver ID and the unit by
-                    // TBuId1, and both values come from the bound driver row. That row is only
+                    // TBAssUid, and both values come from the bound driver row. That row is only
                     // deleted last.
                     OleDbCommand CommanR = new OleDbCommand();
 
@@ -1027,7 +1024,7 @@ namespace VelriNor
                     // Frees the driver's unit by putting it back to DriverID "Available" with no
                     // driver name.
                     CommanP.Parameters.AddWithValue("@DriverID", "Available");
-                    CommanP.Parameters.AddWithValue("@ID", TBuId1.Text);
+                    CommanP.Parameters.AddWithValue("@ID", TBAssUid.Text);
 
                     Connect.Open();
                     try { CommanP.ExecuteNonQuery(); }
@@ -1099,7 +1096,6 @@ namespace VelriNor
             string Line = null;
             Font PrintFont = new Font("Microsoft Sans Serif", 10.5f);
             SolidBrush PrintBrush = new SolidBrush(Color.Black);
-            PaperSize thePaperSize = new PaperSize();
             Font filled = new Font("Microsoft Sans Serif", 10.5f, FontStyle.Bold);
 
             ev.Graphics.DrawString("Name:", PrintFont, PrintBrush, LeftMargin, TopMargin + 60f, new StringFormat());
@@ -1196,7 +1192,7 @@ namespace VelriNor
             }
         }
 
-        private void CBAct_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
+        private void CBAct_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             AcIn = 1;
         }
@@ -1308,10 +1304,10 @@ namespace VelriNor
         /// </summary>
         private void BTManUnits_Click(object sender, System.EventArgs e)
         {
-            Units U = new Units();
-            U.BTDrivers.Enabled = false;
-            U.ShowDialog();
-            U.Dispose();
+            Units UnitList = new Units();
+            UnitList.BTDrivers.Enabled = false;
+            UnitList.ShowDialog();
+            UnitList.Dispose();
             LoadUnits();
         }
 
@@ -1396,8 +1392,8 @@ namespace VelriNor
             this.label31 = new System.Windows.Forms.Label();
             this.TBAssUnit = new System.Windows.Forms.TextBox();
             this.TBSavAssUnit = new System.Windows.Forms.ComboBox();
-            this.TBuId1 = new System.Windows.Forms.TextBox();
-            this.TBuId2 = new System.Windows.Forms.TextBox();
+            this.TBAssUid = new System.Windows.Forms.TextBox();
+            this.TBSavAssUid = new System.Windows.Forms.TextBox();
             this.statusStrip1.SuspendLayout();
             this.groupBox1.SuspendLayout();
             this.groupBox2.SuspendLayout();
@@ -1935,7 +1931,7 @@ namespace VelriNor
             this.CBAct.SelectedIndexChanged += new System.EventHandler(this.CBAct_SelectedIndexChanged);
             this.CBAct.SelectedIndexChanged += new System.EventHandler(this.CBAct_TextChanged);
             this.CBAct.Leave += new System.EventHandler(this.CBAct_Leave);
-            this.CBAct.MouseDown += new System.Windows.Forms.MouseEventHandler(this.CBAct_MouseClick);
+            this.CBAct.MouseDown += new System.Windows.Forms.MouseEventHandler(this.CBAct_MouseDown);
             // 
             // label15
             // 
@@ -2095,7 +2091,7 @@ namespace VelriNor
             this.ExitButt.Text = "Close";
             this.ExitButt.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.ExitButt.UseVisualStyleBackColor = true;
-            this.ExitButt.Click += new System.EventHandler(this.button4_Click);
+            this.ExitButt.Click += new System.EventHandler(this.ExitButt_Click);
             // 
             // CancelButt
             // 
@@ -2197,35 +2193,35 @@ namespace VelriNor
             this.TBSavAssUnit.TabIndex = 236;
             this.TBSavAssUnit.Visible = false;
             // 
-            // TBuId1
+            // TBAssUid
             // 
-            this.TBuId1.BackColor = System.Drawing.SystemColors.Control;
-            this.TBuId1.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.TBuId1.Font = new System.Drawing.Font("Microsoft Sans Serif", 1.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.TBuId1.ForeColor = System.Drawing.SystemColors.Control;
-            this.TBuId1.Location = new System.Drawing.Point(549, 459);
-            this.TBuId1.Name = "TBuId1";
-            this.TBuId1.Size = new System.Drawing.Size(10, 3);
-            this.TBuId1.TabIndex = 239;
+            this.TBAssUid.BackColor = System.Drawing.SystemColors.Control;
+            this.TBAssUid.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.TBAssUid.Font = new System.Drawing.Font("Microsoft Sans Serif", 1.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.TBAssUid.ForeColor = System.Drawing.SystemColors.Control;
+            this.TBAssUid.Location = new System.Drawing.Point(549, 459);
+            this.TBAssUid.Name = "TBAssUid";
+            this.TBAssUid.Size = new System.Drawing.Size(10, 3);
+            this.TBAssUid.TabIndex = 239;
             // 
-            // TBuId2
+            // TBSavAssUid
             // 
-            this.TBuId2.BackColor = System.Drawing.SystemColors.Control;
-            this.TBuId2.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.TBuId2.Font = new System.Drawing.Font("Microsoft Sans Serif", 1.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.TBuId2.ForeColor = System.Drawing.SystemColors.Control;
-            this.TBuId2.Location = new System.Drawing.Point(545, 440);
-            this.TBuId2.Name = "TBuId2";
-            this.TBuId2.Size = new System.Drawing.Size(10, 3);
-            this.TBuId2.TabIndex = 240;
+            this.TBSavAssUid.BackColor = System.Drawing.SystemColors.Control;
+            this.TBSavAssUid.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.TBSavAssUid.Font = new System.Drawing.Font("Microsoft Sans Serif", 1.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.TBSavAssUid.ForeColor = System.Drawing.SystemColors.Control;
+            this.TBSavAssUid.Location = new System.Drawing.Point(545, 440);
+            this.TBSavAssUid.Name = "TBSavAssUid";
+            this.TBSavAssUid.Size = new System.Drawing.Size(10, 3);
+            this.TBSavAssUid.TabIndex = 240;
             // 
             // Drivers
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(563, 489);
-            this.Controls.Add(this.TBuId2);
-            this.Controls.Add(this.TBuId1);
+            this.Controls.Add(this.TBSavAssUid);
+            this.Controls.Add(this.TBAssUid);
             this.Controls.Add(this.label31);
             this.Controls.Add(this.BTManUnits);
             this.Controls.Add(this.TBHid);

@@ -84,10 +84,10 @@ namespace VelriNor
 
         object[] Values(params object[] more)
         {
-            object[] v = new object[Boxes().Length + more.Length];
-            for (int i = 0; i < Boxes().Length; i++) v[i] = Boxes()[i].Text;
-            more.CopyTo(v, Boxes().Length);
-            return v;
+            object[] vals = new object[Boxes().Length + more.Length];
+            for (int i = 0; i < Boxes().Length; i++) vals[i] = Boxes()[i].Text;
+            more.CopyTo(vals, Boxes().Length);
+            return vals;
         }
 
         bool NoUnitNo()
@@ -161,20 +161,20 @@ namespace VelriNor
 
         private void BTReminders_Click(object sender, EventArgs e)
         {
-            Drivers_Alerts Dvr_Alert = new Drivers_Alerts();
-            Dvr_Alert.did = "U" + UID();
-            Dvr_Alert.typ = "U";
-            Dvr_Alert.LodUp();
-            Dvr_Alert.Text = Dvr_Alert.Text + " For Unit:  " + TBUnitNo.Text;
-            Dvr_Alert.LbLR.Text = TBUnitNo.Text;
-            Dvr_Alert.ShowDialog();
+            Drivers_Alerts Unit_Alert = new Drivers_Alerts();
+            Unit_Alert.did = "U" + UID();
+            Unit_Alert.typ = "U";
+            Unit_Alert.LodUp();
+            Unit_Alert.Text = Unit_Alert.Text + " For Unit:  " + TBUnitNo.Text;
+            Unit_Alert.LbLR.Text = TBUnitNo.Text;
+            Unit_Alert.ShowDialog();
         }
 
         private void BTDrivers_Click(object sender, EventArgs e)
         {
-            Drivers D = new Drivers();
-            D.BTManUnits.Enabled = false;
-            D.ShowDialog();
+            Drivers EmpList = new Drivers();
+            EmpList.BTManUnits.Enabled = false;
+            EmpList.ShowDialog();
             LoadUp();
         }
 
