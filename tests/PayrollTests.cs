@@ -117,7 +117,7 @@ public class PayrollTests
             })
             .On("PayLoads", f =>
             {
-                T.Call(f, "button1_Click");
+                T.Call(f, "BTAddSelected_Click");
                 ((Button)T.C(f, "BTAddLoads")).PerformClick();
             })
             .On("AddPayLoad", f =>

@@ -169,7 +169,7 @@ namespace VelriNor {
             this.BTCloseAdd.Text = "Close && Add to Pay Table";
             this.BTCloseAdd.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.BTCloseAdd.UseVisualStyleBackColor = true;
-            this.BTCloseAdd.Click += new System.EventHandler(this.button12_Click);
+            this.BTCloseAdd.Click += new System.EventHandler(this.BTCloseAdd_Click);
             // 
             // BTAddOtherDed
             // 

@@ -312,7 +312,7 @@ namespace VelriNor {
             }
         }
 
-        private void button12_Click(object sender, EventArgs e) {
+        private void BTCloseAdd_Click(object sender, EventArgs e) {
             // BTCloseAdd has DialogResult.OK, so the form closes right after this handler runs.
             // Setting Ext to 1 here tells FormClosing to skip the "are you sure" prompt.
             Ext = 1;

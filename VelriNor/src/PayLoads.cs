@@ -133,7 +133,7 @@ namespace VelriNor
         #endregion
 
         #region Open loads frontend
-        private void button1_Click(object sender, EventArgs e)
+        private void BTAddSelected_Click(object sender, EventArgs e)
         {
             DataTable JR = new DataTable();
             OleDbDataAdapter JDA = new OleDbDataAdapter();
@@ -237,7 +237,7 @@ namespace VelriNor
         /// Removes the selected pay row and refreshes the totals. An empty table only refreshes the
         /// close button.
         /// </summary>
-        private void button3_Click(object sender, EventArgs e)
+        private void BTRemSelected_Click(object sender, EventArgs e)
         {
             if (DTPaylodK.Rows.Count < 1)
             {
@@ -611,7 +611,7 @@ namespace VelriNor
             this.BTRemSelected.TextAlign = ContentAlignment.MiddleRight;
             this.AddPayTT.SetToolTip(this.BTRemSelected, "Remove selected load.");
             this.BTRemSelected.UseVisualStyleBackColor = true;
-            this.BTRemSelected.Click += new EventHandler(this.button3_Click);
+            this.BTRemSelected.Click += new EventHandler(this.BTRemSelected_Click);
             // 
             // BTCancel
             // 
@@ -638,7 +638,7 @@ namespace VelriNor
             this.BTAddSelected.TextAlign = ContentAlignment.MiddleLeft;
             this.AddPayTT.SetToolTip(this.BTAddSelected, "Click to add selected load. This will open the option to \r\ndetermine the exact rate to be paid.");
             this.BTAddSelected.UseVisualStyleBackColor = true;
-            this.BTAddSelected.Click += new EventHandler(this.button1_Click);
+            this.BTAddSelected.Click += new EventHandler(this.BTAddSelected_Click);
             // 
             // BTAddLoads
             // 
