@@ -9,7 +9,7 @@ using System.Text.RegularExpressions;
 namespace VelriNor
 {
 	/// <summary>
-	/// Dialog for one driver's cash and fuel advances. Set Diddd (and Uiddd for fuel advances)
+	/// Dialog for one driver's cash and fuel advances. Set DrvID (and UnitID for fuel advances)
 	/// before calling loadupad, which fills the grid from both advance tables.
 	/// </summary>
 	public class AddAdvance : System.Windows.Forms.Form
@@ -19,12 +19,12 @@ namespace VelriNor
 		/// Driver key, used to filter both CashAd and FuelAd and stored in the DID column of every
 		/// new advance.
 		/// </summary>
-		public string Diddd;
+		public string DrvID;
 		/// <summary>
 		/// Unit key, used to look up the fuel card number and stored in the UID column of fuel
 		/// advances.
 		/// </summary>
-		public string Uiddd;
+		public string UnitID;
 
 		DBF Dbf = new DBF();
 		private OleDbConnection connec = new OleDbConnection();
@@ -79,13 +79,13 @@ namespace VelriNor
 
 			Comman = new OleDbCommand("SELECT [ID],[Dte],[Desc],[Amnt],[Tajm],[Tipe] " +
 				"FROM CashAd WHERE DID=@Id", connec);
-			Comman.Parameters.AddWithValue("@Id", Diddd);
+			Comman.Parameters.AddWithValue("@Id", DrvID);
 			DatAdapt.SelectCommand = Comman;
 			DatAdapt.Fill(DtTable);
 
 			CommanF = new OleDbCommand("SELECT [ID],[Dte],[Desc],[Amnt],[Tajm],[Tipe] " +
 				"FROM FuelAd WHERE DID=@Id", connec);
-			CommanF.Parameters.AddWithValue("@Id", Diddd);
+			CommanF.Parameters.AddWithValue("@Id", DrvID);
 			DatAdaptF.SelectCommand = CommanF;
 			DatAdaptF.Fill(DtTable);
 
@@ -143,8 +143,8 @@ namespace VelriNor
 		private void BTAdd_Click(object sender, System.EventArgs e)
 		{
 
-			double n;
-			if(TBDesc.Text.Trim() == "" || TBAmnt.Text.Trim() == "" || !double.TryParse(Regex.Replace(TBAmnt.Text, @"[^.0-9]", ""), out n))
+			double amount;
+			if(TBDesc.Text.Trim() == "" || TBAmnt.Text.Trim() == "" || !double.TryParse(Regex.Replace(TBAmnt.Text, @"[^.0-9]", ""), out amount))
 			{
 				MessageBox.Show("A Description and Amount must be entered.",
 					"Unable to Add",MessageBoxButtons.OK,MessageBoxIcon.Exclamation);
@@ -156,7 +156,7 @@ namespace VelriNor
 
 				// Entry time as yyyyMMddHHmmss, for example 20240305 and 14:07:09 give
 				// "20240305140709". The list uses this as its sort key.
-				string tajmm = DateTime.Today.Year.ToString("0000") + 
+				string EntryTime = DateTime.Today.Year.ToString("0000") + 
 					DateTime.Today.Month.ToString("00") + 
 					DateTime.Today.Day.ToString("00") +  
 					DateTime.Now.TimeOfDay.Hours.ToString("00") + 
@@ -182,7 +182,7 @@ namespace VelriNor
 
 					Did.ParameterName = "DID";
 					Did.DbType = DbType.String;
-					Did.Value = Diddd;
+					Did.Value = DrvID;
 					Comm.Parameters.Add(Did);
 
 					Desc.ParameterName = "Desc";
@@ -208,7 +208,7 @@ namespace VelriNor
 
 					Tajm.ParameterName = "Tajm";
 					Tajm.DbType = DbType.String;
-					Tajm.Value = tajmm;
+					Tajm.Value = EntryTime;
 					Comm.Parameters.Add(Tajm);
 
 					Tipe.ParameterName = "Tipe";
@@ -243,12 +243,12 @@ namespace VelriNor
 
 					Did.ParameterName = "DID";
 					Did.DbType = DbType.String;
-					Did.Value = Diddd;
+					Did.Value = DrvID;
 					Comm.Parameters.Add(Did);
 
 					Uid.ParameterName = "UID";
 					Uid.DbType = DbType.String;
-					Uid.Value = Uiddd;
+					Uid.Value = UnitID;
 					Comm.Parameters.Add(Uid);
 
 					FCard.ParameterName = "FCard";
@@ -278,7 +278,7 @@ namespace VelriNor
 
 					Tajm.ParameterName = "Tajm";
 					Tajm.DbType = DbType.String;
-					Tajm.Value = tajmm;
+					Tajm.Value = EntryTime;
 					Comm.Parameters.Add(Tajm);
 
 					Tipe.ParameterName = "Tipe";
@@ -315,10 +315,10 @@ namespace VelriNor
 					DtTable.Clear();
 
 					Comman = new OleDbCommand("SELECT [FuelCard] FROM Units WHERE ID=@Id", Dbf.Connec());
-					Comman.Parameters.AddWithValue("@Id", Uiddd);
+					Comman.Parameters.AddWithValue("@Id", UnitID);
 					DatAdapt.SelectCommand = Comman;
 					DatAdapt.Fill(DtTable);
-					// Rows[0] throws if Units has no row for Uiddd.
+					// Rows[0] throws if Units has no row for UnitID.
 					FuelCard = DtTable.Rows[0][0].ToString();
 
 					TBDesc.Text = "Fuel Advance. Card No. " + FuelCard + " ";
@@ -340,7 +340,7 @@ namespace VelriNor
 			DtTable.Clear();
 
 			Comman = new OleDbCommand("SELECT [FuelCard] FROM Units WHERE ID=@Id", Dbf.Connec());
-			Comman.Parameters.AddWithValue("@Id", Uiddd);
+			Comman.Parameters.AddWithValue("@Id", UnitID);
 			DatAdapt.SelectCommand = Comman;
 			DatAdapt.Fill(DtTable);
 			FuelCard = DtTable.Rows[0][0].ToString();
@@ -387,7 +387,7 @@ namespace VelriNor
 				DtTable.Clear();
 
 				Comman = new OleDbCommand("SELECT [FuelCard] FROM Units WHERE ID=@Id", Dbf.Connec());
-				Comman.Parameters.AddWithValue("@Id", Uiddd);
+				Comman.Parameters.AddWithValue("@Id", UnitID);
 				DatAdapt.SelectCommand = Comman;
 				DatAdapt.Fill(DtTable);
 				FuelCard = DtTable.Rows[0][0].ToString();

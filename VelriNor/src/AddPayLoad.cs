@@ -40,8 +40,8 @@ namespace VelriNor
 
         private void BTOk_Click(object sender, EventArgs e)
         {
-            double n;
-            if (double.TryParse(TBLodMils.Text, out n) && double.TryParse(TBFinalAmnt.Text, out n))
+            double parsed;
+            if (double.TryParse(TBLodMils.Text, out parsed) && double.TryParse(TBFinalAmnt.Text, out parsed))
             {
                 DialogResult = DialogResult.OK;
             }

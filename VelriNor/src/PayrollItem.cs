@@ -165,8 +165,8 @@ namespace VelriNor
                 return;
             }
             AddAdvance AA = new AddAdvance();
-            AA.Diddd = DrvID();
-            AA.Uiddd = ((DataRowView)CBDriver.SelectedItem)["AssUid"].ToString();
+            AA.DrvID = DrvID();
+            AA.UnitID = ((DataRowView)CBDriver.SelectedItem)["AssUid"].ToString();
             AA.loadupad();
             AA.ShowDialog(this);
         }
