@@ -135,41 +135,41 @@ namespace VelriNor
         #region Open loads frontend
         private void BTAddSelected_Click(object sender, EventArgs e)
         {
-            DataTable JR = new DataTable();
-            OleDbDataAdapter JDA = new OleDbDataAdapter();
+            DataTable DtDrv = new DataTable();
+            OleDbDataAdapter DatAdaptDrv = new OleDbDataAdapter();
             // The driver's pay settings decide the pricing. "P" means percent of the load price,
             // and any other value means rate per mile. Rows[0] assumes a Drivers row exists for
             // DrvID.
-            OleDbCommand JC = new OleDbCommand("SELECT [ID],[PayTipe],[CPM],[Pecnt] FROM Drivers WHERE ID LIKE ?", conn);
-            JC.Parameters.AddWithValue("@ID", DrvID);
-            JDA.SelectCommand = JC;
-            JDA.Fill(JR);
-            AddPayLoad SB = new AddPayLoad();
+            OleDbCommand CommDrv = new OleDbCommand("SELECT [ID],[PayTipe],[CPM],[Pecnt] FROM Drivers WHERE ID LIKE ?", conn);
+            CommDrv.Parameters.AddWithValue("@ID", DrvID);
+            DatAdaptDrv.SelectCommand = CommDrv;
+            DatAdaptDrv.Fill(DtDrv);
+            AddPayLoad APL = new AddPayLoad();
             // Rows are read through DefaultView because the grid is bound to the view. After a
             // search the view is sorted by Numb, so CurrentRow.Index would not match the order of
             // DtTable.Rows.
-            SB.TBLodMils.Text = Regex.Replace(DtTable.DefaultView[DgvAddLoad.CurrentRow.Index]["Distance"].ToString(), "[^.0-9 ]", "");
-            SB.TBLodAmnt.Text = Regex.Replace(DtTable.DefaultView[DgvAddLoad.CurrentRow.Index]["Price"].ToString(), "[^.0-9 ]", "");
-            if (JR.Rows[0]["PayTipe"].ToString() == "P")
+            APL.TBLodMils.Text = Regex.Replace(DtTable.DefaultView[DgvAddLoad.CurrentRow.Index]["Distance"].ToString(), "[^.0-9 ]", "");
+            APL.TBLodAmnt.Text = Regex.Replace(DtTable.DefaultView[DgvAddLoad.CurrentRow.Index]["Price"].ToString(), "[^.0-9 ]", "");
+            if (DtDrv.Rows[0]["PayTipe"].ToString() == "P")
             {
-                SB.RBPercent.Checked = true;
-                SB.LBLCpmPerc.Text = "Percent";
-                SB.TBCPMPerc.Text = Regex.Replace(JR.Rows[0]["Pecnt"].ToString(), "[^.0-9 ]", "");
+                APL.RBPercent.Checked = true;
+                APL.LBLCpmPerc.Text = "Percent";
+                APL.TBCPMPerc.Text = Regex.Replace(DtDrv.Rows[0]["Pecnt"].ToString(), "[^.0-9 ]", "");
                 // Percent pay is price / 100 * percent. For example, 1500 / 100 * 25 = 375.00.
-                SB.TBFinalAmnt.Text = ((Convert.ToDouble(Regex.Replace(SB.TBLodAmnt.Text, "[^.0-9 ]", "")) / 100) * Convert.ToDouble(Regex.Replace(JR.Rows[0]["Pecnt"].ToString(), "[^.0-9 ]", ""))).ToString("0.00");
+                APL.TBFinalAmnt.Text = ((Convert.ToDouble(Regex.Replace(APL.TBLodAmnt.Text, "[^.0-9 ]", "")) / 100) * Convert.ToDouble(Regex.Replace(DtDrv.Rows[0]["Pecnt"].ToString(), "[^.0-9 ]", ""))).ToString("0.00");
             }
             else
             {
-                SB.RBCPM.Checked = true;
-                SB.LBLCpmPerc.Text = "CPM";
-                SB.TBCPMPerc.Text = Regex.Replace(JR.Rows[0]["CPM"].ToString(), "[^.0-9 ]", "");
+                APL.RBCPM.Checked = true;
+                APL.LBLCpmPerc.Text = "CPM";
+                APL.TBCPMPerc.Text = Regex.Replace(DtDrv.Rows[0]["CPM"].ToString(), "[^.0-9 ]", "");
                 // Per-mile pay is miles * rate. For example, 500 * 0.55 = 275.00.
-                SB.TBFinalAmnt.Text = (Convert.ToDouble(Regex.Replace(SB.TBLodMils.Text, "[^.0-9 ]", "")) * Convert.ToDouble(Regex.Replace(JR.Rows[0]["CPM"].ToString(), "[^.0-9 ]", ""))).ToString("0.00");
+                APL.TBFinalAmnt.Text = (Convert.ToDouble(Regex.Replace(APL.TBLodMils.Text, "[^.0-9 ]", "")) * Convert.ToDouble(Regex.Replace(DtDrv.Rows[0]["CPM"].ToString(), "[^.0-9 ]", ""))).ToString("0.00");
             }
-            SB.Text = "Add Load# " + DtTable.DefaultView[DgvAddLoad.CurrentRow.Index]["Numb"].ToString();
-            SB.TBMain.Text = Convert.ToDateTime(DtTable.DefaultView[DgvAddLoad.CurrentRow.Index]["DeliveredD"].ToString()).ToShortDateString() + " - " + DtTable.DefaultView[DgvAddLoad.CurrentRow.Index]["LFrom"].ToString() + " to " + DtTable.DefaultView[DgvAddLoad.CurrentRow.Index]["LTo"].ToString();
-            SB.did = DrvID;
-            if (SB.ShowDialog() == DialogResult.OK)
+            APL.Text = "Add Load# " + DtTable.DefaultView[DgvAddLoad.CurrentRow.Index]["Numb"].ToString();
+            APL.TBMain.Text = Convert.ToDateTime(DtTable.DefaultView[DgvAddLoad.CurrentRow.Index]["DeliveredD"].ToString()).ToShortDateString() + " - " + DtTable.DefaultView[DgvAddLoad.CurrentRow.Index]["LFrom"].ToString() + " to " + DtTable.DefaultView[DgvAddLoad.CurrentRow.Index]["LTo"].ToString();
+            APL.did = DrvID;
+            if (APL.ShowDialog() == DialogResult.OK)
             {
                 // The new row is filled from the load list, not from the dialog, so the current
                 // row must still be the one that was priced.
@@ -180,17 +180,17 @@ namespace VelriNor
                 Add["TxAble"] = "1";
                 dFoltvt.Default.TxblChk = "N";
                 dFoltvt.Default.Save();
-                if (SB.RBPercent.Checked)
+                if (APL.RBPercent.Checked)
                 {
-                    Add["FromTo"] = SB.TBMain.Text + ". - $" + Convert.ToDouble(Regex.Replace(SB.TBLodAmnt.Text, "[^.0-9 ]", "")).ToString("0.00") + " at " + SB.TBCPMPerc.Text + "%.";
+                    Add["FromTo"] = APL.TBMain.Text + ". - $" + Convert.ToDouble(Regex.Replace(APL.TBLodAmnt.Text, "[^.0-9 ]", "")).ToString("0.00") + " at " + APL.TBCPMPerc.Text + "%.";
                 }
                 else
                 {
-                    Add["FromTo"] = SB.TBMain.Text + ". - " + SB.TBLodMils.Text + " Miles at " + SB.TBCPMPerc.Text + " CPM.";
+                    Add["FromTo"] = APL.TBMain.Text + ". - " + APL.TBLodMils.Text + " Miles at " + APL.TBCPMPerc.Text + " CPM.";
                 }
-                Add["Miles"] = SB.TBLodMils.Text;
+                Add["Miles"] = APL.TBLodMils.Text;
                 Add["DelDate"] = Convert.ToDateTime(DtTable.DefaultView[DgvAddLoad.CurrentRow.Index]["DeliveredD"].ToString()).ToShortDateString();
-                Add["Amnt"] = Regex.Replace(SB.TBFinalAmnt.Text, "[^.0-9 ]", "");
+                Add["Amnt"] = Regex.Replace(APL.TBFinalAmnt.Text, "[^.0-9 ]", "");
                 // Totals and the state of the close button are refreshed after each add.
                 DTPaylodK.Rows.Add(Add);
                 CalTot();
@@ -333,9 +333,9 @@ namespace VelriNor
             // Find needs the view sorted by Numb. This sort stays in place afterwards, so the
             // loads grid shows loads ordered by number.
             DtTable.DefaultView.Sort = "Numb";
-            int ovr = DtTable.DefaultView.Find(found);
+            int index = DtTable.DefaultView.Find(found);
             // No match turns the text red and puts the selection back where it was.
-            if (ovr < 0)
+            if (index < 0)
             {
                 TBFndLoad.ForeColor = System.Drawing.Color.Red;
                 cm.Position = cur;
@@ -343,7 +343,7 @@ namespace VelriNor
             else
             {
                 TBFndLoad.ForeColor = System.Drawing.Color.Black;
-                cm.Position = ovr;
+                cm.Position = index;
             }
         }
         #endregion
