@@ -322,13 +322,13 @@ namespace VelriNor
             // Position 0 of the filtered view is the first load whose number starts with the typed
             // text.
             cm.Position = 0;
-            tbser.DataBindings.Clear();
-            tbser.DataBindings.Add("Text", DtTable, "Numb");
+            TBFound.DataBindings.Clear();
+            TBFound.DataBindings.Add("Text", DtTable, "Numb");
             // Only word characters and spaces are kept, so the typed text cannot add quotes or
             // wildcards to the filter expression. For example, "A-1'2" becomes "A12".
             DtTable.DefaultView.RowFilter = "Numb LIKE '" + Regex.Replace(TBFndLoad.Text, "[^\\w\\ ]", "") + "%'";
-            string found = DtTable.DefaultView.Count > 0 ? tbser.Text : ""; // under Mono the binding keeps its text when the filter goes or leaves no row
-            tbser.DataBindings.Clear();
+            string found = DtTable.DefaultView.Count > 0 ? TBFound.Text : ""; // under Mono the binding keeps its text when the filter goes or leaves no row
+            TBFound.DataBindings.Clear();
             DtTable.DefaultView.RowFilter = "";
             // Find needs the view sorted by Numb. This sort stays in place afterwards, so the
             // loads grid shows loads ordered by number.
@@ -397,7 +397,7 @@ namespace VelriNor
         private StatusStrip statusStrip1;
         private ToolStripStatusLabel toolStripStatusLabel1;
         private Label label2;
-        private TextBox tbser;
+        private TextBox TBFound;
         private ToolTip AddPayTT;
         private IContainer components = null;
 
@@ -437,7 +437,7 @@ namespace VelriNor
             this.statusStrip1 = new StatusStrip();
             this.toolStripStatusLabel1 = new ToolStripStatusLabel();
             this.label2 = new Label();
-            this.tbser = new TextBox();
+            this.TBFound = new TextBox();
             this.AddPayTT = new ToolTip(this.components);
             ((ISupportInitialize)(this.DgvAddLoad)).BeginInit();
             ((ISupportInitialize)(this.DgvPayLods)).BeginInit();
@@ -733,19 +733,19 @@ namespace VelriNor
             this.label2.TabIndex = 79;
             this.label2.Text = "To EDIT Row select and click again in the Row you want to edit.";
             // 
-            // tbser
+            // TBFound
             // 
-            this.tbser.BackColor = SystemColors.Control;
-            this.tbser.BorderStyle = BorderStyle.None;
-            this.tbser.Cursor = Cursors.Default;
-            this.tbser.Font = new Font("Microsoft Sans Serif", 1.5F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.tbser.ForeColor = SystemColors.Control;
-            this.tbser.Location = new Point(406, 311);
-            this.tbser.Name = "tbser";
-            this.tbser.ReadOnly = true;
-            this.tbser.Size = new Size(25, 3);
-            this.tbser.TabIndex = 81;
-            this.tbser.TextAlign = HorizontalAlignment.Right;
+            this.TBFound.BackColor = SystemColors.Control;
+            this.TBFound.BorderStyle = BorderStyle.None;
+            this.TBFound.Cursor = Cursors.Default;
+            this.TBFound.Font = new Font("Microsoft Sans Serif", 1.5F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.TBFound.ForeColor = SystemColors.Control;
+            this.TBFound.Location = new Point(406, 311);
+            this.TBFound.Name = "TBFound";
+            this.TBFound.ReadOnly = true;
+            this.TBFound.Size = new Size(25, 3);
+            this.TBFound.TabIndex = 81;
+            this.TBFound.TextAlign = HorizontalAlignment.Right;
             // 
             // AddPayTT
             // 
@@ -780,7 +780,7 @@ namespace VelriNor
             this.Controls.Add(this.RBAll);
             this.Controls.Add(this.RBUninv);
             this.Controls.Add(this.TBFndLoad);
-            this.Controls.Add(this.tbser);
+            this.Controls.Add(this.TBFound);
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
