@@ -709,8 +709,8 @@ namespace VelriNor
                     // leading minus, e.g. "45.00" becomes "-45.00".
                     CommanSaveEdit.Parameters.AddWithValue("@Deducts", "-" + TBtotDeduct.Text);
                     CommanSaveEdit.Parameters.AddWithValue("@Gross", TBGross.Text);
-                    double Fuz = 0.00;
-                    double Cz = 0.00;
+                    double FuelAdT = 0.00;
+                    double CashAdT = 0.00;
                     // FuelAd and CashAd total the lines whose item number is exactly "FADD" or
                     // "CADD" after trimming; Amnt is parsed as stored, so a deduction line would
                     // add a negative value.
@@ -718,15 +718,15 @@ namespace VelriNor
                     {
                         if (DtTableEdit.Rows[a]["ItemNo"].ToString().Trim() == "FADD")
                         {
-                            Fuz = Fuz + Convert.ToDouble(DtTableEdit.Rows[a]["Amnt"].ToString());
+                            FuelAdT = FuelAdT + Convert.ToDouble(DtTableEdit.Rows[a]["Amnt"].ToString());
                         }
                         if (DtTableEdit.Rows[a]["ItemNo"].ToString().Trim() == "CADD")
                         {
-                            Cz = Cz + Convert.ToDouble(DtTableEdit.Rows[a]["Amnt"].ToString());
+                            CashAdT = CashAdT + Convert.ToDouble(DtTableEdit.Rows[a]["Amnt"].ToString());
                         }
                     }
-                    CommanSaveEdit.Parameters.AddWithValue("@FuelAd", Fuz.ToString("0.00"));
-                    CommanSaveEdit.Parameters.AddWithValue("@CashAd", Cz.ToString("0.00"));
+                    CommanSaveEdit.Parameters.AddWithValue("@FuelAd", FuelAdT.ToString("0.00"));
+                    CommanSaveEdit.Parameters.AddWithValue("@CashAd", CashAdT.ToString("0.00"));
                     CommanSaveEdit.Parameters.AddWithValue("@Comm", TBNotesBox.Text);
                     CommanSaveEdit.Parameters.AddWithValue("@SpareOne", "");
                     CommanSaveEdit.Parameters.AddWithValue("@SpareTwo", "");
@@ -837,29 +837,29 @@ namespace VelriNor
                     pparamGross.DbType = DbType.String;
                     pparamGross.Value = TBGross.Text;
                     CommanSaveAdd.Parameters.Add(pparamGross);
-                    double Fuz = 0.00;
-                    double Cz = 0.00;
+                    double FuelAdT = 0.00;
+                    double CashAdT = 0.00;
                     // This loop walks the grid count while reading dtNewPay; the two have the same
                     // number of rows in new mode.
                     for (int a = 0; a < DgvNewPay.Rows.Count; a++)
                     {
                         if (dtNewPay.Rows[a]["ItemNo"].ToString().Trim() == "FADD")
                         {
-                            Fuz = Fuz + Convert.ToDouble(dtNewPay.Rows[a]["Amnt"].ToString());
+                            FuelAdT = FuelAdT + Convert.ToDouble(dtNewPay.Rows[a]["Amnt"].ToString());
                         }
                         if (dtNewPay.Rows[a]["ItemNo"].ToString().Trim() == "CADD")
                         {
-                            Cz = Cz + Convert.ToDouble(dtNewPay.Rows[a]["Amnt"].ToString());
+                            CashAdT = CashAdT + Convert.ToDouble(dtNewPay.Rows[a]["Amnt"].ToString());
                         }
                     }
 
                     pparamFuelAd.ParameterName = "FuelAd";
                     pparamFuelAd.DbType = DbType.String;
-                    pparamFuelAd.Value = Fuz.ToString("0.00");
+                    pparamFuelAd.Value = FuelAdT.ToString("0.00");
                     CommanSaveAdd.Parameters.Add(pparamFuelAd);
                     pparamCashAd.ParameterName = "CashAd";
                     pparamCashAd.DbType = DbType.String;
-                    pparamCashAd.Value = Cz.ToString("0.00");
+                    pparamCashAd.Value = CashAdT.ToString("0.00");
                     CommanSaveAdd.Parameters.Add(pparamCashAd);
                     pparamComm.ParameterName = "Comm";
                     pparamComm.DbType = DbType.String;
@@ -972,21 +972,21 @@ namespace VelriNor
                     CommanSaveEdit.Parameters.AddWithValue("@DtePaid", "");
                     CommanSaveEdit.Parameters.AddWithValue("@Deducts", "-" + TBtotDeduct.Text);
                     CommanSaveEdit.Parameters.AddWithValue("@Gross", TBGross.Text);
-                    double Fuz = 0.00;
-                    double Cz = 0.00;
+                    double FuelAdT = 0.00;
+                    double CashAdT = 0.00;
                     for (int a = 0; a < DtTableEdit.Rows.Count; a++)
                     {
                         if (DtTableEdit.Rows[a]["ItemNo"].ToString().Trim() == "FADD")
                         {
-                            Fuz = Fuz + Convert.ToDouble(DtTableEdit.Rows[a]["Amnt"].ToString());
+                            FuelAdT = FuelAdT + Convert.ToDouble(DtTableEdit.Rows[a]["Amnt"].ToString());
                         }
                         if (DtTableEdit.Rows[a]["ItemNo"].ToString().Trim() == "CADD")
                         {
-                            Cz = Cz + Convert.ToDouble(DtTableEdit.Rows[a]["Amnt"].ToString());
+                            CashAdT = CashAdT + Convert.ToDouble(DtTableEdit.Rows[a]["Amnt"].ToString());
                         }
                     }
-                    CommanSaveEdit.Parameters.AddWithValue("@FuelAd", Fuz.ToString("0.00"));
-                    CommanSaveEdit.Parameters.AddWithValue("@CashAd", Cz.ToString("0.00"));
+                    CommanSaveEdit.Parameters.AddWithValue("@FuelAd", FuelAdT.ToString("0.00"));
+                    CommanSaveEdit.Parameters.AddWithValue("@CashAd", CashAdT.ToString("0.00"));
                     CommanSaveEdit.Parameters.AddWithValue("@Comm", TBNotesBox.Text);
                     CommanSaveEdit.Parameters.AddWithValue("@SpareOne", "");
                     CommanSaveEdit.Parameters.AddWithValue("@SpareTwo", "");
