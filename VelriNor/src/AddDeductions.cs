@@ -186,11 +186,11 @@ namespace VelriNor {
 
             //Total fuel advance amounts
             try {
-                double CashAdT = 0;
+                double FuelAdT = 0;
                 for (int i = 0; i < DgvFuelAd.Rows.Count; i++) {
-                    CashAdT = CashAdT + Convert.ToDouble(DtTFuel.Rows[i]["Amnt"].ToString());
+                    FuelAdT = FuelAdT + Convert.ToDouble(DtTFuel.Rows[i]["Amnt"].ToString());
                 }
-                TBFuelTot.Text = CashAdT.ToString("0.00");
+                TBFuelTot.Text = FuelAdT.ToString("0.00");
             } catch (Exception) {
                 TBFuelTot.Text = "0.00";
             }
