@@ -110,15 +110,15 @@ namespace VelriNor
 
         private void BTEdit_Click(object sender, EventArgs e)
         {
-            DataRowView r = Pay();
-            if (r == null)
+            DataRowView pay = Pay();
+            if (pay == null)
             {
                 return;
             }
             NewEditPay EP = new NewEditPay();
             EP.TBHidID = DrvID();
             // The dates go to the pickers' Text, so they are given in the pickers' own (long) format.
-            EP.EditPay(r["PayNo"].ToString(), Convert.ToDateTime(r["DTFrom"].ToString()).ToLongDateString(), Convert.ToDateTime(r["DTTo"].ToString()).ToLongDateString(), r["Sttus"].ToString(), r["Comm"].ToString());
+            EP.EditPay(pay["PayNo"].ToString(), Convert.ToDateTime(pay["DTFrom"].ToString()).ToLongDateString(), Convert.ToDateTime(pay["DTTo"].ToString()).ToLongDateString(), pay["Sttus"].ToString(), pay["Comm"].ToString());
             EP.ShowDialog(this);
             LoadPays();
         }
@@ -129,32 +129,32 @@ namespace VelriNor
         /// </summary>
         private void BTPrint_Click(object sender, EventArgs e)
         {
-            DataRowView r = Pay();
-            if (r == null)
+            DataRowView pay = Pay();
+            if (pay == null)
             {
                 return;
             }
             PPC = new PrintPayClass();
-            PPC.Gtdata(r["PayNo"].ToString());
-            double G = 0, F = 0, C = 0, D = 0, N = 0;
-            DateTime To = Convert.ToDateTime(r["DTTo"].ToString());
+            PPC.Gtdata(pay["PayNo"].ToString());
+            double Gross = 0, Fuel = 0, Cash = 0, Deducts = 0, Net = 0;
+            DateTime To = Convert.ToDateTime(pay["DTTo"].ToString());
             foreach (DataRow p in DtPays.Rows)
             {
                 DateTime PTo = Convert.ToDateTime(p["DTTo"].ToString());
                 if (PTo.Year == To.Year && PTo <= To)
                 {
-                    G += Convert.ToDouble(p["Gross"].ToString());
-                    F += Convert.ToDouble(p["FuelAd"].ToString());
-                    C += Convert.ToDouble(p["CashAd"].ToString());
-                    D += Convert.ToDouble(p["Deducts"].ToString());
-                    N += Convert.ToDouble(p["Amnt"].ToString());
+                    Gross += Convert.ToDouble(p["Gross"].ToString());
+                    Fuel += Convert.ToDouble(p["FuelAd"].ToString());
+                    Cash += Convert.ToDouble(p["CashAd"].ToString());
+                    Deducts += Convert.ToDouble(p["Deducts"].ToString());
+                    Net += Convert.ToDouble(p["Amnt"].ToString());
                 }
             }
-            PPC.YGros = G.ToString("0.00");
-            PPC.YFuel = F.ToString("0.00");
-            PPC.YCash = C.ToString("0.00");
-            PPC.YtotDed = D.ToString("0.00");
-            PPC.YNet = N.ToString("0.00");
+            PPC.YGros = Gross.ToString("0.00");
+            PPC.YFuel = Fuel.ToString("0.00");
+            PPC.YCash = Cash.ToString("0.00");
+            PPC.YtotDed = Deducts.ToString("0.00");
+            PPC.YNet = Net.ToString("0.00");
             PPC.PrntPay();
         }
 
@@ -177,12 +177,12 @@ namespace VelriNor
         /// </summary>
         private void BTPaid_Click(object sender, EventArgs e)
         {
-            DataRowView r = Pay();
-            if (r == null)
+            DataRowView pay = Pay();
+            if (pay == null)
             {
                 return;
             }
-            string PayNo = r["PayNo"].ToString();
+            string PayNo = pay["PayNo"].ToString();
             if (MessageBox.Show("Mark Pay# " + PayNo + " as Paid?", "Mark Paid", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
             {
                 return;
