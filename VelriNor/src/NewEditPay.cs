@@ -31,8 +31,6 @@ namespace VelriNor
         bool LinesAdded = false;
         DBF Dbf = new DBF();
         OleDbConnection Connect = new OleDbConnection();
-        OleDbConnection connAdv = new OleDbConnection();
-        OleDbConnection ConDrv = new OleDbConnection();
         OleDbCommand CommanEdit = new OleDbCommand();
         OleDbDataAdapter DatAdaptEdit = new OleDbDataAdapter();
         /// <summary>
@@ -54,8 +52,6 @@ namespace VelriNor
             // Each connection comes from DBF; the commands here open and close Connect around
             // every single statement rather than holding it open.
             Connect = Dbf.ConPay();
-            connAdv = Dbf.ConDed();
-            ConDrv = Dbf.Connec();
         }
         /// <summary>
         /// Prepares the form for a new pay: totals blank, period defaulting to the seven days

@@ -114,8 +114,6 @@ namespace VelriNor
             const int leftMar = 0;
             const int topMar = 0;
 
-            int HeadSpace = Convert.ToInt32(0);
-
             Font printFontBold = new Font("Microsoft Sans Serif", 8, FontStyle.Bold);
             Font printFont = new Font("Microsoft Sans Serif", 8, FontStyle.Regular);
             Font printFontB = new Font("Microsoft Sans Serif", 12, FontStyle.Regular);
