@@ -74,7 +74,7 @@ namespace VelriNor
         /// Switches the form into edit mode for an existing pay and loads its saved lines. Nothing
         /// of the header is read here; the caller passes the dates, status and notes as text.
         /// </summary>
-        public void EditPay(string payNo, string DtFrom, string DTto, string CbStats, string TbnotesBox)
+        public void EditPay(string payNo, string dateFrom, string dateTo, string status, string notes)
         {
                 BTCancel.Text = "Close";
                 NorE = "E";
@@ -83,10 +83,10 @@ namespace VelriNor
                 TBPayNo.Text = payNo;
                 TBPayNo.ReadOnly = true;
                 TBPayNo.ForeColor = Color.Black;
-                DTFrom.Text = DtFrom; 
-                this.DTto.Text = DTto;
-                CBStats.Text = CbStats;
-                TBNotesBox.Text = TbnotesBox;
+                DTFrom.Text = dateFrom; 
+                DTto.Text = dateTo;
+                CBStats.Text = status;
+                TBNotesBox.Text = notes;
 
 
                 CommanEdit = new OleDbCommand("SELECT * FROM DPaysData WHERE PayId=@PayId ORDER BY ID", Connect);
