@@ -119,7 +119,7 @@ namespace VelriNor
             Font printFontB = new Font("Microsoft Sans Serif", 12, FontStyle.Regular);
             Font printFontH = new Font("Microsoft Sans Serif", 10, FontStyle.Regular);
             
-            Pen p  = new Pen(Color.Black, 1);
+            Pen pen  = new Pen(Color.Black, 1);
             
             StringFormat ltline = new StringFormat();
             ltline.FormatFlags = StringFormatFlags.NoClip; // under Mono a clipped layout box hides all later text on the page
@@ -180,7 +180,7 @@ namespace VelriNor
 
             // This rule under the column headings sits at y=150, and the detail rows start below
             // it.
-            e.Graphics.DrawLine(p, 16 + leftMar, 150 + topMar, 800, 150);
+            e.Graphics.DrawLine(pen, 16 + leftMar, 150 + topMar, 800, 150);
 
 
             // DPaysData Details  
@@ -200,7 +200,7 @@ namespace VelriNor
                     // HasMorePages makes the framework call this handler again. It resumes at
                     // NextRow and redraws the page heading.
                     e.HasMorePages = true;
-                    printFontBold.Dispose(); printFont.Dispose(); printFontB.Dispose(); printFontH.Dispose(); p.Dispose(); ltline.Dispose(); lvc.Dispose(); cvc.Dispose();
+                    printFontBold.Dispose(); printFont.Dispose(); printFontB.Dispose(); printFontH.Dispose(); pen.Dispose(); ltline.Dispose(); lvc.Dispose(); cvc.Dispose();
                     return;
                 }
                    
@@ -227,7 +227,7 @@ namespace VelriNor
             // item list grows. Its item count covers every detail row of the pay, not just those
             // on this page.
             Lne += 20;
-            e.Graphics.DrawLine(p, 16 + leftMar, Lne, 800, Lne);
+            e.Graphics.DrawLine(pen, 16 + leftMar, Lne, 800, Lne);
             Lne += 10;
             
             // Driver Summary Data Header
@@ -252,7 +252,7 @@ namespace VelriNor
             e.Graphics.DrawString("" + this.DttaPayH.Rows[0]["Amnt"] + "",
                 printFontBold, Brushes.Black, new RectangleF(700 + leftMar, Lne + topMar + 30, 100, 15), lvc);
 
-            e.Graphics.DrawLine(p, 600 + leftMar, Lne + topMar + 45, 800, Lne + topMar + 45);
+            e.Graphics.DrawLine(pen, 600 + leftMar, Lne + topMar + 45, 800, Lne + topMar + 45);
 
             e.Graphics.DrawRectangle(Pens.Black, 16 + leftMar, Lne + topMar + 25, 580, 55);
             e.Graphics.DrawString("Year To Date Summary:", printFont, Brushes.Black,
@@ -282,7 +282,7 @@ namespace VelriNor
             // box, so text past about two lines is clipped.
             e.Graphics.DrawString("Notes:", printFont, Brushes.Black, new RectangleF(16 + leftMar, Lne + topMar + 100, 50, 15));
             e.Graphics.DrawString("" + this.DttaPayH.Rows[0]["Comm"] + "", printFont, Brushes.Black, new RectangleF(16 + leftMar, Lne + topMar + 115, 780, 30));
-            printFontBold.Dispose(); printFont.Dispose(); printFontB.Dispose(); printFontH.Dispose(); p.Dispose(); ltline.Dispose(); lvc.Dispose(); cvc.Dispose();
+            printFontBold.Dispose(); printFont.Dispose(); printFontB.Dispose(); printFontH.Dispose(); pen.Dispose(); ltline.Dispose(); lvc.Dispose(); cvc.Dispose();
         }
 
         public void PrntPayYTD(string ID)
