@@ -186,11 +186,11 @@ namespace VelriNor {
 
             //Total fuel advance amounts
             try {
-                double CashAdT = 0;
+                double FuelAdT = 0;
                 for (int i = 0; i < DgvFuelAd.Rows.Count; i++) {
-                    CashAdT = CashAdT + Convert.ToDouble(DtTFuel.Rows[i]["Amnt"].ToString());
+                    FuelAdT = FuelAdT + Convert.ToDouble(DtTFuel.Rows[i]["Amnt"].ToString());
                 }
-                TBFuelTot.Text = CashAdT.ToString("0.00");
+                TBFuelTot.Text = FuelAdT.ToString("0.00");
             } catch (Exception) {
                 TBFuelTot.Text = "0.00";
             }
@@ -312,7 +312,7 @@ namespace VelriNor {
             }
         }
 
-        private void button12_Click(object sender, EventArgs e) {
+        private void BTCloseAdd_Click(object sender, EventArgs e) {
             // BTCloseAdd has DialogResult.OK, so the form closes right after this handler runs.
             // Setting Ext to 1 here tells FormClosing to skip the "are you sure" prompt.
             Ext = 1;

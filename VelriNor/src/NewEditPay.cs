@@ -31,8 +31,6 @@ namespace VelriNor
         bool LinesAdded = false;
         DBF Dbf = new DBF();
         OleDbConnection Connect = new OleDbConnection();
-        OleDbConnection connAdv = new OleDbConnection();
-        OleDbConnection ConDrv = new OleDbConnection();
         OleDbCommand CommanEdit = new OleDbCommand();
         OleDbDataAdapter DatAdaptEdit = new OleDbDataAdapter();
         /// <summary>
@@ -54,8 +52,6 @@ namespace VelriNor
             // Each connection comes from DBF; the commands here open and close Connect around
             // every single statement rather than holding it open.
             Connect = Dbf.ConPay();
-            connAdv = Dbf.ConDed();
-            ConDrv = Dbf.Connec();
         }
         /// <summary>
         /// Prepares the form for a new pay: totals blank, period defaulting to the seven days
@@ -78,7 +74,7 @@ namespace VelriNor
         /// Switches the form into edit mode for an existing pay and loads its saved lines. Nothing
         /// of the header is read here; the caller passes the dates, status and notes as text.
         /// </summary>
-        public void EditPay(string payNo, string DtFrom, string DTto, string CbStats, string TbnotesBox)
+        public void EditPay(string payNo, string dateFrom, string dateTo, string status, string notes)
         {
                 BTCancel.Text = "Close";
                 NorE = "E";
@@ -87,10 +83,10 @@ namespace VelriNor
                 TBPayNo.Text = payNo;
                 TBPayNo.ReadOnly = true;
                 TBPayNo.ForeColor = Color.Black;
-                DTFrom.Text = DtFrom; 
-                this.DTto.Text = DTto;
-                CBStats.Text = CbStats;
-                TBNotesBox.Text = TbnotesBox;
+                DTFrom.Text = dateFrom; 
+                DTto.Text = dateTo;
+                CBStats.Text = status;
+                TBNotesBox.Text = notes;
 
 
                 CommanEdit = new OleDbCommand("SELECT * FROM DPaysData WHERE PayId=@PayId ORDER BY ID", Connect);
@@ -709,8 +705,8 @@ namespace VelriNor
                     // leading minus, e.g. "45.00" becomes "-45.00".
                     CommanSaveEdit.Parameters.AddWithValue("@Deducts", "-" + TBtotDeduct.Text);
                     CommanSaveEdit.Parameters.AddWithValue("@Gross", TBGross.Text);
-                    double Fuz = 0.00;
-                    double Cz = 0.00;
+                    double FuelAdT = 0.00;
+                    double CashAdT = 0.00;
                     // FuelAd and CashAd total the lines whose item number is exactly "FADD" or
                     // "CADD" after trimming; Amnt is parsed as stored, so a deduction line would
                     // add a negative value.
@@ -718,15 +714,15 @@ namespace VelriNor
                     {
                         if (DtTableEdit.Rows[a]["ItemNo"].ToString().Trim() == "FADD")
                         {
-                            Fuz = Fuz + Convert.ToDouble(DtTableEdit.Rows[a]["Amnt"].ToString());
+                            FuelAdT = FuelAdT + Convert.ToDouble(DtTableEdit.Rows[a]["Amnt"].ToString());
                         }
                         if (DtTableEdit.Rows[a]["ItemNo"].ToString().Trim() == "CADD")
                         {
-                            Cz = Cz + Convert.ToDouble(DtTableEdit.Rows[a]["Amnt"].ToString());
+                            CashAdT = CashAdT + Convert.ToDouble(DtTableEdit.Rows[a]["Amnt"].ToString());
                         }
                     }
-                    CommanSaveEdit.Parameters.AddWithValue("@FuelAd", Fuz.ToString("0.00"));
-                    CommanSaveEdit.Parameters.AddWithValue("@CashAd", Cz.ToString("0.00"));
+                    CommanSaveEdit.Parameters.AddWithValue("@FuelAd", FuelAdT.ToString("0.00"));
+                    CommanSaveEdit.Parameters.AddWithValue("@CashAd", CashAdT.ToString("0.00"));
                     CommanSaveEdit.Parameters.AddWithValue("@Comm", TBNotesBox.Text);
                     CommanSaveEdit.Parameters.AddWithValue("@SpareOne", "");
                     CommanSaveEdit.Parameters.AddWithValue("@SpareTwo", "");
@@ -837,29 +833,29 @@ namespace VelriNor
                     pparamGross.DbType = DbType.String;
                     pparamGross.Value = TBGross.Text;
                     CommanSaveAdd.Parameters.Add(pparamGross);
-                    double Fuz = 0.00;
-                    double Cz = 0.00;
+                    double FuelAdT = 0.00;
+                    double CashAdT = 0.00;
                     // This loop walks the grid count while reading dtNewPay; the two have the same
                     // number of rows in new mode.
                     for (int a = 0; a < DgvNewPay.Rows.Count; a++)
                     {
                         if (dtNewPay.Rows[a]["ItemNo"].ToString().Trim() == "FADD")
                         {
-                            Fuz = Fuz + Convert.ToDouble(dtNewPay.Rows[a]["Amnt"].ToString());
+                            FuelAdT = FuelAdT + Convert.ToDouble(dtNewPay.Rows[a]["Amnt"].ToString());
                         }
                         if (dtNewPay.Rows[a]["ItemNo"].ToString().Trim() == "CADD")
                         {
-                            Cz = Cz + Convert.ToDouble(dtNewPay.Rows[a]["Amnt"].ToString());
+                            CashAdT = CashAdT + Convert.ToDouble(dtNewPay.Rows[a]["Amnt"].ToString());
                         }
                     }
 
                     pparamFuelAd.ParameterName = "FuelAd";
                     pparamFuelAd.DbType = DbType.String;
-                    pparamFuelAd.Value = Fuz.ToString("0.00");
+                    pparamFuelAd.Value = FuelAdT.ToString("0.00");
                     CommanSaveAdd.Parameters.Add(pparamFuelAd);
                     pparamCashAd.ParameterName = "CashAd";
                     pparamCashAd.DbType = DbType.String;
-                    pparamCashAd.Value = Cz.ToString("0.00");
+                    pparamCashAd.Value = CashAdT.ToString("0.00");
                     CommanSaveAdd.Parameters.Add(pparamCashAd);
                     pparamComm.ParameterName = "Comm";
                     pparamComm.DbType = DbType.String;
@@ -972,21 +968,21 @@ namespace VelriNor
                     CommanSaveEdit.Parameters.AddWithValue("@DtePaid", "");
                     CommanSaveEdit.Parameters.AddWithValue("@Deducts", "-" + TBtotDeduct.Text);
                     CommanSaveEdit.Parameters.AddWithValue("@Gross", TBGross.Text);
-                    double Fuz = 0.00;
-                    double Cz = 0.00;
+                    double FuelAdT = 0.00;
+                    double CashAdT = 0.00;
                     for (int a = 0; a < DtTableEdit.Rows.Count; a++)
                     {
                         if (DtTableEdit.Rows[a]["ItemNo"].ToString().Trim() == "FADD")
                         {
-                            Fuz = Fuz + Convert.ToDouble(DtTableEdit.Rows[a]["Amnt"].ToString());
+                            FuelAdT = FuelAdT + Convert.ToDouble(DtTableEdit.Rows[a]["Amnt"].ToString());
                         }
                         if (DtTableEdit.Rows[a]["ItemNo"].ToString().Trim() == "CADD")
                         {
-                            Cz = Cz + Convert.ToDouble(DtTableEdit.Rows[a]["Amnt"].ToString());
+                            CashAdT = CashAdT + Convert.ToDouble(DtTableEdit.Rows[a]["Amnt"].ToString());
                         }
                     }
-                    CommanSaveEdit.Parameters.AddWithValue("@FuelAd", Fuz.ToString("0.00"));
-                    CommanSaveEdit.Parameters.AddWithValue("@CashAd", Cz.ToString("0.00"));
+                    CommanSaveEdit.Parameters.AddWithValue("@FuelAd", FuelAdT.ToString("0.00"));
+                    CommanSaveEdit.Parameters.AddWithValue("@CashAd", CashAdT.ToString("0.00"));
                     CommanSaveEdit.Parameters.AddWithValue("@Comm", TBNotesBox.Text);
                     CommanSaveEdit.Parameters.AddWithValue("@SpareOne", "");
                     CommanSaveEdit.Parameters.AddWithValue("@SpareTwo", "");
