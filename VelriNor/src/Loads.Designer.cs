@@ -41,7 +41,7 @@ namespace VelriNor
             this.BTNEdit = new System.Windows.Forms.Button();
             this.BTNDelete = new System.Windows.Forms.Button();
             this.BTNNew = new System.Windows.Forms.Button();
-            this.tbser = new System.Windows.Forms.TextBox();
+            this.TBFound = new System.Windows.Forms.TextBox();
             this.TmrUpd = new System.Windows.Forms.Timer(this.components);
             this.GBShowdel = new System.Windows.Forms.GroupBox();
             this.LbLDL = new System.Windows.Forms.Label();
@@ -341,15 +341,15 @@ namespace VelriNor
             this.BTNNew.UseVisualStyleBackColor = true;
             this.BTNNew.Click += new System.EventHandler(this.NewButt_Click);
             // 
-            // tbser
+            // TBFound
             // 
-            this.tbser.BackColor = System.Drawing.SystemColors.Control;
-            this.tbser.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.tbser.ForeColor = System.Drawing.SystemColors.Control;
-            this.tbser.Location = new System.Drawing.Point(528, 108);
-            this.tbser.Name = "tbser";
-            this.tbser.Size = new System.Drawing.Size(10, 13);
-            this.tbser.TabIndex = 83;
+            this.TBFound.BackColor = System.Drawing.SystemColors.Control;
+            this.TBFound.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.TBFound.ForeColor = System.Drawing.SystemColors.Control;
+            this.TBFound.Location = new System.Drawing.Point(528, 108);
+            this.TBFound.Name = "TBFound";
+            this.TBFound.Size = new System.Drawing.Size(10, 13);
+            this.TBFound.TabIndex = 83;
             // 
             // TmrUpd
             // 
@@ -500,7 +500,7 @@ namespace VelriNor
             this.Controls.Add(this.DeC);
             this.Controls.Add(this.GPPrint);
             this.Controls.Add(this.GPone);
-            this.Controls.Add(this.tbser);
+            this.Controls.Add(this.TBFound);
             this.Controls.Add(this.TBLodNum);
             this.Controls.Add(this.TBStatus);
             this.Controls.Add(this.TBAssinTo);
@@ -551,7 +551,7 @@ namespace VelriNor
         private System.Windows.Forms.SaveFileDialog saveFileDialog1;
         private System.Windows.Forms.PrintDialog printDialog1;
         private System.Windows.Forms.PictureBox pictureBox1;
-        private System.Windows.Forms.TextBox tbser;
+        private System.Windows.Forms.TextBox TBFound;
         private System.Windows.Forms.Timer TmrUpd;
         private System.Windows.Forms.GroupBox GBShowdel;
         private System.Windows.Forms.Button BTNExit;

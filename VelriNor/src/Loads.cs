@@ -395,7 +395,7 @@ namespace VelriNor
         
         /// <summary>
         /// The search works as an incremental jump, not a filter. A LIKE prefix filter is applied
-        /// so the binding-current row of tbser picks up the first match's value in the By column.
+        /// so the binding-current row of TBFound picks up the first match's value in the By column.
         /// Then the filter is removed and that value is looked up with Find on a view sorted by By.
         /// </summary>
         private void TBSearchBox_TextChanged(object sender, EventArgs e)
@@ -411,20 +411,20 @@ namespace VelriNor
             // first matching row.
             DtCm.Position = 0;
             
-            tbser.DataBindings.Clear();
-            tbser.DataBindings.Add("Text", DtTable, By);
+            TBFound.DataBindings.Clear();
+            TBFound.DataBindings.Add("Text", DtTable, By);
             
             // Anything other than letters, digits, underscore and space is removed, so quotes and
             // LIKE wildcards typed by the user cannot break the filter expression. Example:
             // "AB-12'" becomes "AB12".
             DtTable.DefaultView.RowFilter = By + " LIKE '" + Regex.Replace(TBSearchBox.Text, @"[^\w\ ]", "") + "%'";
-            string found = DtTable.DefaultView.Count > 0 ? tbser.Text : ""; // under Mono the binding keeps its text when the filter goes or leaves no row
-            tbser.DataBindings.Clear();
+            string found = DtTable.DefaultView.Count > 0 ? TBFound.Text : ""; // under Mono the binding keeps its text when the filter goes or leaves no row
+            TBFound.DataBindings.Clear();
 
             DtTable.DefaultView.RowFilter = "";
             DtTable.DefaultView.Sort = By;
             // Find returns -1 when nothing matched. That includes the case where the filter left
-            // no rows and tbser kept stale text. The previous row is then kept and the box turns
+            // no rows and TBFound kept stale text. The previous row is then kept and the box turns
             // red.
             int index = DtTable.DefaultView.Find(found);
             
