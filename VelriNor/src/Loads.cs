@@ -48,13 +48,13 @@ namespace VelriNor
             // cancel they fall back to mode 0 and reload the current loads.
             if (DL == 2)
             {
-                Delivered_Loads_Options d = new Delivered_Loads_Options();
-                if (d.ShowDialog() == DialogResult.OK)
+                Delivered_Loads_Options Dlo = new Delivered_Loads_Options();
+                if (Dlo.ShowDialog() == DialogResult.OK)
                 {
                     Comman = new OleDbCommand("SELECT [ID],[Numb],[LFrom],[LTo],[PickDate],[DelDate],[BookedBy],[AssigNumb],[Broker],[Status],[DeliveredD],[DeliveredT],[DeliveredB],[DeliveredC],[AssignedTo] FROM Loads WHERE [DateBooked] BETWEEN @UDateStart AND @UDateEnd ORDER BY ID", Connec);
-                    Comman.Parameters.AddWithValue("@UDateStart", d.DTFrom.Value.Date);
-                    Comman.Parameters.AddWithValue("@UDateEnd", d.DTtO.Value.Date);
-                    Text = "  Showing ALL Loads Range From: " + d.DTFrom.Value.ToShortDateString() + "  To: " + d.DTtO.Value.ToShortDateString();
+                    Comman.Parameters.AddWithValue("@UDateStart", Dlo.DTFrom.Value.Date);
+                    Comman.Parameters.AddWithValue("@UDateEnd", Dlo.DTtO.Value.Date);
+                    Text = "  Showing ALL Loads Range From: " + Dlo.DTFrom.Value.ToShortDateString() + "  To: " + Dlo.DTtO.Value.ToShortDateString();
                     TmrDelDisp.Start();
                 }
                 else
@@ -75,13 +75,13 @@ namespace VelriNor
             }
             if (DL == 1)
             {
-                Delivered_Loads_Options d = new Delivered_Loads_Options();
-                if (d.ShowDialog() == DialogResult.OK)
+                Delivered_Loads_Options Dlo = new Delivered_Loads_Options();
+                if (Dlo.ShowDialog() == DialogResult.OK)
                 {
                     Comman = new OleDbCommand("SELECT [ID],[Numb],[LFrom],[LTo],[PickDate],[DelDate],[BookedBy],[AssigNumb],[Broker],[Status],[DeliveredD],[DeliveredT],[DeliveredB],[DeliveredC],[AssignedTo] FROM Loads WHERE [Status] LIKE 'Delivered' AND [DeliveredD] BETWEEN @UDateStart AND @UDateEnd ORDER BY ID", Connec);
-                    Comman.Parameters.AddWithValue("@UDateStart", d.DTFrom.Value.Date);
-                    Comman.Parameters.AddWithValue("@UDateEnd", d.DTtO.Value.Date);
-                    Text = "  Showing Delivered Loads Range From: " + d.DTFrom.Value.ToShortDateString() + "  To: " + d.DTtO.Value.ToShortDateString();
+                    Comman.Parameters.AddWithValue("@UDateStart", Dlo.DTFrom.Value.Date);
+                    Comman.Parameters.AddWithValue("@UDateEnd", Dlo.DTtO.Value.Date);
+                    Text = "  Showing Delivered Loads Range From: " + Dlo.DTFrom.Value.ToShortDateString() + "  To: " + Dlo.DTtO.Value.ToShortDateString();
                     DelInfo.Enabled = true;
                     TmrDelDisp.Start();
                 }

@@ -92,8 +92,8 @@ namespace VelriNor
                 return;
             }
             // The unit is found by its number in the list; an edited load keeps its unit when the text is unchanged.
-            int u = TBSAssinTo.FindStringExact(TBSAssinTo.Text.Trim());
-            string uid = u > 0 ? DtUnits.Rows[u - 1]["ID"].ToString() : (TBSAssinTo.Text.Trim() == OldUnit ? OldUnitID : "");
+            int unitIdx = TBSAssinTo.FindStringExact(TBSAssinTo.Text.Trim());
+            string uid = unitIdx > 0 ? DtUnits.Rows[unitIdx - 1]["ID"].ToString() : (TBSAssinTo.Text.Trim() == OldUnit ? OldUnitID : "");
             OleDbConnection con = Dbf.Connec();
             if (NeEd == 0)
             {

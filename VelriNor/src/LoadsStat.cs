@@ -129,20 +129,20 @@ namespace VelriNor
         /// </summary>
         private void Details(string nam, string of)
         {
-            DetailsButton d = new DetailsButton();
-            d.nam = nam;
+            DetailsButton Det = new DetailsButton();
+            Det.nam = nam;
             try
             {
-                if (of == "Bro") d.LodBro();
-                else if (of == "Com") d.LodCom();
-                else d.lodUn();
+                if (of == "Bro") Det.LodBro();
+                else if (of == "Com") Det.LodCom();
+                else Det.lodUn();
             }
             catch (IndexOutOfRangeException)
             {
                 MessageBox.Show("No details are stored for this entry.", "Details");
                 return;
             }
-            d.ShowDialog();
+            Det.ShowDialog();
         }
 
         private void BTBroDet_Click(object sender, EventArgs e) { Details(TBBroker.Text, "Bro"); }

@@ -56,10 +56,10 @@ namespace VelriNor
 
         private void BTUnitDet_Click(object sender, EventArgs e)
         {
-            DetailsButton d = new DetailsButton();
-            d.nam = Idd;
-            d.lodUn();
-            d.ShowDialog();
+            DetailsButton Det = new DetailsButton();
+            Det.nam = Idd;
+            Det.lodUn();
+            Det.ShowDialog();
         }
     }
 }
