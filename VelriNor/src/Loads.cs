@@ -621,19 +621,19 @@ namespace VelriNor
         {
             int yL = 35;
             int xR = 0;
-            int xL = 0;
+            int yH = 0;
             StringFormat cellFormat = new StringFormat();
             cellFormat.Alignment = StringAlignment.Near;
             cellFormat.LineAlignment = StringAlignment.Center;
             cellFormat.Trimming = StringTrimming.EllipsisCharacter;
             cellFormat.FormatFlags = StringFormatFlags.NoClip; // under Mono a clipped layout box hides all later text on the page
-            e.Graphics.DrawString("Load#", Font, Brushes.Black, new RectangleF(20 + xR, 20 + xL, 100, 15), cellFormat);
-            e.Graphics.DrawString("From:", Font, Brushes.Black, new RectangleF(120 + xR, 20 + xL, 200, 15), cellFormat);
-            e.Graphics.DrawString("To:", Font, Brushes.Black, new RectangleF(320 + xR, 20 + xL, 200, 15), cellFormat);
-            e.Graphics.DrawString("P/U Date:", Font, Brushes.Black, new RectangleF(520 + xR, 20 + xL, 100, 15), cellFormat);
-            e.Graphics.DrawString("Del Date:", Font, Brushes.Black, new RectangleF(620 + xR, 20 + xL, 100, 15), cellFormat);
-            e.Graphics.DrawString("Broker:", Font, Brushes.Black, new RectangleF(720 + xR, 20 + xL, 200, 15), cellFormat);
-            e.Graphics.DrawString("Booked By:", Font, Brushes.Black, new RectangleF(920 + xR, 20 + xL, 150, 15), cellFormat);
+            e.Graphics.DrawString("Load#", Font, Brushes.Black, new RectangleF(20 + xR, 20 + yH, 100, 15), cellFormat);
+            e.Graphics.DrawString("From:", Font, Brushes.Black, new RectangleF(120 + xR, 20 + yH, 200, 15), cellFormat);
+            e.Graphics.DrawString("To:", Font, Brushes.Black, new RectangleF(320 + xR, 20 + yH, 200, 15), cellFormat);
+            e.Graphics.DrawString("P/U Date:", Font, Brushes.Black, new RectangleF(520 + xR, 20 + yH, 100, 15), cellFormat);
+            e.Graphics.DrawString("Del Date:", Font, Brushes.Black, new RectangleF(620 + xR, 20 + yH, 100, 15), cellFormat);
+            e.Graphics.DrawString("Broker:", Font, Brushes.Black, new RectangleF(720 + xR, 20 + yH, 200, 15), cellFormat);
+            e.Graphics.DrawString("Booked By:", Font, Brushes.Black, new RectangleF(920 + xR, 20 + yH, 150, 15), cellFormat);
             Pen pen1 = new Pen(Color.Black, 1);
             e.Graphics.DrawLine(pen1, 20, 40, 1050, 40);
             while (ic < rowCnt)
