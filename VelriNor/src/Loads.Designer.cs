@@ -147,7 +147,7 @@ namespace VelriNor
             this.TBSearchBy.Name = "TBSearchBy";
             this.TBSearchBy.Size = new System.Drawing.Size(98, 23);
             this.TBSearchBy.TabIndex = 1;
-            this.TBSearchBy.SelectedIndexChanged += new System.EventHandler(this.TBSearchBy_TextChanged);
+            this.TBSearchBy.SelectedIndexChanged += new System.EventHandler(this.TBSearchBy_SelectedIndexChanged);
             // 
             // GPone
             // 

@@ -357,7 +357,7 @@ namespace VelriNor
             TBHid.DataBindings.Clear();
         }
 
-        private void TBSearchBy_TextChanged(object sender, EventArgs e)
+        private void TBSearchBy_SelectedIndexChanged(object sender, EventArgs e)
         {
             By = TBSearchBy.Text;
             switch (TBSearchBy.Text)
