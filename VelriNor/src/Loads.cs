@@ -48,13 +48,13 @@ namespace VelriNor
             // cancel they fall back to mode 0 and reload the current loads.
             if (DL == 2)
             {
-                Delivered_Loads_Options d = new Delivered_Loads_Options();
-                if (d.ShowDialog() == DialogResult.OK)
+                Delivered_Loads_Options Dlo = new Delivered_Loads_Options();
+                if (Dlo.ShowDialog() == DialogResult.OK)
                 {
                     Comman = new OleDbCommand("SELECT [ID],[Numb],[LFrom],[LTo],[PickDate],[DelDate],[BookedBy],[AssigNumb],[Broker],[Status],[DeliveredD],[DeliveredT],[DeliveredB],[DeliveredC],[AssignedTo] FROM Loads WHERE [DateBooked] BETWEEN @UDateStart AND @UDateEnd ORDER BY ID", Connec);
-                    Comman.Parameters.AddWithValue("@UDateStart", d.DTFrom.Value.Date);
-                    Comman.Parameters.AddWithValue("@UDateEnd", d.DTtO.Value.Date);
-                    Text = "  Showing ALL Loads Range From: " + d.DTFrom.Value.ToShortDateString() + "  To: " + d.DTtO.Value.ToShortDateString();
+                    Comman.Parameters.AddWithValue("@UDateStart", Dlo.DTFrom.Value.Date);
+                    Comman.Parameters.AddWithValue("@UDateEnd", Dlo.DTtO.Value.Date);
+                    Text = "  Showing ALL Loads Range From: " + Dlo.DTFrom.Value.ToShortDateString() + "  To: " + Dlo.DTtO.Value.ToShortDateString();
                     TmrDelDisp.Start();
                 }
                 else
@@ -75,13 +75,13 @@ namespace VelriNor
             }
             if (DL == 1)
             {
-                Delivered_Loads_Options d = new Delivered_Loads_Options();
-                if (d.ShowDialog() == DialogResult.OK)
+                Delivered_Loads_Options Dlo = new Delivered_Loads_Options();
+                if (Dlo.ShowDialog() == DialogResult.OK)
                 {
                     Comman = new OleDbCommand("SELECT [ID],[Numb],[LFrom],[LTo],[PickDate],[DelDate],[BookedBy],[AssigNumb],[Broker],[Status],[DeliveredD],[DeliveredT],[DeliveredB],[DeliveredC],[AssignedTo] FROM Loads WHERE [Status] LIKE 'Delivered' AND [DeliveredD] BETWEEN @UDateStart AND @UDateEnd ORDER BY ID", Connec);
-                    Comman.Parameters.AddWithValue("@UDateStart", d.DTFrom.Value.Date);
-                    Comman.Parameters.AddWithValue("@UDateEnd", d.DTtO.Value.Date);
-                    Text = "  Showing Delivered Loads Range From: " + d.DTFrom.Value.ToShortDateString() + "  To: " + d.DTtO.Value.ToShortDateString();
+                    Comman.Parameters.AddWithValue("@UDateStart", Dlo.DTFrom.Value.Date);
+                    Comman.Parameters.AddWithValue("@UDateEnd", Dlo.DTtO.Value.Date);
+                    Text = "  Showing Delivered Loads Range From: " + Dlo.DTFrom.Value.ToShortDateString() + "  To: " + Dlo.DTtO.Value.ToShortDateString();
                     DelInfo.Enabled = true;
                     TmrDelDisp.Start();
                 }
@@ -357,7 +357,7 @@ namespace VelriNor
             TBHid.DataBindings.Clear();
         }
 
-        private void TBSearchBy_TextChanged(object sender, EventArgs e)
+        private void TBSearchBy_SelectedIndexChanged(object sender, EventArgs e)
         {
             By = TBSearchBy.Text;
             switch (TBSearchBy.Text)
@@ -395,7 +395,7 @@ namespace VelriNor
         
         /// <summary>
         /// The search works as an incremental jump, not a filter. A LIKE prefix filter is applied
-        /// so the binding-current row of tbser picks up the first match's value in the By column.
+        /// so the binding-current row of TBFound picks up the first match's value in the By column.
         /// Then the filter is removed and that value is looked up with Find on a view sorted by By.
         /// </summary>
         private void TBSearchBox_TextChanged(object sender, EventArgs e)
@@ -411,20 +411,20 @@ namespace VelriNor
             // first matching row.
             DtCm.Position = 0;
             
-            tbser.DataBindings.Clear();
-            tbser.DataBindings.Add("Text", DtTable, By);
+            TBFound.DataBindings.Clear();
+            TBFound.DataBindings.Add("Text", DtTable, By);
             
             // Anything other than letters, digits, underscore and space is removed, so quotes and
             // LIKE wildcards typed by the user cannot break the filter expression. Example:
             // "AB-12'" becomes "AB12".
             DtTable.DefaultView.RowFilter = By + " LIKE '" + Regex.Replace(TBSearchBox.Text, @"[^\w\ ]", "") + "%'";
-            string found = DtTable.DefaultView.Count > 0 ? tbser.Text : ""; // under Mono the binding keeps its text when the filter goes or leaves no row
-            tbser.DataBindings.Clear();
+            string found = DtTable.DefaultView.Count > 0 ? TBFound.Text : ""; // under Mono the binding keeps its text when the filter goes or leaves no row
+            TBFound.DataBindings.Clear();
 
             DtTable.DefaultView.RowFilter = "";
             DtTable.DefaultView.Sort = By;
             // Find returns -1 when nothing matched. That includes the case where the filter left
-            // no rows and tbser kept stale text. The previous row is then kept and the box turns
+            // no rows and TBFound kept stale text. The previous row is then kept and the box turns
             // red.
             int index = DtTable.DefaultView.Find(found);
             
@@ -621,19 +621,19 @@ namespace VelriNor
         {
             int yL = 35;
             int xR = 0;
-            int xL = 0;
+            int yH = 0;
             StringFormat cellFormat = new StringFormat();
             cellFormat.Alignment = StringAlignment.Near;
             cellFormat.LineAlignment = StringAlignment.Center;
             cellFormat.Trimming = StringTrimming.EllipsisCharacter;
             cellFormat.FormatFlags = StringFormatFlags.NoClip; // under Mono a clipped layout box hides all later text on the page
-            e.Graphics.DrawString("Load#", Font, Brushes.Black, new RectangleF(20 + xR, 20 + xL, 100, 15), cellFormat);
-            e.Graphics.DrawString("From:", Font, Brushes.Black, new RectangleF(120 + xR, 20 + xL, 200, 15), cellFormat);
-            e.Graphics.DrawString("To:", Font, Brushes.Black, new RectangleF(320 + xR, 20 + xL, 200, 15), cellFormat);
-            e.Graphics.DrawString("P/U Date:", Font, Brushes.Black, new RectangleF(520 + xR, 20 + xL, 100, 15), cellFormat);
-            e.Graphics.DrawString("Del Date:", Font, Brushes.Black, new RectangleF(620 + xR, 20 + xL, 100, 15), cellFormat);
-            e.Graphics.DrawString("Broker:", Font, Brushes.Black, new RectangleF(720 + xR, 20 + xL, 200, 15), cellFormat);
-            e.Graphics.DrawString("Booked By:", Font, Brushes.Black, new RectangleF(920 + xR, 20 + xL, 150, 15), cellFormat);
+            e.Graphics.DrawString("Load#", Font, Brushes.Black, new RectangleF(20 + xR, 20 + yH, 100, 15), cellFormat);
+            e.Graphics.DrawString("From:", Font, Brushes.Black, new RectangleF(120 + xR, 20 + yH, 200, 15), cellFormat);
+            e.Graphics.DrawString("To:", Font, Brushes.Black, new RectangleF(320 + xR, 20 + yH, 200, 15), cellFormat);
+            e.Graphics.DrawString("P/U Date:", Font, Brushes.Black, new RectangleF(520 + xR, 20 + yH, 100, 15), cellFormat);
+            e.Graphics.DrawString("Del Date:", Font, Brushes.Black, new RectangleF(620 + xR, 20 + yH, 100, 15), cellFormat);
+            e.Graphics.DrawString("Broker:", Font, Brushes.Black, new RectangleF(720 + xR, 20 + yH, 200, 15), cellFormat);
+            e.Graphics.DrawString("Booked By:", Font, Brushes.Black, new RectangleF(920 + xR, 20 + yH, 150, 15), cellFormat);
             Pen pen1 = new Pen(Color.Black, 1);
             e.Graphics.DrawLine(pen1, 20, 40, 1050, 40);
             while (ic < rowCnt)
