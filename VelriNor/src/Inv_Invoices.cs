@@ -35,8 +35,8 @@ namespace VelriNor
             { }
             else
             { 
-             ViewInv VWineInv = new ViewInv(TBHidInvEdit.Text,"");
-             VWineInv.ShowDialog();
+             ViewInv viewInv = new ViewInv(TBHidInvEdit.Text,"");
+             viewInv.ShowDialog();
             }
         }
         /// <summary>
@@ -48,12 +48,12 @@ namespace VelriNor
         {
             AddEdtInv AddE = new AddEdtInv("N",TbBroID,"","");
             AddE.ShowDialog();
-            int v=0;
+            int index=0;
             try
-            {if (DgvInv.Rows.Count > 0) { v = DgvInv.CurrentRow.Index; } } catch { }
+            {if (DgvInv.Rows.Count > 0) { index = DgvInv.CurrentRow.Index; } } catch { }
           
-            if (RBAll.Checked ){LoadInv();DtCmInv.Position=v;}
-            if (RBRange.Checked) { ButtonShow(); cmRin.Position = v; }
+            if (RBAll.Checked ){LoadInv();DtCmInv.Position=index;}
+            if (RBRange.Checked) { ButtonShow(); cmRin.Position = index; }
         }
 
         /// <summary>
@@ -179,15 +179,15 @@ namespace VelriNor
                 EdtInv.TBInvAddED.ReadOnly = true;
                 EdtInv.TBInvAddED.BackColor = System.Drawing.Color.LemonChiffon;
                 EdtInv.ShowDialog();
-                int e1 = 0;
-                try { e1 = DgvInv.CurrentRow.Index; } catch { }
+                int index = 0;
+                try { index = DgvInv.CurrentRow.Index; } catch { }
                 if (RBAll.Checked)
                 {
-                    LoadInv(); DtCmInv.Position = e1;
+                    LoadInv(); DtCmInv.Position = index;
                 }
                 if (RBRange.Checked)
                 {
-                    ButtonShow(); cmRin.Position = e1;
+                    ButtonShow(); cmRin.Position = index;
                 }
             }
         }
@@ -199,7 +199,7 @@ namespace VelriNor
         /// </summary>
         private void BTDelInv_Click(object sender, EventArgs e)
         {
-            int d = 0;
+            int index = 0;
             OleDbConnection cone = new OleDbConnection(); 
             cone = Dbf.Connec();
             
@@ -209,7 +209,7 @@ namespace VelriNor
             }
             else
             {
-                try { d = DgvInv.CurrentRow.Index; } catch { }
+                try { index = DgvInv.CurrentRow.Index; } catch { }
                 SystemSounds.Exclamation.Play();
                 if (MessageBox.Show("WARNING: Delete Invoice#:" + "   " + TBHidInvEdit.Text.ToString() + ". " + "Invoiced Loads will be set back to Uninvoiced. ", " Confirm Delete?", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                 {
@@ -227,27 +227,27 @@ namespace VelriNor
                     cmd.ExecuteNonQuery();
                     cone.Close();
 
-                    OleDbCommand cmd2 = new OleDbCommand();
-                    cmd2.Connection = connec;
-                    cmd2.CommandText = "DELETE FROM InvData WHERE InvNo=@InvNum";
-                    cmd2.CommandType = CommandType.Text;
-                    cmd2.Parameters.AddWithValue("@InvNum", TBHidInvEdit.Text);
+                    OleDbCommand cmdData = new OleDbCommand();
+                    cmdData.Connection = connec;
+                    cmdData.CommandText = "DELETE FROM InvData WHERE InvNo=@InvNum";
+                    cmdData.CommandType = CommandType.Text;
+                    cmdData.Parameters.AddWithValue("@InvNum", TBHidInvEdit.Text);
                     connec.Open();
-                    cmd2.ExecuteNonQuery();
+                    cmdData.ExecuteNonQuery();
                     connec.Close();
-                      OleDbCommand cmd1 = new OleDbCommand();
-                      cmd1.Connection = connec;
-                      cmd1.CommandText = "DELETE FROM Invoicing WHERE ID=@ID";
-                      cmd1.CommandType = CommandType.Text;
-                      cmd1.Parameters.AddWithValue("@ID", TBHidID.Text);
+                      OleDbCommand cmdInv = new OleDbCommand();
+                      cmdInv.Connection = connec;
+                      cmdInv.CommandText = "DELETE FROM Invoicing WHERE ID=@ID";
+                      cmdInv.CommandType = CommandType.Text;
+                      cmdInv.Parameters.AddWithValue("@ID", TBHidID.Text);
                       connec.Open();
-                      cmd1.ExecuteNonQuery();
+                      cmdInv.ExecuteNonQuery();
                       connec.Close();
 
                     // The list is reloaded in the mode shown, as after the other dialogs.
                     if (RBRange.Checked) { ButtonShow(); } else { LoadInv(); }
                     // Selects the row above the deleted one; an out-of-range position is ignored.
-                    try { (RBRange.Checked ? cmRin : DtCmInv).Position = d - 1; }
+                    try { (RBRange.Checked ? cmRin : DtCmInv).Position = index - 1; }
                     catch (Exception) { }
                     
                 }
@@ -259,12 +259,12 @@ namespace VelriNor
             { }
             else
             {
-                int d = 0;
-                try { d = DgvInv.CurrentRow.Index; } catch { }
+                int index = 0;
+                try { index = DgvInv.CurrentRow.Index; } catch { }
                 // A Paid invoice opens the dialog read-only, with only the close button shown.
                 InvPaidConf invpaid = new InvPaidConf(TBHidInvEdit.Text);
 
-                if (DgvInv["PendPaid",d].Value.ToString()=="Paid")
+                if (DgvInv["PendPaid",index].Value.ToString()=="Paid")
                 {
                     invpaid.BTCanc.Visible = false;
                     invpaid.BTConf.Visible = false;
@@ -276,11 +276,11 @@ namespace VelriNor
                 invpaid.ShowDialog();
                 if (RBAll.Checked)
                 {
-                    LoadInv(); DtCmInv.Position = d;
+                    LoadInv(); DtCmInv.Position = index;
                 }
                 if (RBRange.Checked)
                 {
-                    ButtonShow(); cmRin.Position = d;
+                    ButtonShow(); cmRin.Position = index;
                 }
             }
         }
@@ -440,8 +440,8 @@ namespace VelriNor
             { }
             else
             {
-                int e1 = 0;
-                try { e1 = DgvInv.CurrentRow.Index; } catch { }
+                int index = 0;
+                try { index = DgvInv.CurrentRow.Index; } catch { }
                
                 if (RBAll.Checked)
                 {
@@ -460,12 +460,12 @@ namespace VelriNor
                     FilterStatus();
 
                         DtTableInv.DefaultView.Sort = "InvNum";
-                        int e2 = DtTableInv.DefaultView.Find(fnd);
-                        if (e2 < 0)
+                        int found = DtTableInv.DefaultView.Find(fnd);
+                        if (found < 0)
                         { TBFindInv.ForeColor = System.Drawing.Color.Red;
-                        DtCmInv.Position = e1;
+                        DtCmInv.Position = index;
                         }
-                        else {TBFindInv.ForeColor = System.Drawing.Color.Black; DtCmInv.Position = e2; }
+                        else {TBFindInv.ForeColor = System.Drawing.Color.Black; DtCmInv.Position = found; }
                    
                 }
                 if (RBRange.Checked)
@@ -483,13 +483,13 @@ namespace VelriNor
                         FilterStatus();
                         DtFilt.DefaultView.Sort = "InvNum";
 
-                        int e2 = DtFilt.DefaultView.Find(fnd);
-                        if (e2 < 0)
+                        int found = DtFilt.DefaultView.Find(fnd);
+                        if (found < 0)
                         {
                             TBFindInv.ForeColor = System.Drawing.Color.Red;
-                            cmRin.Position = e1;
+                            cmRin.Position = index;
                         }
-                        else { TBFindInv.ForeColor = System.Drawing.Color.Black; cmRin.Position = e2; }
+                        else { TBFindInv.ForeColor = System.Drawing.Color.Black; cmRin.Position = found; }
                     }
                     catch { TBFindInv.ForeColor = System.Drawing.Color.Red; }
                 }
@@ -591,8 +591,8 @@ namespace VelriNor
         private void DgvInv_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             
-            ViewInv VWineInv = new ViewInv(TBHidInvEdit.Text,"");
-             VWineInv.ShowDialog();
+            ViewInv viewInv = new ViewInv(TBHidInvEdit.Text,"");
+             viewInv.ShowDialog();
         }
 
         /// <summary>
