@@ -246,22 +246,22 @@ namespace VelriNor
             { index= Dgv.CurrentRow.Index;}
             catch
             {}
-            // Moving to position 0 before filtering makes tbser pick up the first row of the
+            // Moving to position 0 before filtering makes TBHidMatch pick up the first row of the
             // filtered view, which is the first name starting with the typed prefix.
             DtCm.Position = 0;
-            tbser.DataBindings.Clear();
-            tbser.DataBindings.Add("Text", DtTable,"Bname");
+            TBHidMatch.DataBindings.Clear();
+            TBHidMatch.DataBindings.Add("Text", DtTable,"Bname");
             // The typed text is stripped to word characters and spaces before it goes into the
             // filter, so a quote or wildcard typed by the user cannot break the LIKE expression;
             // "O'Neil" filters as "ONeil%".
             DtTable.DefaultView.RowFilter = "BName LIKE '" + System.Text.RegularExpressions.Regex.Replace(TBBroSearch.Text, @"[^\w\ ]", "") + "%'";
-            // The binding is dropped while the filter is still applied, so tbser keeps the matched
+            // The binding is dropped while the filter is still applied, so TBHidMatch keeps the matched
             // name after the filter is cleared on the next line.
-            tbser.DataBindings.Clear(); string fnd = DtTable.DefaultView.Count > 0 ? tbser.Text : "";
+            TBHidMatch.DataBindings.Clear(); string fnd = DtTable.DefaultView.Count > 0 ? TBHidMatch.Text : "";
             DtTable.DefaultView.RowFilter = "";
             DtTable.DefaultView.Sort = "BName";
             // Find needs the view sorted on BName, so the sort is set again right after the filter
-            // is removed. A result below zero means nothing matched, and tbser kept the text of an
+            // is removed. A result below zero means nothing matched, and TBHidMatch kept the text of an
             // unfiltered row.
             int indexx=DtTable.DefaultView.Find(fnd);
             if (indexx < 0)
