@@ -634,7 +634,7 @@ namespace VelriNor
         private System.Data.DataTable DtTableInv = new System.Data.DataTable();
         private System.Data.DataTable DtFilt = new System.Data.DataTable();
         private string Ufilter;
-        private System.Windows.Forms.CurrencyManager cmRin;
+        private System.Windows.Forms.CurrencyManager DtCmFilt;
         private double Pd, Od, Pid;
     }
 }

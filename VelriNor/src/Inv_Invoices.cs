@@ -53,7 +53,7 @@ namespace VelriNor
             {if (DgvInv.Rows.Count > 0) { index = DgvInv.CurrentRow.Index; } } catch { }
           
             if (RBAll.Checked ){LoadInv();DtCmInv.Position=index;}
-            if (RBRange.Checked) { ButtonShow(); cmRin.Position = index; }
+            if (RBRange.Checked) { ButtonShow(); DtCmFilt.Position = index; }
         }
 
         /// <summary>
@@ -187,7 +187,7 @@ namespace VelriNor
                 }
                 if (RBRange.Checked)
                 {
-                    ButtonShow(); cmRin.Position = index;
+                    ButtonShow(); DtCmFilt.Position = index;
                 }
             }
         }
@@ -247,7 +247,7 @@ namespace VelriNor
                     // The list is reloaded in the mode shown, as after the other dialogs.
                     if (RBRange.Checked) { ButtonShow(); } else { LoadInv(); }
                     // Selects the row above the deleted one; an out-of-range position is ignored.
-                    try { (RBRange.Checked ? cmRin : DtCmInv).Position = index - 1; }
+                    try { (RBRange.Checked ? DtCmFilt : DtCmInv).Position = index - 1; }
                     catch (Exception) { }
                     
                 }
@@ -280,7 +280,7 @@ namespace VelriNor
                 }
                 if (RBRange.Checked)
                 {
-                    ButtonShow(); cmRin.Position = index;
+                    ButtonShow(); DtCmFilt.Position = index;
                 }
             }
         }
@@ -367,7 +367,7 @@ namespace VelriNor
                 TBPenDPaiD.DataBindings.Add("Text", DtFilt, "PendPaid");
                 TBHidInvEdit.DataBindings.Add("Text", DtFilt, "InvNum");
                 TBHidID.DataBindings.Add("Text", DtFilt, "ID");
-                cmRin = (System.Windows.Forms.CurrencyManager)this.BindingContext[DtFilt];
+                DtCmFilt = (System.Windows.Forms.CurrencyManager)this.BindingContext[DtFilt];
                 RearrangetCols();
                 TBFindInv.Focus();
                 }
@@ -392,7 +392,7 @@ namespace VelriNor
                 TBHidInvEdit.DataBindings.Add("Text", DtFilt, "InvNum");
                 TBHidBroID.DataBindings.Add("Text", DtFilt, "BrokID");
                 TBHidID.DataBindings.Add("Text", DtFilt, "ID");
-                cmRin = (System.Windows.Forms.CurrencyManager)this.BindingContext[DtFilt];
+                DtCmFilt = (System.Windows.Forms.CurrencyManager)this.BindingContext[DtFilt];
                 RearrangetCols();
                 TBFindInv.Focus();
             }
@@ -472,7 +472,7 @@ namespace VelriNor
                 {
                     try
                     {
-                        cmRin.Position = 0;
+                        DtCmFilt.Position = 0;
                         string csearch = Regex.Replace(TBFindInv.Text, @"[^\w\ ]", "");
                         TBHidMatch.DataBindings.Clear();
                         TBHidMatch.DataBindings.Add("Text", DtFilt, "InvNum");
@@ -487,9 +487,9 @@ namespace VelriNor
                         if (found < 0)
                         {
                             TBFindInv.ForeColor = System.Drawing.Color.Red;
-                            cmRin.Position = index;
+                            DtCmFilt.Position = index;
                         }
-                        else { TBFindInv.ForeColor = System.Drawing.Color.Black; cmRin.Position = found; }
+                        else { TBFindInv.ForeColor = System.Drawing.Color.Black; DtCmFilt.Position = found; }
                     }
                     catch { TBFindInv.ForeColor = System.Drawing.Color.Red; }
                 }
