@@ -630,7 +630,6 @@ namespace VelriNor
         private System.Data.OleDb.OleDbDataAdapter DatAdaptInv = new System.Data.OleDb.OleDbDataAdapter();
         private System.Windows.Forms.ToolTip toolTip1;
         private System.Windows.Forms.CurrencyManager DtCmInv;
-        private System.Windows.Forms.CurrencyManager DtCm;
         private System.Data.DataTable DtTableInv = new System.Data.DataTable();
         private System.Data.DataTable DtFilt = new System.Data.DataTable();
         private string Ufilter;
