@@ -167,16 +167,16 @@ namespace VelriNor
         private void TbUpdteNEW2() { DatAdapt.Update(DtTable); DatAdaptI.Update(DtTableI); }
 
         private void SavForEdit()
-        { OleDbCommand C = new OleDbCommand(); C.Connection = connec; C.CommandText = "UPDATE Invoicing SET InvPO=@InvPO, InvDate=@InvDate, InvDue=@InvDue, PendPaid=@PendPaid, InvAmt=@InvAmt, InvComm=@InvComm WHERE ID=@ID";
-            C.CommandType = CommandType.Text; C.Parameters.AddWithValue("@InvPO", TBPo.Text); C.Parameters.AddWithValue("@InvDate", TBInvDte.Value.ToShortDateString());
-            C.Parameters.AddWithValue("@InvDue", TBDteDue.Value.ToShortDateString()); C.Parameters.AddWithValue("@PendPaid", TBStatus.Text); C.Parameters.AddWithValue("@InvAmt", TBTotInvAmt.Text);
-            C.Parameters.AddWithValue("@InvComm", TBComm.Text); C.Parameters.AddWithValue("@ID", InVID); connec.Open(); C.ExecuteNonQuery(); connec.Close();
+        { OleDbCommand cmdInv = new OleDbCommand(); cmdInv.Connection = connec; cmdInv.CommandText = "UPDATE Invoicing SET InvPO=@InvPO, InvDate=@InvDate, InvDue=@InvDue, PendPaid=@PendPaid, InvAmt=@InvAmt, InvComm=@InvComm WHERE ID=@ID";
+            cmdInv.CommandType = CommandType.Text; cmdInv.Parameters.AddWithValue("@InvPO", TBPo.Text); cmdInv.Parameters.AddWithValue("@InvDate", TBInvDte.Value.ToShortDateString());
+            cmdInv.Parameters.AddWithValue("@InvDue", TBDteDue.Value.ToShortDateString()); cmdInv.Parameters.AddWithValue("@PendPaid", TBStatus.Text); cmdInv.Parameters.AddWithValue("@InvAmt", TBTotInvAmt.Text);
+            cmdInv.Parameters.AddWithValue("@InvComm", TBComm.Text); cmdInv.Parameters.AddWithValue("@ID", InVID); connec.Open(); cmdInv.ExecuteNonQuery(); connec.Close();
             // Item rows added or removed during the edit are written back to InvData after the
             // header.
             OleDbCommandBuilder cb = new OleDbCommandBuilder(DatAdapt); DatAdapt.Update(DtTable);
             // Loads added during the edit are marked with this invoice's number, as a new invoice marks its loads; only loads still "Uni" change.
-            OleDbConnection conne = Dbf.Connec(); conne.Open(); foreach (DataRow r in DtTable.Rows) { OleDbCommand L = new OleDbCommand("UPDATE Loads SET InvNum=@InvNum WHERE ID LIKE @ID AND InvNum=@Uni", conne);
-                L.Parameters.AddWithValue("@InvNum", TBInvAddED.Text.Trim()); L.Parameters.AddWithValue("@ID", r["LodID"].ToString()); L.Parameters.AddWithValue("@Uni", "Uni"); L.ExecuteNonQuery(); } conne.Close(); MessageBox.Show("Saved...", " Edit"); }
+            OleDbConnection conne = Dbf.Connec(); conne.Open(); foreach (DataRow r in DtTable.Rows) { OleDbCommand cmdLoads = new OleDbCommand("UPDATE Loads SET InvNum=@InvNum WHERE ID LIKE @ID AND InvNum=@Uni", conne);
+                cmdLoads.Parameters.AddWithValue("@InvNum", TBInvAddED.Text.Trim()); cmdLoads.Parameters.AddWithValue("@ID", r["LodID"].ToString()); cmdLoads.Parameters.AddWithValue("@Uni", "Uni"); cmdLoads.ExecuteNonQuery(); } conne.Close(); MessageBox.Show("Saved...", " Edit"); }
 
         private void TbUpdteEDIT() { DatAdapt.Update(DtTable); DatAdaptI.Update(DtTableI); }
 
@@ -193,18 +193,18 @@ namespace VelriNor
                         MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.Yes) { OleDbConnection conne = new OleDbConnection(); conne = Dbf.Connec();
                         // The load is released back to "Uni" only while it still carries this
                         // invoice's number, so a load re-invoiced elsewhere is not touched.
-                        OleDbCommand C = new OleDbCommand(); C.Connection = conne; C.CommandText = "UPDATE Loads SET InvNum=@InvNum WHERE ID=@ID AND InvNum=@InvNu";
-                        C.CommandType = CommandType.Text; C.Parameters.AddWithValue("@InvNum", "Uni"); C.Parameters.AddWithValue("@ID", TBHidLodID.Text.Trim()); C.Parameters.AddWithValue("@InvNu", TBInvAddED.Text.Trim());
+                        OleDbCommand cmdLoads = new OleDbCommand(); cmdLoads.Connection = conne; cmdLoads.CommandText = "UPDATE Loads SET InvNum=@InvNum WHERE ID=@ID AND InvNum=@InvNu";
+                        cmdLoads.CommandType = CommandType.Text; cmdLoads.Parameters.AddWithValue("@InvNum", "Uni"); cmdLoads.Parameters.AddWithValue("@ID", TBHidLodID.Text.Trim()); cmdLoads.Parameters.AddWithValue("@InvNu", TBInvAddED.Text.Trim());
                         // Under Mono Rows.RemoveAt on a bound grid leaves its DataRow in the table, so the row is deleted.
                         // After the load is released, the grid row goes, the total is recomputed,
                         // and both InvData and the Invoicing header are written at once. This
                         // keeps the stored amount matching the remaining items.
-                        conne.Open(); C.ExecuteNonQuery(); conne.Close(); ((DataRowView)Dgv.CurrentRow.DataBoundItem).Delete(); Amnt();
-                        OleDbCommandBuilder cb = new OleDbCommandBuilder(DatAdapt); DatAdapt.Update(DtTable); OleDbCommand C1 = new OleDbCommand(); C1.Connection = connec;
-                        C1.CommandText = "UPDATE Invoicing SET InvPO=@InvPO, InvDate=@InvDate, InvDue=@InvDue, PendPaid=@PendPaid, InvAmt=@InvAmt, InvComm=@InvComm WHERE ID=@ID";
-                        C1.CommandType = CommandType.Text; C1.Parameters.AddWithValue("@InvPO", TBPo.Text); C1.Parameters.AddWithValue("@InvDate", TBInvDte.Value.ToShortDateString());
-                        C1.Parameters.AddWithValue("@InvDue", TBDteDue.Value.ToShortDateString()); C1.Parameters.AddWithValue("@PendPaid", TBStatus.Text); C1.Parameters.AddWithValue("@InvAmt", TBTotInvAmt.Text);
-                        C1.Parameters.AddWithValue("@InvComm", TBComm.Text); C1.Parameters.AddWithValue("@ID", InVID); connec.Open(); C1.ExecuteNonQuery(); connec.Close(); } }
+                        conne.Open(); cmdLoads.ExecuteNonQuery(); conne.Close(); ((DataRowView)Dgv.CurrentRow.DataBoundItem).Delete(); Amnt();
+                        OleDbCommandBuilder cb = new OleDbCommandBuilder(DatAdapt); DatAdapt.Update(DtTable); OleDbCommand cmdInv = new OleDbCommand(); cmdInv.Connection = connec;
+                        cmdInv.CommandText = "UPDATE Invoicing SET InvPO=@InvPO, InvDate=@InvDate, InvDue=@InvDue, PendPaid=@PendPaid, InvAmt=@InvAmt, InvComm=@InvComm WHERE ID=@ID";
+                        cmdInv.CommandType = CommandType.Text; cmdInv.Parameters.AddWithValue("@InvPO", TBPo.Text); cmdInv.Parameters.AddWithValue("@InvDate", TBInvDte.Value.ToShortDateString());
+                        cmdInv.Parameters.AddWithValue("@InvDue", TBDteDue.Value.ToShortDateString()); cmdInv.Parameters.AddWithValue("@PendPaid", TBStatus.Text); cmdInv.Parameters.AddWithValue("@InvAmt", TBTotInvAmt.Text);
+                        cmdInv.Parameters.AddWithValue("@InvComm", TBComm.Text); cmdInv.Parameters.AddWithValue("@ID", InVID); connec.Open(); cmdInv.ExecuteNonQuery(); connec.Close(); } }
                 else { ((DataRowView)Dgv.CurrentRow.DataBoundItem).Delete(); Amnt(); } SavEdit = "1"; } } // the bound row is deleted, as RemoveAt does on .NET
 
         private void BTPrintInv_Click(object sender, EventArgs e) { ViewInv ap = new ViewInv(TBInvAddED.Text.Trim(), ""); ap.ShowDialog(); }
