@@ -27,7 +27,7 @@ namespace VelriNor
         /// </summary>
         private string SavEdit = "0";
 
-        public AddEdtInv(String NE, String BroID, String Invoo, String InID)
+        public AddEdtInv(String NE, String BroID, String InvNo, String InID)
         {
             InitializeComponent();
             // Mono rebuilds a bound grid's columns (all shown) when its handle is made, so it is made first.
@@ -39,10 +39,10 @@ namespace VelriNor
             if (NE == "N") { Ne = NE; LoadForNew(BroID); TBInvAddED.Text = InvSettings.Default.InvNo.Trim();
             // The due date defaults to one day after today.
             TBInvDte.Value = DateTime.Today; TBDteDue.Value = DateTime.Today.AddDays(1); }
-            else { TBInvAddED.Text = Invoo; LoadForEdit(BroID, Invoo); Ne = "E"; BTPrintInv.Enabled = true; }
+            else { TBInvAddED.Text = InvNo; LoadForEdit(BroID, InvNo); Ne = "E"; BTPrintInv.Enabled = true; }
         }
 
-        private void LoadForNew(String BrID) { GetBroID vb = new GetBroID(); TBBrokName.Text = vb.GetBNam(BrID);
+        private void LoadForNew(String BrID) { GetBroID broLookup = new GetBroID(); TBBrokName.Text = broLookup.GetBNam(BrID);
 
             Comman = new OleDbCommand("SELECT * FROM InvData ORDER BY ID", connec);
             // In new mode the columns are built by hand. They must keep the InvData column names,
@@ -65,13 +65,13 @@ namespace VelriNor
         }
 
         private void LoadForEdit(String BrID, String InvNo)
-        {  GetBroID vb = new GetBroID(); DtTableI.Clear();
+        {  GetBroID broLookup = new GetBroID(); DtTableI.Clear();
 
                 CommanI = new OleDbCommand("SELECT * FROM Invoicing WHERE ID=@ID ORDER BY ID", connec);
                 CommanI.Parameters.AddWithValue("@ID", InVID); DatAdaptI.SelectCommand = CommanI;
                 // Edit mode expects the Invoicing row for InVID to exist, since Rows[0] is read
                 // straight away.
-                DatAdaptI.Fill(DtTableI); TBBrokName.Text = vb.GetBNam(DtTableI.Rows[0]["BrokID"].ToString()); TBPo.Text = DtTableI.Rows[0]["InvPO"].ToString();
+                DatAdaptI.Fill(DtTableI); TBBrokName.Text = broLookup.GetBNam(DtTableI.Rows[0]["BrokID"].ToString()); TBPo.Text = DtTableI.Rows[0]["InvPO"].ToString();
                 TBInvDte.Value = Convert.ToDateTime(DtTableI.Rows[0]["InvDate"]); TBDteDue.Value = Convert.ToDateTime(DtTableI.Rows[0]["InvDue"]); TBStatus.Text = DtTableI.Rows[0]["PendPaid"].ToString();
                 TBAddBroID.Text = DtTableI.Rows[0]["BrokID"].ToString(); TBComm.Text = DtTableI.Rows[0]["InvComm"].ToString();
                 Comman = new OleDbCommand("SELECT * FROM InvData WHERE InvNo LIKE @InvNo ORDER BY ID", connec); Comman.Parameters.AddWithValue("@InvNo", InvNo);
@@ -150,7 +150,7 @@ namespace VelriNor
             foreach (DataRow r in DtTable.Rows) { r["InvNo"] = TBInvAddED.Text.Trim(); } TbUpdteNEW2();
             // The invoice counter advances only after the invoice row is written, keeping five
             // digits, e.g. "00041" becomes "00042".
-            int p1Int = Convert.ToInt32(InvSettings.Default.InvNo); InvSettings.Default.InvNo = (p1Int + 1).ToString("00000"); InvSettings.Default.Save();
+            int invNo = Convert.ToInt32(InvSettings.Default.InvNo); InvSettings.Default.InvNo = (invNo + 1).ToString("00000"); InvSettings.Default.Save();
             // This builder lets TbUpdteNEW1 write the changed InvNum back to Loads.
             OleDbCommandBuilder cb = new OleDbCommandBuilder(DatAdaptIi); for (int i = 0; i < DtTable.Rows.Count; i++) { DtTableIi.Clear(); try {
                     CommanIi = new OleDbCommand("SELECT * FROM Loads WHERE ID LIKE @ID", Dbf.Connec()); CommanIi.Parameters.AddWithValue("@ID", DtTable.Rows[i]["LodID"].ToString()); DatAdaptIi.SelectCommand = CommanIi;

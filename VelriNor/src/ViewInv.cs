@@ -46,7 +46,7 @@ namespace VelriNor
 
             TBInvNum.Text = invNum;
 
-            GetBroID bid = new GetBroID();
+            GetBroID broLookup = new GetBroID();
 
             // The invoice number is bound as a parameter, so LIKE matches it exactly unless the
             // value holds wildcard characters. Row 0 is read below without a count check, so an
@@ -56,7 +56,7 @@ namespace VelriNor
             DatAdaptI.SelectCommand = CommanI;
             DatAdaptI.Fill(DtTableI);
 
-            TBName.Text = bid.GetBNam(DtTableI.Rows[0]["BrokID"].ToString());
+            TBName.Text = broLookup.GetBNam(DtTableI.Rows[0]["BrokID"].ToString());
             // The broker is looked up by the BrokID stored on the invoice, not by the broID passed
             // to the constructor. This query runs on the connection from Dbf.Connec(), not on
             // connec.
