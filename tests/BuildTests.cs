@@ -135,7 +135,7 @@ public class DataLayerTests
         InvPaidConf conf = new InvPaidConf("00007");
         conf.Show();
         ((DateTimePicker)T.Get(conf, "TBDte")).Value = new DateTime(2024, 3, 2);
-        conf.textBox1.Text = "cheque 881";
+        conf.TBPaidComm.Text = "cheque 881";
         T.Call(conf, "BTConf_Click");
 
         DataRow r = T.Query(d => d.ConInv(), "SELECT * FROM Invoicing").Rows[0];

@@ -381,7 +381,7 @@ public class InvoicingTests
         T.Answer(f =>
         {
             ((InvPaidConf)f).TBDte.Value = new DateTime(2024, 3, 20);
-            ((InvPaidConf)f).textBox1.Text = "cheque 4411";
+            ((InvPaidConf)f).TBPaidComm.Text = "cheque 4411";
             T.Call(f, "BTConf_Click");
         }, DialogResult.OK);
         T.Call(l, "BTInvPaid_Click");
@@ -395,7 +395,7 @@ public class InvoicingTests
 
         string shown = null;
         bool readOnly = false;
-        T.Answer(f => { shown = ((InvPaidConf)f).textBox1.Text; readOnly = ((InvPaidConf)f).textBox1.ReadOnly; }, DialogResult.Cancel);
+        T.Answer(f => { shown = ((InvPaidConf)f).TBPaidComm.Text; readOnly = ((InvPaidConf)f).TBPaidComm.ReadOnly; }, DialogResult.Cancel);
         T.Call(l, "BTInvPaid_Click");
         Assert.Equal("cheque 4411", shown);
         Assert.True(readOnly);

@@ -17,7 +17,7 @@ namespace VelriNor
 		public System.Windows.Forms.Button BTCanc;
 		private System.Windows.Forms.Timer timer1;
 		public System.Windows.Forms.DateTimePicker TBDte;
-		public System.Windows.Forms.TextBox textBox1;
+		public System.Windows.Forms.TextBox TBPaidComm;
 		private System.ComponentModel.IContainer components = null;
 
 		private OleDbConnection connec = new OleDbConnection();
@@ -50,7 +50,7 @@ namespace VelriNor
 			DatAdapt.Fill(DtTable);
 
 			TBDte.Text = DtTable.Rows[0]["InvDatePaid"].ToString();
-			textBox1.Text = DtTable.Rows[0]["InvPaidComm"].ToString();
+			TBPaidComm.Text = DtTable.Rows[0]["InvPaidComm"].ToString();
 		}
 
 		private void BTConf_Click(object sender, System.EventArgs e)
@@ -61,7 +61,7 @@ namespace VelriNor
 			DatAdapt.Fill(DtTable);
 			DtTable.Rows[0]["InvDatePaid"] = string.Format("{0:MM/dd/yyyy}", TBDte.Value);
 			DtTable.Rows[0]["PendPaid"] = "Paid";
-			DtTable.Rows[0]["InvPaidComm"] = textBox1.Text;
+			DtTable.Rows[0]["InvPaidComm"] = TBPaidComm.Text;
 			tblUpdt();
 		}
 
@@ -74,7 +74,7 @@ namespace VelriNor
 
 		private void TBInv_Click(object sender, System.EventArgs e)
 		{
-			textBox1.Focus();
+			TBPaidComm.Focus();
 		}
 
 		private void BTclos_Click(object sender, System.EventArgs e)
@@ -120,7 +120,7 @@ namespace VelriNor
 			this.TBInv = new System.Windows.Forms.TextBox();
 			this.TBDte = new System.Windows.Forms.DateTimePicker();
 			this.BTCanc = new System.Windows.Forms.Button();
-			this.textBox1 = new System.Windows.Forms.TextBox();
+			this.TBPaidComm = new System.Windows.Forms.TextBox();
 			this.label2 = new System.Windows.Forms.Label();
 			this.label3 = new System.Windows.Forms.Label();
 			this.BTclos = new System.Windows.Forms.Button();
@@ -191,15 +191,15 @@ namespace VelriNor
 			this.BTCanc.UseVisualStyleBackColor = true;
 			this.BTCanc.Click += new System.EventHandler(this.BTCanc_Click);
 			// 
-			// textBox1
+			// TBPaidComm
 			// 
-			this.textBox1.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.textBox1.Location = new System.Drawing.Point(12, 69);
-			this.textBox1.MaxLength = 300;
-			this.textBox1.Multiline = true;
-			this.textBox1.Name = "textBox1";
-			this.textBox1.Size = new System.Drawing.Size(259, 72);
-			this.textBox1.TabIndex = 0;
+			this.TBPaidComm.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.TBPaidComm.Location = new System.Drawing.Point(12, 69);
+			this.TBPaidComm.MaxLength = 300;
+			this.TBPaidComm.Multiline = true;
+			this.TBPaidComm.Name = "TBPaidComm";
+			this.TBPaidComm.Size = new System.Drawing.Size(259, 72);
+			this.TBPaidComm.TabIndex = 0;
 			// 
 			// label2
 			// 
@@ -248,7 +248,7 @@ namespace VelriNor
 			this.Controls.Add(this.BTclos);
 			this.Controls.Add(this.label3);
 			this.Controls.Add(this.label2);
-			this.Controls.Add(this.textBox1);
+			this.Controls.Add(this.TBPaidComm);
 			this.Controls.Add(this.BTCanc);
 			this.Controls.Add(this.TBDte);
 			this.Controls.Add(this.TBInv);

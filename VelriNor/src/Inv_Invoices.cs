@@ -269,8 +269,8 @@ namespace VelriNor
                     invpaid.BTCanc.Visible = false;
                     invpaid.BTConf.Visible = false;
                     invpaid.BTclos.Visible = true;
-                    invpaid.textBox1.ReadOnly = true;
-                    invpaid.textBox1.BackColor = System.Drawing.Color.LemonChiffon;
+                    invpaid.TBPaidComm.ReadOnly = true;
+                    invpaid.TBPaidComm.BackColor = System.Drawing.Color.LemonChiffon;
                     invpaid.BTclos.Focus();
                 }
                 invpaid.ShowDialog();
