@@ -634,6 +634,6 @@ namespace VelriNor
         private System.Data.DataTable DtFilt = new System.Data.DataTable();
         private string Ufilter;
         private System.Windows.Forms.CurrencyManager DtCmFilt;
-        private double Pd, Od, Pid;
+        private double AmntPend, AmntOver, AmntPaid;
     }
 }

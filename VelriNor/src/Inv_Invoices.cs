@@ -498,9 +498,9 @@ namespace VelriNor
         }
         private void Amnt()
         {
-            Pd = 0;
-            Od = 0;
-            Pid = 0;
+            AmntPend = 0;
+            AmntOver = 0;
+            AmntPaid = 0;
             
             for (int i = DgvInv.Rows.Count, x = 0; x < i; x++)
             {
@@ -510,7 +510,7 @@ namespace VelriNor
                     switch (stat)
                     {
                         case "Pending":
-                            Pd = Pd + Convert.ToDouble(DgvInv["InvAmt", x].Value.ToString());
+                            AmntPend = AmntPend + Convert.ToDouble(DgvInv["InvAmt", x].Value.ToString());
                             this.DgvInv["InvAmt", x].Style.ForeColor = System.Drawing.Color.Blue;
                             this.DgvInv["InvAmt", x].Style.SelectionForeColor = System.Drawing.Color.Blue;
                             this.DgvInv["PendPaid", x].Style.ForeColor = System.Drawing.Color.Blue;
@@ -518,14 +518,14 @@ namespace VelriNor
                 
                             break;
                         case "Overdue":
-                            Od = Od + Convert.ToDouble(DgvInv["InvAmt", x].Value.ToString());
+                            AmntOver = AmntOver + Convert.ToDouble(DgvInv["InvAmt", x].Value.ToString());
                             this.DgvInv["InvAmt", x].Style.ForeColor = System.Drawing.Color.Red;
                             this.DgvInv["InvAmt", x].Style.SelectionForeColor = System.Drawing.Color.Red;
                             this.DgvInv["PendPaid", x].Style.ForeColor = System.Drawing.Color.Red;
                             this.DgvInv["PendPaid", x].Style.SelectionForeColor = System.Drawing.Color.Red;
                             break;
                         case "Paid":
-                            Pid = Pid + Convert.ToDouble(DgvInv["InvAmt", x].Value.ToString());
+                            AmntPaid = AmntPaid + Convert.ToDouble(DgvInv["InvAmt", x].Value.ToString());
                             this.DgvInv["InvAmt", x].Style.ForeColor = System.Drawing.Color.Green;
                             this.DgvInv["InvAmt", x].Style.SelectionForeColor = System.Drawing.Color.Green;
                             this.DgvInv["PendPaid", x].Style.ForeColor = System.Drawing.Color.Green;
@@ -541,9 +541,9 @@ namespace VelriNor
             }
 
 
-            TBPend.Text = string.Format("{0:c}",Pd);
-            TBOdue.Text = string.Format("{0:c}",Od);
-            TBPaid.Text = string.Format("{0:c}",Pid);
+            TBPend.Text = string.Format("{0:c}",AmntPend);
+            TBOdue.Text = string.Format("{0:c}",AmntOver);
+            TBPaid.Text = string.Format("{0:c}",AmntPaid);
         }
        
         #region Colors and Status
