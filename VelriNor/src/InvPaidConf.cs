@@ -15,7 +15,7 @@ namespace VelriNor
 		public System.Windows.Forms.Button BTclos;
 		public System.Windows.Forms.Button BTConf;
 		public System.Windows.Forms.Button BTCanc;
-		private System.Windows.Forms.Timer timer1;
+		private System.Windows.Forms.Timer TmrLod;
 		public System.Windows.Forms.DateTimePicker TBDte;
 		public System.Windows.Forms.TextBox TBPaidComm;
 		private System.ComponentModel.IContainer components = null;
@@ -34,7 +34,7 @@ namespace VelriNor
 			connec = Dbf.ConInv();
 			TBInv.Text = InvNo;
 			TBDte.Value = System.DateTime.Today;
-			timer1.Start();
+			TmrLod.Start();
 		}
 
 		private void BTCanc_Click(object sender, System.EventArgs e)
@@ -82,9 +82,9 @@ namespace VelriNor
 			this.Close();
 		}
 
-		private void timer1_Tick(object sender, System.EventArgs e)
+		private void TmrLod_Tick(object sender, System.EventArgs e)
 		{
-			timer1.Stop();
+			TmrLod.Stop();
 			if(BTclos.Visible)
 			{
 				lod();
@@ -124,7 +124,7 @@ namespace VelriNor
 			this.label2 = new System.Windows.Forms.Label();
 			this.label3 = new System.Windows.Forms.Label();
 			this.BTclos = new System.Windows.Forms.Button();
-			this.timer1 = new System.Windows.Forms.Timer(this.components);
+			this.TmrLod = new System.Windows.Forms.Timer(this.components);
 			this.SuspendLayout();
 			// 
 			// BTConf
@@ -235,10 +235,10 @@ namespace VelriNor
 			this.BTclos.Visible = false;
 			this.BTclos.Click += new System.EventHandler(this.BTclos_Click);
 			// 
-			// timer1
+			// TmrLod
 			// 
-			this.timer1.Interval = 10;
-			this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+			this.TmrLod.Interval = 10;
+			this.TmrLod.Tick += new System.EventHandler(this.TmrLod_Tick);
 			// 
 			// InvPaidConf
 			// 
