@@ -263,8 +263,8 @@ namespace VelriNor
             // Find needs the view sorted on BName, so the sort is set again right after the filter
             // is removed. A result below zero means nothing matched, and TBHidMatch kept the text of an
             // unfiltered row.
-            int indexx=DtTable.DefaultView.Find(fnd);
-            if (indexx < 0)
+            int found=DtTable.DefaultView.Find(fnd);
+            if (found < 0)
             {
                 TBBroSearch.ForeColor = System.Drawing.Color.Red;
                 // No match: the text turns red and the grid returns to the row that was selected
@@ -274,7 +274,7 @@ namespace VelriNor
             else
             {
                 TBBroSearch.ForeColor = System.Drawing.Color.Black;
-                DtCm.Position = indexx;
+                DtCm.Position = found;
             }
         }
 
