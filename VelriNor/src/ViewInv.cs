@@ -157,7 +157,6 @@ namespace VelriNor
         /// </summary>
         protected void ThePrintDocument_PrintPage(Object sender, PrintPageEventArgs e)
         {
-            int _ex = 0;
             int _ey = 0;
             int ofX = InvSettings.Default.OffsetX;
             int ofY = InvSettings.Default.OffsetY;
@@ -292,7 +291,6 @@ namespace VelriNor
 
             int bottomAdj = 0;
 
-            _ex = 100 + Dgv.Columns[0].Width;
             _ey = mtopB + 5;
 
 
@@ -313,7 +311,6 @@ namespace VelriNor
                 if (_ey > e.MarginBounds.Height)
                 {
                     _ey = 10;
-                    _ex = 10;
                     nxtItm = i;
                     e.HasMorePages = true;
                     Lf.Dispose(); pLx.Dispose(); pFillBlack.Dispose();
@@ -334,20 +331,12 @@ namespace VelriNor
                 e.Graphics.DrawString("$" + Dgv.Rows[i].Cells["Rte"].Value.ToString(), Dgv.Font, Brushes.Black, new RectangleF(605 + ofX - ofset, _ey, 100, Dgv.Rows[0].Height), Rx);
                 e.Graphics.DrawString("$" + Dgv.Rows[i].Cells["ItemPrice"].Value.ToString(), Dgv.Font, Brushes.Black, new RectangleF(705 + ofX - ofset, _ey, 110, Dgv.Rows[0].Height), Rx);
 
-                _ex += Dgv.Columns[0].Width;
-
             }
             nxtItm = 0;
 
             e.Graphics.DrawString("Comments:", this.Font, Brushes.Black, new RectangleF(35 + ofX, 905 + ofY + bottomAdj, 100, 20));
             e.Graphics.DrawRectangle(Pens.Black, 35 + ofX, 920 + ofY + bottomAdj, 280 - ofset, 110);
             e.Graphics.DrawString(TBComm.Text, this.Font, Brushes.Black, new RectangleF(37 + ofX, 922 + ofY + bottomAdj, 278 - ofset, 108));
-
-            StringFormat UL2 = new StringFormat();
-            UL2.FormatFlags = StringFormatFlags.NoClip; // under Mono a clipped layout box hides all later text on the page
-            UL2.Alignment = StringAlignment.Near;
-            UL2.LineAlignment = StringAlignment.Center;
-            UL2.Trimming = StringTrimming.EllipsisCharacter;
 
             int col2l = 350 + ofX - ofset;
             int row2l = 935 + ofY;
