@@ -17,7 +17,6 @@ namespace VelriNor
 
         DBF Dbf = new DBF();
         String invNum = "";
-        String broID = "";
         OleDbConnection connec = new OleDbConnection();
         OleDbCommand CommanI = new OleDbCommand();
         OleDbDataAdapter DatAdaptI = new OleDbDataAdapter();
@@ -34,7 +33,6 @@ namespace VelriNor
         public ViewInv(string InvNum, string Broid)
         {
             invNum = InvNum;
-            broID = Broid;
             InitializeComponent();
             connec = Dbf.ConInv();
             LoadInv();
@@ -57,7 +55,7 @@ namespace VelriNor
             DatAdaptI.Fill(DtTableI);
 
             TBName.Text = broLookup.GetBNam(DtTableI.Rows[0]["BrokID"].ToString());
-            // The broker is looked up by the BrokID stored on the invoice, not by the broID passed
+            // The broker is looked up by the BrokID stored on the invoice, not by the Broid passed
             // to the constructor. This query runs on the connection from Dbf.Connec(), not on
             // connec.
             CommanB = new OleDbCommand("SELECT * FROM Brokers WHERE ID LIKE ? ORDER BY ID", Dbf.Connec());
