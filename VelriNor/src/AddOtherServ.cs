@@ -29,8 +29,8 @@ namespace VelriNor
 
         private void BTOk_Click(object sender, EventArgs e)
         {
-            double n;
-            if (double.TryParse(Regex.Replace(TBRate.Text, "[^.0-9 ]", ""), out n) && double.TryParse(Regex.Replace(ATBPrice.Text, "[^.0-9 ]", ""), out n))
+            double number;
+            if (double.TryParse(Regex.Replace(TBRate.Text, "[^.0-9 ]", ""), out number) && double.TryParse(Regex.Replace(ATBPrice.Text, "[^.0-9 ]", ""), out number))
             {
                 DialogResult = DialogResult.OK;
             }
