@@ -211,7 +211,7 @@ namespace VelriNor
             {
                 try { index = DgvInv.CurrentRow.Index; } catch { }
                 SystemSounds.Exclamation.Play();
-                if (MessageBox.Show("WARNING: Delete Invoice#:" + "   " + TBHidInvEdit.Text.ToString() + ". " + "Invoiced Loads will be set back to Uninvoiced. ", " Confirm Delete?", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+                if (MessageBox.Show("WARNING: Delete Invoice#:" + "   " + TBHidInvEdit.Text + ". " + "Invoiced Loads will be set back to Uninvoiced. ", " Confirm Delete?", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                 {
                     
                     // Unbinding freezes InvNum at the selected row, so the later reload cannot
