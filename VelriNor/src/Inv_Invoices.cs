@@ -35,8 +35,8 @@ namespace VelriNor
             { }
             else
             { 
-             ViewInv VWineInv = new ViewInv(TBHidInvEdit.Text,"");
-             VWineInv.ShowDialog();
+             ViewInv viewInv = new ViewInv(TBHidInvEdit.Text,"");
+             viewInv.ShowDialog();
             }
         }
         /// <summary>
@@ -48,12 +48,12 @@ namespace VelriNor
         {
             AddEdtInv AddE = new AddEdtInv("N",TbBroID,"","");
             AddE.ShowDialog();
-            int v=0;
+            int index=0;
             try
-            {if (DgvInv.Rows.Count > 0) { v = DgvInv.CurrentRow.Index; } } catch { }
+            {if (DgvInv.Rows.Count > 0) { index = DgvInv.CurrentRow.Index; } } catch { }
           
-            if (RBAll.Checked ){LoadInv();DtCmInv.Position=v;}
-            if (RBRange.Checked) { ButtonShow(); cmRin.Position = v; }
+            if (RBAll.Checked ){LoadInv();DtCmInv.Position=index;}
+            if (RBRange.Checked) { ButtonShow(); DtCmFilt.Position = index; }
         }
 
         /// <summary>
@@ -179,15 +179,15 @@ namespace VelriNor
                 EdtInv.TBInvAddED.ReadOnly = true;
                 EdtInv.TBInvAddED.BackColor = System.Drawing.Color.LemonChiffon;
                 EdtInv.ShowDialog();
-                int e1 = 0;
-                try { e1 = DgvInv.CurrentRow.Index; } catch { }
+                int index = 0;
+                try { index = DgvInv.CurrentRow.Index; } catch { }
                 if (RBAll.Checked)
                 {
-                    LoadInv(); DtCmInv.Position = e1;
+                    LoadInv(); DtCmInv.Position = index;
                 }
                 if (RBRange.Checked)
                 {
-                    ButtonShow(); cmRin.Position = e1;
+                    ButtonShow(); DtCmFilt.Position = index;
                 }
             }
         }
@@ -199,7 +199,7 @@ namespace VelriNor
         /// </summary>
         private void BTDelInv_Click(object sender, EventArgs e)
         {
-            int d = 0;
+            int index = 0;
             OleDbConnection cone = new OleDbConnection(); 
             cone = Dbf.Connec();
             
@@ -209,9 +209,9 @@ namespace VelriNor
             }
             else
             {
-                try { d = DgvInv.CurrentRow.Index; } catch { }
+                try { index = DgvInv.CurrentRow.Index; } catch { }
                 SystemSounds.Exclamation.Play();
-                if (MessageBox.Show("WARNING: Delete Invoice#:" + "   " + TBHidInvEdit.Text.ToString() + ". " + "Invoiced Loads will be set back to Uninvoiced. ", " Confirm Delete?", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+                if (MessageBox.Show("WARNING: Delete Invoice#:" + "   " + TBHidInvEdit.Text + ". " + "Invoiced Loads will be set back to Uninvoiced. ", " Confirm Delete?", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                 {
                     
                     // Unbinding freezes InvNum at the selected row, so the later reload cannot
@@ -227,27 +227,27 @@ namespace VelriNor
                     cmd.ExecuteNonQuery();
                     cone.Close();
 
-                    OleDbCommand cmd2 = new OleDbCommand();
-                    cmd2.Connection = connec;
-                    cmd2.CommandText = "DELETE FROM InvData WHERE InvNo=@InvNum";
-                    cmd2.CommandType = CommandType.Text;
-                    cmd2.Parameters.AddWithValue("@InvNum", TBHidInvEdit.Text);
+                    OleDbCommand cmdData = new OleDbCommand();
+                    cmdData.Connection = connec;
+                    cmdData.CommandText = "DELETE FROM InvData WHERE InvNo=@InvNum";
+                    cmdData.CommandType = CommandType.Text;
+                    cmdData.Parameters.AddWithValue("@InvNum", TBHidInvEdit.Text);
                     connec.Open();
-                    cmd2.ExecuteNonQuery();
+                    cmdData.ExecuteNonQuery();
                     connec.Close();
-                      OleDbCommand cmd1 = new OleDbCommand();
-                      cmd1.Connection = connec;
-                      cmd1.CommandText = "DELETE FROM Invoicing WHERE ID=@ID";
-                      cmd1.CommandType = CommandType.Text;
-                      cmd1.Parameters.AddWithValue("@ID", TBHidID.Text);
+                      OleDbCommand cmdInv = new OleDbCommand();
+                      cmdInv.Connection = connec;
+                      cmdInv.CommandText = "DELETE FROM Invoicing WHERE ID=@ID";
+                      cmdInv.CommandType = CommandType.Text;
+                      cmdInv.Parameters.AddWithValue("@ID", TBHidID.Text);
                       connec.Open();
-                      cmd1.ExecuteNonQuery();
+                      cmdInv.ExecuteNonQuery();
                       connec.Close();
 
                     // The list is reloaded in the mode shown, as after the other dialogs.
                     if (RBRange.Checked) { ButtonShow(); } else { LoadInv(); }
                     // Selects the row above the deleted one; an out-of-range position is ignored.
-                    try { (RBRange.Checked ? cmRin : DtCmInv).Position = d - 1; }
+                    try { (RBRange.Checked ? DtCmFilt : DtCmInv).Position = index - 1; }
                     catch (Exception) { }
                     
                 }
@@ -259,28 +259,28 @@ namespace VelriNor
             { }
             else
             {
-                int d = 0;
-                try { d = DgvInv.CurrentRow.Index; } catch { }
+                int index = 0;
+                try { index = DgvInv.CurrentRow.Index; } catch { }
                 // A Paid invoice opens the dialog read-only, with only the close button shown.
                 InvPaidConf invpaid = new InvPaidConf(TBHidInvEdit.Text);
 
-                if (DgvInv["PendPaid",d].Value.ToString()=="Paid")
+                if (DgvInv["PendPaid",index].Value.ToString()=="Paid")
                 {
                     invpaid.BTCanc.Visible = false;
                     invpaid.BTConf.Visible = false;
                     invpaid.BTclos.Visible = true;
-                    invpaid.textBox1.ReadOnly = true;
-                    invpaid.textBox1.BackColor = System.Drawing.Color.LemonChiffon;
+                    invpaid.TBPaidComm.ReadOnly = true;
+                    invpaid.TBPaidComm.BackColor = System.Drawing.Color.LemonChiffon;
                     invpaid.BTclos.Focus();
                 }
                 invpaid.ShowDialog();
                 if (RBAll.Checked)
                 {
-                    LoadInv(); DtCmInv.Position = d;
+                    LoadInv(); DtCmInv.Position = index;
                 }
                 if (RBRange.Checked)
                 {
-                    ButtonShow(); cmRin.Position = d;
+                    ButtonShow(); DtCmFilt.Position = index;
                 }
             }
         }
@@ -367,7 +367,7 @@ namespace VelriNor
                 TBPenDPaiD.DataBindings.Add("Text", DtFilt, "PendPaid");
                 TBHidInvEdit.DataBindings.Add("Text", DtFilt, "InvNum");
                 TBHidID.DataBindings.Add("Text", DtFilt, "ID");
-                cmRin = (System.Windows.Forms.CurrencyManager)this.BindingContext[DtFilt];
+                DtCmFilt = (System.Windows.Forms.CurrencyManager)this.BindingContext[DtFilt];
                 RearrangetCols();
                 TBFindInv.Focus();
                 }
@@ -392,7 +392,7 @@ namespace VelriNor
                 TBHidInvEdit.DataBindings.Add("Text", DtFilt, "InvNum");
                 TBHidBroID.DataBindings.Add("Text", DtFilt, "BrokID");
                 TBHidID.DataBindings.Add("Text", DtFilt, "ID");
-                cmRin = (System.Windows.Forms.CurrencyManager)this.BindingContext[DtFilt];
+                DtCmFilt = (System.Windows.Forms.CurrencyManager)this.BindingContext[DtFilt];
                 RearrangetCols();
                 TBFindInv.Focus();
             }
@@ -428,7 +428,7 @@ namespace VelriNor
 
         /// <summary>
         /// Incremental invoice-number search. A temporary LIKE prefix filter, joined to the status filter, moves the currency
-        /// position to the first match, and tbser2, bound at that moment, picks up its InvNum. The
+        /// position to the first match, and TBHidMatch, bound at that moment, picks up its InvNum. The
         /// filter then gives way to the status filter again, and Find on the view sorted by InvNum locates
         /// that number among the invoices it shows. When nothing matches, the text turns red and the
         /// previous row is restored.
@@ -440,56 +440,56 @@ namespace VelriNor
             { }
             else
             {
-                int e1 = 0;
-                try { e1 = DgvInv.CurrentRow.Index; } catch { }
+                int index = 0;
+                try { index = DgvInv.CurrentRow.Index; } catch { }
                
                 if (RBAll.Checked)
                 {
-                    // Resetting to 0 before filtering makes the bound tbser2 show the first
+                    // Resetting to 0 before filtering makes the bound TBHidMatch show the first
                     // matching row.
                     DtCmInv.Position = 0;
-                    tbser2.DataBindings.Clear();
-                    tbser2.DataBindings.Add("Text", DtTableInv, "InvNum");
+                    TBHidMatch.DataBindings.Clear();
+                    TBHidMatch.DataBindings.Add("Text", DtTableInv, "InvNum");
                     // Strips everything except word characters and spaces, so a quote cannot break
                     // the RowFilter expression.
                     string csearch = Regex.Replace(TBFindInv.Text, @"[^\w\ ]", "");
                     FilterStatus();
                     DtTableInv.DefaultView.RowFilter = "InvNum LIKE '" + csearch + "%'" + (Ufilter == "" ? "" : " AND (" + Ufilter + ")");
-                    tbser2.DataBindings.Clear(); string fnd = DtTableInv.DefaultView.Count > 0 ? tbser2.Text : "";
+                    TBHidMatch.DataBindings.Clear(); string fnd = DtTableInv.DefaultView.Count > 0 ? TBHidMatch.Text : "";
                     DtTableInv.DefaultView.RowFilter ="";
                     FilterStatus();
 
                         DtTableInv.DefaultView.Sort = "InvNum";
-                        int e2 = DtTableInv.DefaultView.Find(fnd);
-                        if (e2 < 0)
+                        int found = DtTableInv.DefaultView.Find(fnd);
+                        if (found < 0)
                         { TBFindInv.ForeColor = System.Drawing.Color.Red;
-                        DtCmInv.Position = e1;
+                        DtCmInv.Position = index;
                         }
-                        else {TBFindInv.ForeColor = System.Drawing.Color.Black; DtCmInv.Position = e2; }
+                        else {TBFindInv.ForeColor = System.Drawing.Color.Black; DtCmInv.Position = found; }
                    
                 }
                 if (RBRange.Checked)
                 {
                     try
                     {
-                        cmRin.Position = 0;
+                        DtCmFilt.Position = 0;
                         string csearch = Regex.Replace(TBFindInv.Text, @"[^\w\ ]", "");
-                        tbser2.DataBindings.Clear();
-                        tbser2.DataBindings.Add("Text", DtFilt, "InvNum");
+                        TBHidMatch.DataBindings.Clear();
+                        TBHidMatch.DataBindings.Add("Text", DtFilt, "InvNum");
                         FilterStatus();
                         DtFilt.DefaultView.RowFilter = "InvNum LIKE '" + csearch + "%'" + (Ufilter == "" ? "" : " AND (" + Ufilter + ")");
-                        tbser2.DataBindings.Clear(); string fnd = DtFilt.DefaultView.Count > 0 ? tbser2.Text : "";
+                        TBHidMatch.DataBindings.Clear(); string fnd = DtFilt.DefaultView.Count > 0 ? TBHidMatch.Text : "";
                         DtFilt.DefaultView.RowFilter = "";
                         FilterStatus();
                         DtFilt.DefaultView.Sort = "InvNum";
 
-                        int e2 = DtFilt.DefaultView.Find(fnd);
-                        if (e2 < 0)
+                        int found = DtFilt.DefaultView.Find(fnd);
+                        if (found < 0)
                         {
                             TBFindInv.ForeColor = System.Drawing.Color.Red;
-                            cmRin.Position = e1;
+                            DtCmFilt.Position = index;
                         }
-                        else { TBFindInv.ForeColor = System.Drawing.Color.Black; cmRin.Position = e2; }
+                        else { TBFindInv.ForeColor = System.Drawing.Color.Black; DtCmFilt.Position = found; }
                     }
                     catch { TBFindInv.ForeColor = System.Drawing.Color.Red; }
                 }
@@ -498,9 +498,9 @@ namespace VelriNor
         }
         private void Amnt()
         {
-            Pd = 0;
-            Od = 0;
-            Pid = 0;
+            AmntPend = 0;
+            AmntOver = 0;
+            AmntPaid = 0;
             
             for (int i = DgvInv.Rows.Count, x = 0; x < i; x++)
             {
@@ -510,7 +510,7 @@ namespace VelriNor
                     switch (stat)
                     {
                         case "Pending":
-                            Pd = Pd + Convert.ToDouble(DgvInv["InvAmt", x].Value.ToString());
+                            AmntPend = AmntPend + Convert.ToDouble(DgvInv["InvAmt", x].Value.ToString());
                             this.DgvInv["InvAmt", x].Style.ForeColor = System.Drawing.Color.Blue;
                             this.DgvInv["InvAmt", x].Style.SelectionForeColor = System.Drawing.Color.Blue;
                             this.DgvInv["PendPaid", x].Style.ForeColor = System.Drawing.Color.Blue;
@@ -518,14 +518,14 @@ namespace VelriNor
                 
                             break;
                         case "Overdue":
-                            Od = Od + Convert.ToDouble(DgvInv["InvAmt", x].Value.ToString());
+                            AmntOver = AmntOver + Convert.ToDouble(DgvInv["InvAmt", x].Value.ToString());
                             this.DgvInv["InvAmt", x].Style.ForeColor = System.Drawing.Color.Red;
                             this.DgvInv["InvAmt", x].Style.SelectionForeColor = System.Drawing.Color.Red;
                             this.DgvInv["PendPaid", x].Style.ForeColor = System.Drawing.Color.Red;
                             this.DgvInv["PendPaid", x].Style.SelectionForeColor = System.Drawing.Color.Red;
                             break;
                         case "Paid":
-                            Pid = Pid + Convert.ToDouble(DgvInv["InvAmt", x].Value.ToString());
+                            AmntPaid = AmntPaid + Convert.ToDouble(DgvInv["InvAmt", x].Value.ToString());
                             this.DgvInv["InvAmt", x].Style.ForeColor = System.Drawing.Color.Green;
                             this.DgvInv["InvAmt", x].Style.SelectionForeColor = System.Drawing.Color.Green;
                             this.DgvInv["PendPaid", x].Style.ForeColor = System.Drawing.Color.Green;
@@ -541,9 +541,9 @@ namespace VelriNor
             }
 
 
-            TBPend.Text = string.Format("{0:c}",Pd);
-            TBOdue.Text = string.Format("{0:c}",Od);
-            TBPaid.Text = string.Format("{0:c}",Pid);
+            TBPend.Text = string.Format("{0:c}",AmntPend);
+            TBOdue.Text = string.Format("{0:c}",AmntOver);
+            TBPaid.Text = string.Format("{0:c}",AmntPaid);
         }
        
         #region Colors and Status
@@ -591,8 +591,8 @@ namespace VelriNor
         private void DgvInv_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             
-            ViewInv VWineInv = new ViewInv(TBHidInvEdit.Text,"");
-             VWineInv.ShowDialog();
+            ViewInv viewInv = new ViewInv(TBHidInvEdit.Text,"");
+             viewInv.ShowDialog();
         }
 
         /// <summary>

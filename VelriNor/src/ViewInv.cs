@@ -17,7 +17,6 @@ namespace VelriNor
 
         DBF Dbf = new DBF();
         String invNum = "";
-        String broID = "";
         OleDbConnection connec = new OleDbConnection();
         OleDbCommand CommanI = new OleDbCommand();
         OleDbDataAdapter DatAdaptI = new OleDbDataAdapter();
@@ -34,7 +33,6 @@ namespace VelriNor
         public ViewInv(string InvNum, string Broid)
         {
             invNum = InvNum;
-            broID = Broid;
             InitializeComponent();
             connec = Dbf.ConInv();
             LoadInv();
@@ -46,7 +44,7 @@ namespace VelriNor
 
             TBInvNum.Text = invNum;
 
-            GetBroID bid = new GetBroID();
+            GetBroID broLookup = new GetBroID();
 
             // The invoice number is bound as a parameter, so LIKE matches it exactly unless the
             // value holds wildcard characters. Row 0 is read below without a count check, so an
@@ -56,8 +54,8 @@ namespace VelriNor
             DatAdaptI.SelectCommand = CommanI;
             DatAdaptI.Fill(DtTableI);
 
-            TBName.Text = bid.GetBNam(DtTableI.Rows[0]["BrokID"].ToString());
-            // The broker is looked up by the BrokID stored on the invoice, not by the broID passed
+            TBName.Text = broLookup.GetBNam(DtTableI.Rows[0]["BrokID"].ToString());
+            // The broker is looked up by the BrokID stored on the invoice, not by the Broid passed
             // to the constructor. This query runs on the connection from Dbf.Connec(), not on
             // connec.
             CommanB = new OleDbCommand("SELECT * FROM Brokers WHERE ID LIKE ? ORDER BY ID", Dbf.Connec());
@@ -157,7 +155,6 @@ namespace VelriNor
         /// </summary>
         protected void ThePrintDocument_PrintPage(Object sender, PrintPageEventArgs e)
         {
-            int _ex = 0;
             int _ey = 0;
             int ofX = InvSettings.Default.OffsetX;
             int ofY = InvSettings.Default.OffsetY;
@@ -292,7 +289,6 @@ namespace VelriNor
 
             int bottomAdj = 0;
 
-            _ex = 100 + Dgv.Columns[0].Width;
             _ey = mtopB + 5;
 
 
@@ -313,7 +309,6 @@ namespace VelriNor
                 if (_ey > e.MarginBounds.Height)
                 {
                     _ey = 10;
-                    _ex = 10;
                     nxtItm = i;
                     e.HasMorePages = true;
                     Lf.Dispose(); pLx.Dispose(); pFillBlack.Dispose();
@@ -334,20 +329,12 @@ namespace VelriNor
                 e.Graphics.DrawString("$" + Dgv.Rows[i].Cells["Rte"].Value.ToString(), Dgv.Font, Brushes.Black, new RectangleF(605 + ofX - ofset, _ey, 100, Dgv.Rows[0].Height), Rx);
                 e.Graphics.DrawString("$" + Dgv.Rows[i].Cells["ItemPrice"].Value.ToString(), Dgv.Font, Brushes.Black, new RectangleF(705 + ofX - ofset, _ey, 110, Dgv.Rows[0].Height), Rx);
 
-                _ex += Dgv.Columns[0].Width;
-
             }
             nxtItm = 0;
 
             e.Graphics.DrawString("Comments:", this.Font, Brushes.Black, new RectangleF(35 + ofX, 905 + ofY + bottomAdj, 100, 20));
             e.Graphics.DrawRectangle(Pens.Black, 35 + ofX, 920 + ofY + bottomAdj, 280 - ofset, 110);
             e.Graphics.DrawString(TBComm.Text, this.Font, Brushes.Black, new RectangleF(37 + ofX, 922 + ofY + bottomAdj, 278 - ofset, 108));
-
-            StringFormat UL2 = new StringFormat();
-            UL2.FormatFlags = StringFormatFlags.NoClip; // under Mono a clipped layout box hides all later text on the page
-            UL2.Alignment = StringAlignment.Near;
-            UL2.LineAlignment = StringAlignment.Center;
-            UL2.Trimming = StringTrimming.EllipsisCharacter;
 
             int col2l = 350 + ofX - ofset;
             int row2l = 935 + ofY;
