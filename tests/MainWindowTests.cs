@@ -236,7 +236,7 @@ public class MainWindowTests
         Assert.Equal(new[] { "T-1", "T-2" }, Shown(Grid(m, "UnitGrid"), "UnitNo").OrderBy(x => x));
 
         T.Exec(d => d.Connec(), "INSERT INTO Loads ([Numb],[PickDate],[DelDate],[Status]) VALUES (?,?,?,?)", "D-44", DateTime.Today, DateTime.Today, "Hold");
-        T.Call(m, "button3_Click");
+        T.Call(m, "Reffresh_Click");
         Assert.Equal(3, g.Rows.Count);
         T.Call(m, "MainColChange_Tick");
         Assert.Equal(dFoltvt.Default.CDispatched, Row(g, "Numb", "B-22").Cells["Status"].Style.ForeColor);
@@ -244,7 +244,7 @@ public class MainWindowTests
         // A load and a unit without a date are listed and coloured like the rest.
         T.Exec(d => d.Connec(), "INSERT INTO Loads ([Numb],[PickDate],[Status]) VALUES (?,?,?)", "E-55", DateTime.Today, "Dispatched");
         T.Exec(d => d.Connec(), "INSERT INTO Units ([UnitNo],[Stat]) VALUES (?,?)", "T-3", "Off");
-        T.Call(m, "button3_Click");
+        T.Call(m, "Reffresh_Click");
         T.Call(m, "MainColChange_Tick");
         Assert.Equal("Dispatched Off", Row(g, "Numb", "E-55").Cells["Status"].Value + " " + Row(Grid(m, "UnitGrid"), "UnitNo", "T-3").Cells["Stat"].Value);
 
@@ -314,7 +314,7 @@ public class MainWindowTests
         MainW m = Start();
         var opened = new System.Collections.Generic.List<string>();
         foreach (string h in new[] { "employeesToolStripMenuItem_Click", "unitsToolStripMenuItem_Click", "manageTrailersToolStripMenuItem_Click",
-            "exitToolStripMenuItem_Click", "button4_Click", "brokersToolStripMenuItem_Click", "companiesToolStripMenuItem_Click",
+            "exitToolStripMenuItem_Click", "LoadsButt_Click", "brokersToolStripMenuItem_Click", "companiesToolStripMenuItem_Click",
             "myCompanyToolStripMenuItem_Click", "invoicingToolStripMenuItem_Click", "checkDriverRemindersToolStripMenuItem_Click",
             "aboutToolStripMenuItem_Click" })
         {

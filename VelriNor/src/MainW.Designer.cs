@@ -773,7 +773,7 @@ namespace VelriNor
             this.CBLoads.Name = "CBLoads";
             this.CBLoads.Size = new System.Drawing.Size(108, 21);
             this.CBLoads.TabIndex = 64;
-            this.CBLoads.SelectedIndexChanged += new System.EventHandler(this.CBLoads_TextChanged);
+            this.CBLoads.SelectedIndexChanged += new System.EventHandler(this.CBLoads_SelectedIndexChanged);
             // 
             // LoadsPanel
             // 
@@ -974,7 +974,7 @@ namespace VelriNor
             this.Reffresh.TabIndex = 29;
             this.Reffresh.Text = "   Refresh";
             this.Reffresh.UseVisualStyleBackColor = true;
-            this.Reffresh.Click += new System.EventHandler(this.button3_Click);
+            this.Reffresh.Click += new System.EventHandler(this.Reffresh_Click);
             // 
             // HiddenTxt
             // 
@@ -998,7 +998,7 @@ namespace VelriNor
             this.LoadsButt.Text = "  Loads";
             this.MainTT.SetToolTip(this.LoadsButt, "Opens the loads board.");
             this.LoadsButt.UseVisualStyleBackColor = true;
-            this.LoadsButt.Click += new System.EventHandler(this.button4_Click);
+            this.LoadsButt.Click += new System.EventHandler(this.LoadsButt_Click);
             // 
             // label4
             // 
@@ -1152,7 +1152,7 @@ namespace VelriNor
             this.CBUnitsLookup.Name = "CBUnitsLookup";
             this.CBUnitsLookup.Size = new System.Drawing.Size(70, 21);
             this.CBUnitsLookup.TabIndex = 65;
-            this.CBUnitsLookup.SelectedIndexChanged += new System.EventHandler(this.CBUnitsLookup_TextChanged);
+            this.CBUnitsLookup.SelectedIndexChanged += new System.EventHandler(this.CBUnitsLookup_SelectedIndexChanged);
             // 
             // label7
             // 
@@ -1255,7 +1255,7 @@ namespace VelriNor
             this.BrokersButt.Text = "    Brokers";
             this.MainTT.SetToolTip(this.BrokersButt, "Opens the brokers window. \r\nYou can manage, edit, add or delete brokers from here.");
             this.BrokersButt.UseVisualStyleBackColor = true;
-            this.BrokersButt.Click += new System.EventHandler(this.button5_Click);
+            this.BrokersButt.Click += new System.EventHandler(this.BrokersButt_Click);
             // 
             // TbUnHid
             // 

@@ -326,7 +326,7 @@ namespace VelriNor
            
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void Reffresh_Click(object sender, EventArgs e)
         {
             AutoRefreshTimer.Stop();
             LoadLoads();
@@ -417,7 +417,7 @@ namespace VelriNor
             UStatCol();
         }
 
-        private void CBLoads_TextChanged(object sender, EventArgs e)
+        private void CBLoads_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (this.CBLoads.Text.Trim() == "Load#")
             {
@@ -433,7 +433,7 @@ namespace VelriNor
             }
         }
 
-        private void CBUnitsLookup_TextChanged(object sender, EventArgs e)
+        private void CBUnitsLookup_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (this.CBUnitsLookup.Text.Trim() == "Unit#")
             {
@@ -672,7 +672,7 @@ namespace VelriNor
             DtTableU.DefaultView.RowFilter = tr;
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void LoadsButt_Click(object sender, EventArgs e)
         {
             AutoRefreshTimer.Stop();
             Loads LdList = new Loads();
@@ -687,7 +687,7 @@ namespace VelriNor
             }
         }
 
-        private void button5_Click(object sender, EventArgs e)
+        private void BrokersButt_Click(object sender, EventArgs e)
         {
             if (Brok == null || !Brok.IsHandleCreated)
             {
