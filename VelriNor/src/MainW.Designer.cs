@@ -51,7 +51,7 @@ namespace VelriNor
             this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
             this.setupServerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.autoRevreshToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.TenSec = new System.Windows.Forms.ToolStripMenuItem();
+            this.FifteenSec = new System.Windows.Forms.ToolStripMenuItem();
             this.ThirtySec = new System.Windows.Forms.ToolStripMenuItem();
             this.OneMin = new System.Windows.Forms.ToolStripMenuItem();
             this.userNameToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -307,7 +307,7 @@ namespace VelriNor
             // autoRevreshToolStripMenuItem
             // 
             this.autoRevreshToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.TenSec,
+            this.FifteenSec,
             this.ThirtySec,
             this.OneMin});
             this.autoRevreshToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("autoRevreshToolStripMenuItem.Image")));
@@ -315,14 +315,14 @@ namespace VelriNor
             this.autoRevreshToolStripMenuItem.Size = new System.Drawing.Size(179, 22);
             this.autoRevreshToolStripMenuItem.Text = "Auto Refresh";
             // 
-            // TenSec
+            // FifteenSec
             // 
-            this.TenSec.Checked = true;
-            this.TenSec.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.TenSec.Name = "TenSec";
-            this.TenSec.Size = new System.Drawing.Size(106, 22);
-            this.TenSec.Text = "15 sec";
-            this.TenSec.Click += new System.EventHandler(this.TenSec_Click);
+            this.FifteenSec.Checked = true;
+            this.FifteenSec.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.FifteenSec.Name = "FifteenSec";
+            this.FifteenSec.Size = new System.Drawing.Size(106, 22);
+            this.FifteenSec.Text = "15 sec";
+            this.FifteenSec.Click += new System.EventHandler(this.FifteenSec_Click);
             // 
             // ThirtySec
             // 
@@ -1389,7 +1389,7 @@ namespace VelriNor
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.Panel LoadsPanel;
         private System.Windows.Forms.Timer AutoRefreshTimer;
-        private System.Windows.Forms.ToolStripMenuItem TenSec;
+        private System.Windows.Forms.ToolStripMenuItem FifteenSec;
         private System.Windows.Forms.ToolStripMenuItem ThirtySec;
         private System.Windows.Forms.ToolStripMenuItem OneMin;
         private System.Windows.Forms.ToolStripMenuItem daysRemainingToolStripMenuItem;

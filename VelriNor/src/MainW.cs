@@ -481,21 +481,21 @@ namespace VelriNor
             switch (dFoltvt.Default.RefrTmr)
             {
                 case 1500:
-                    TenSec.Checked = true;
+                    FifteenSec.Checked = true;
                     ThirtySec.Checked = false;
                     OneMin.Checked = false;
                     AutoRefreshTimer.Interval = 15000;
                     LBTimSet.Text = "(15 sec)";
                     break;
                 case 30000:
-                    TenSec.Checked = false;
+                    FifteenSec.Checked = false;
                     ThirtySec.Checked = true;
                     OneMin.Checked = false;
                     AutoRefreshTimer.Interval = 30000;
                     LBTimSet.Text = "(30 sec)";
                     break;
                 case 60000:
-                    TenSec.Checked = false;
+                    FifteenSec.Checked = false;
                     ThirtySec.Checked = false;
                     OneMin.Checked = true;
                     AutoRefreshTimer.Interval = 60000;
@@ -504,12 +504,12 @@ namespace VelriNor
             }
         }
 
-        private void TenSec_Click(object sender, EventArgs e)
+        private void FifteenSec_Click(object sender, EventArgs e)
         {
             AutoRefreshTimer.Interval = 15000;
             dFoltvt.Default.RefrTmr = 1500;
             LBTimSet.Text = "(15 sec)";
-            TenSec.Checked = true;
+            FifteenSec.Checked = true;
             ThirtySec.Checked = false;
             OneMin.Checked = false;
         }
@@ -520,7 +520,7 @@ namespace VelriNor
             dFoltvt.Default.RefrTmr = 30000;
             LBTimSet.Text = "(30 sec)";
 
-            TenSec.Checked = false;
+            FifteenSec.Checked = false;
             ThirtySec.Checked = true;
             OneMin.Checked = false;
         }
@@ -530,7 +530,7 @@ namespace VelriNor
             AutoRefreshTimer.Interval = 60000;
             dFoltvt.Default.RefrTmr = 60000;
             LBTimSet.Text = "(1 min)";
-            TenSec.Checked = false;
+            FifteenSec.Checked = false;
             ThirtySec.Checked = false;
             OneMin.Checked = true;
         }
