@@ -370,8 +370,8 @@ namespace VelriNor
             DtTableL.DefaultView.RowFilter = "";
             LoFilt();
             DtTableL.DefaultView.Sort = LoadSorter;
-            int n = DtTableL.DefaultView.Find(found);
-            if (n < 0)
+            int pos = DtTableL.DefaultView.Find(found);
+            if (pos < 0)
             {
                 LoadLookup.ForeColor = Color.Red;
                 this.DtCmL.Position = ind;
@@ -379,7 +379,7 @@ namespace VelriNor
             else
             {
                 LoadLookup.ForeColor = Color.Black;
-                this.DtCmL.Position = n;
+                this.DtCmL.Position = pos;
 
             }
            
@@ -402,8 +402,8 @@ namespace VelriNor
             DtTableU.DefaultView.RowFilter = "";
             UnFilt();
             DtTableU.DefaultView.Sort = UnitSorter;
-            int n = DtTableU.DefaultView.Find(found);
-            if (n < 0)
+            int pos = DtTableU.DefaultView.Find(found);
+            if (pos < 0)
             {
                 UnitLookup.ForeColor = Color.Red;
                 this.DtCmU.Position = ind;
@@ -412,7 +412,7 @@ namespace VelriNor
             else
             {
                 UnitLookup.ForeColor = Color.Black;
-                this.DtCmU.Position = n;
+                this.DtCmU.Position = pos;
             }
             UStatCol();
         }
@@ -934,13 +934,13 @@ namespace VelriNor
         private void TMRUnitsRet_Tick(object sender, EventArgs e)
         {
             TMRUnitsRet.Stop();
-            UnitStats Prim = new UnitStats();
-            Prim.Idd = TbUnHid.Text;
+            UnitStats UnStat = new UnitStats();
+            UnStat.Idd = TbUnHid.Text;
             LBUnitsRet.Visible = false;
             try 
             {
-                 Prim.LoadUp();
-                 Prim.ShowDialog(); 
+                 UnStat.LoadUp();
+                 UnStat.ShowDialog(); 
             }
             catch (Exception ex)
             {
