@@ -89,7 +89,7 @@ namespace VelriNor
         public void LoadLoads()
         {
             AutoRefreshTimer.Stop();
-            this.DtCmL = (CurrencyManager)this.BindingContext[(object)this.DtTableL];
+            this.DtCmL = (CurrencyManager)this.BindingContext[this.DtTableL];
             DtTableL.Clear();
             HiddenTxt.DataBindings.Clear();
             CommanL = new OleDbCommand("SELECT [ID],[Numb],[LFrom],[LTo],[PickDate],[DelDate],[Broker],[AssigNumb],[Status] FROM Loads ORDER BY ID", connec);
@@ -145,7 +145,7 @@ namespace VelriNor
         }
         public void LoadUnits()
         {
-            this.DtCmU = (CurrencyManager)this.BindingContext[(object)this.DtTableU];
+            this.DtCmU = (CurrencyManager)this.BindingContext[this.DtTableU];
             AutoRefreshTimer.Stop();
             DtTableU.Clear();
             CommanU = new OleDbCommand("SELECT [ID],[UnitNo],[Stat],[Loc],[updated],[Ufrom],[Uto],[LoadNo],[ETA] FROM Units ORDER BY UnitNo", connec);
@@ -1041,14 +1041,14 @@ namespace VelriNor
                 }
                 lin += 15;  
          
-            e.Graphics.DrawString(this.UnitGrid.Rows[ic].Cells["UnitNo"].FormattedValue.ToString(), this.UnitGrid.Font, Brushes.Black, new RectangleF(20 + pgx, (float)lin, 100, 15), sf);
-            e.Graphics.DrawString(this.UnitGrid.Rows[ic].Cells["Stat"].Value.ToString(), this.UnitGrid.Font, Brushes.Black, new RectangleF(120 + pgx, (float)lin, 80, 15), sf);
-            e.Graphics.DrawString(this.UnitGrid.Rows[ic].Cells["Loc"].Value.ToString(), this.UnitGrid.Font, Brushes.Black, new RectangleF(200 + pgx, (float)lin, 180, 15), sf);
-            e.Graphics.DrawString(this.UnitGrid.Rows[ic].Cells["updated"].Value.ToString(), this.UnitGrid.Font, Brushes.Black, new RectangleF(380 + pgx, (float)lin, 80, 15), sf);
-            e.Graphics.DrawString(this.UnitGrid.Rows[ic].Cells["Ufrom"].Value.ToString(), this.UnitGrid.Font, Brushes.Black, new RectangleF(460 + pgx, (float)lin, 180, 15), sf);
-            e.Graphics.DrawString(this.UnitGrid.Rows[ic].Cells["Uto"].Value.ToString(), this.UnitGrid.Font, Brushes.Black, new RectangleF(640 + pgx, (float)lin, 180, 15), sf);
-            e.Graphics.DrawString(this.UnitGrid.Rows[ic].Cells["LoadNo"].Value.ToString(), this.UnitGrid.Font, Brushes.Black, new RectangleF(820 + pgx, (float)lin, 100, 15), sf);
-            e.Graphics.DrawString(this.UnitGrid.Rows[ic].Cells["ETA"].Value.ToString(), this.UnitGrid.Font, Brushes.Black, new RectangleF(920 + pgx, (float)lin, 100, 15), sf);
+            e.Graphics.DrawString(this.UnitGrid.Rows[ic].Cells["UnitNo"].FormattedValue.ToString(), this.UnitGrid.Font, Brushes.Black, new RectangleF(20 + pgx, lin, 100, 15), sf);
+            e.Graphics.DrawString(this.UnitGrid.Rows[ic].Cells["Stat"].Value.ToString(), this.UnitGrid.Font, Brushes.Black, new RectangleF(120 + pgx, lin, 80, 15), sf);
+            e.Graphics.DrawString(this.UnitGrid.Rows[ic].Cells["Loc"].Value.ToString(), this.UnitGrid.Font, Brushes.Black, new RectangleF(200 + pgx, lin, 180, 15), sf);
+            e.Graphics.DrawString(this.UnitGrid.Rows[ic].Cells["updated"].Value.ToString(), this.UnitGrid.Font, Brushes.Black, new RectangleF(380 + pgx, lin, 80, 15), sf);
+            e.Graphics.DrawString(this.UnitGrid.Rows[ic].Cells["Ufrom"].Value.ToString(), this.UnitGrid.Font, Brushes.Black, new RectangleF(460 + pgx, lin, 180, 15), sf);
+            e.Graphics.DrawString(this.UnitGrid.Rows[ic].Cells["Uto"].Value.ToString(), this.UnitGrid.Font, Brushes.Black, new RectangleF(640 + pgx, lin, 180, 15), sf);
+            e.Graphics.DrawString(this.UnitGrid.Rows[ic].Cells["LoadNo"].Value.ToString(), this.UnitGrid.Font, Brushes.Black, new RectangleF(820 + pgx, lin, 100, 15), sf);
+            e.Graphics.DrawString(this.UnitGrid.Rows[ic].Cells["ETA"].Value.ToString(), this.UnitGrid.Font, Brushes.Black, new RectangleF(920 + pgx, lin, 100, 15), sf);
             ic++;
           }
        }//end method
@@ -1394,7 +1394,7 @@ namespace VelriNor
                     
                 }
 
-                MessageBox.Show("Backup of Datafiles was successfull. To location: " + fbd.SelectedPath.ToString(), "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Backup of Datafiles was successfull. To location: " + fbd.SelectedPath, "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
             }
         }
@@ -1486,7 +1486,7 @@ namespace VelriNor
                     MessageBox.Show("Error... Unable to read: \"dduc.bak\" Data File. Check to make sure it is not in use and try again.", "Data Restore Error.", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
 
-                MessageBox.Show("Restoration of Datafiles was successfull. To location: " + Fpath.ToString(), "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Restoration of Datafiles was successfull. To location: " + Fpath, "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
             }
         }
