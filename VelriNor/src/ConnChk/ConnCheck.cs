@@ -14,14 +14,14 @@ namespace ConnChk
 		{
 			try
 			{
-				ComboBox aject = new ComboBox();
+				ComboBox computers = new ComboBox();
 
-				NetworkBrowser atnet = new NetworkBrowser();
-				foreach(string computer in atnet.getNetworkComputers()) 
+				NetworkBrowser browser = new NetworkBrowser();
+				foreach(string computer in browser.getNetworkComputers()) 
 				{
-					aject.Items.Add(computer); 
+					computers.Items.Add(computer); 
 				}
-				return aject;
+				return computers;
 			}
 				catch (Exception) 
 				{
@@ -34,36 +34,36 @@ namespace ConnChk
 
 		public string Conntest()
 		{
-			ComboBox here = GetNetComp();
-			if(here == null)
+			ComboBox computers = GetNetComp();
+			if(computers == null)
 				return "";
-			string[] hern = new string[here.Items.Count];
+			string[] addresses = new string[computers.Items.Count];
 
-			for(int retu = 0; retu < here.Items.Count; retu++)
+			for(int i = 0; i < computers.Items.Count; i++)
 			{
 				IPAddress[] addresslist;
-				try { addresslist = Dns.GetHostAddresses(here.Items[retu].ToString()); }
+				try { addresslist = Dns.GetHostAddresses(computers.Items[i].ToString()); }
 				catch(System.Net.Sockets.SocketException) { continue; } // a name that does not resolve has no address
 
-				foreach(IPAddress ppp in addresslist)
+				foreach(IPAddress address in addresslist)
 				{
-					hern[retu] = ppp.ToString();
+					addresses[i] = address.ToString();
 				}
 			}
-			string retor = "N";
-			int retun = 0;
-			while(retor == "N" && retun < here.Items.Count)
+			string found = "N";
+			int j = 0;
+			while(found == "N" && j < computers.Items.Count)
 			{
 				try
 				{
-					if(System.IO.File.Exists("//" + here.Items[retun] + "/Vital/DataDrum.mdb"))
+					if(System.IO.File.Exists("//" + computers.Items[j] + "/Vital/DataDrum.mdb"))
 					{
-						retor = "Y";
-						return here.Items[retun].ToString();
+						found = "Y";
+						return computers.Items[j].ToString();
 					}
 					else 
-					retun++;
-					retor = "N";
+					j++;
+					found = "N";
 				}
 				catch(Exception)
 				{
