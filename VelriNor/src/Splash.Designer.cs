@@ -5,7 +5,7 @@ namespace VelriNor
 {
     partial class Splash
     {
-        private Timer Tmr;
+        private Timer tmrFadeIn;
         private Timer tmrClose;
         private Timer tmrFade;
         private Label label1;
@@ -36,16 +36,16 @@ namespace VelriNor
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Splash));
-            this.Tmr = new System.Windows.Forms.Timer(this.components);
+            this.tmrFadeIn = new System.Windows.Forms.Timer(this.components);
             this.tmrClose = new System.Windows.Forms.Timer(this.components);
             this.tmrFade = new System.Windows.Forms.Timer(this.components);
             this.label1 = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
-            // Tmr
+            // tmrFadeIn
             // 
-            this.Tmr.Interval = 20;
-            this.Tmr.Tick += new System.EventHandler(Tmr_Tick);
+            this.tmrFadeIn.Interval = 20;
+            this.tmrFadeIn.Tick += new System.EventHandler(tmrFadeIn_Tick);
             // 
             // tmrClose
             // 

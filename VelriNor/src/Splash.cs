@@ -8,9 +8,9 @@ namespace VelriNor
         public Splash()
         {
             InitializeComponent();
-            Tmr.Start();
+            tmrFadeIn.Start();
         }
-        private void Tmr_Tick(object sender, EventArgs e)
+        private void tmrFadeIn_Tick(object sender, EventArgs e)
         {
             // Each 20 ms tick adds 0.1 opacity, so the fade-in takes about ten ticks.
             this.Opacity = this.Opacity + .1;
@@ -19,7 +19,7 @@ namespace VelriNor
             if (this.Opacity >= .9)
             {
                 this.Opacity = 1;
-                this.Tmr.Stop();
+                this.tmrFadeIn.Stop();
                 this.tmrClose.Start();
             }
         }
