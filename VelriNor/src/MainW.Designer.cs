@@ -51,7 +51,7 @@ namespace VelriNor
             this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
             this.setupServerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.autoRevreshToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.TenSec = new System.Windows.Forms.ToolStripMenuItem();
+            this.FifteenSec = new System.Windows.Forms.ToolStripMenuItem();
             this.ThirtySec = new System.Windows.Forms.ToolStripMenuItem();
             this.OneMin = new System.Windows.Forms.ToolStripMenuItem();
             this.userNameToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -107,7 +107,7 @@ namespace VelriNor
             this.LoadsButt = new System.Windows.Forms.Button();
             this.label4 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
-            this.tbser = new System.Windows.Forms.TextBox();
+            this.TBMatch = new System.Windows.Forms.TextBox();
             this.USDispatched = new System.Windows.Forms.CheckBox();
             this.USAvailable = new System.Windows.Forms.CheckBox();
             this.USOff = new System.Windows.Forms.CheckBox();
@@ -307,7 +307,7 @@ namespace VelriNor
             // autoRevreshToolStripMenuItem
             // 
             this.autoRevreshToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.TenSec,
+            this.FifteenSec,
             this.ThirtySec,
             this.OneMin});
             this.autoRevreshToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("autoRevreshToolStripMenuItem.Image")));
@@ -315,14 +315,14 @@ namespace VelriNor
             this.autoRevreshToolStripMenuItem.Size = new System.Drawing.Size(179, 22);
             this.autoRevreshToolStripMenuItem.Text = "Auto Refresh";
             // 
-            // TenSec
+            // FifteenSec
             // 
-            this.TenSec.Checked = true;
-            this.TenSec.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.TenSec.Name = "TenSec";
-            this.TenSec.Size = new System.Drawing.Size(106, 22);
-            this.TenSec.Text = "15 sec";
-            this.TenSec.Click += new System.EventHandler(this.TenSec_Click);
+            this.FifteenSec.Checked = true;
+            this.FifteenSec.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.FifteenSec.Name = "FifteenSec";
+            this.FifteenSec.Size = new System.Drawing.Size(106, 22);
+            this.FifteenSec.Text = "15 sec";
+            this.FifteenSec.Click += new System.EventHandler(this.FifteenSec_Click);
             // 
             // ThirtySec
             // 
@@ -773,7 +773,7 @@ namespace VelriNor
             this.CBLoads.Name = "CBLoads";
             this.CBLoads.Size = new System.Drawing.Size(108, 21);
             this.CBLoads.TabIndex = 64;
-            this.CBLoads.SelectedIndexChanged += new System.EventHandler(this.CBLoads_TextChanged);
+            this.CBLoads.SelectedIndexChanged += new System.EventHandler(this.CBLoads_SelectedIndexChanged);
             // 
             // LoadsPanel
             // 
@@ -801,7 +801,7 @@ namespace VelriNor
             this.LoadsPanel.Controls.Add(this.LoadsButt);
             this.LoadsPanel.Controls.Add(this.label4);
             this.LoadsPanel.Controls.Add(this.label5);
-            this.LoadsPanel.Controls.Add(this.tbser);
+            this.LoadsPanel.Controls.Add(this.TBMatch);
             this.LoadsPanel.Location = new System.Drawing.Point(14, 30);
             this.LoadsPanel.Name = "LoadsPanel";
             this.LoadsPanel.Size = new System.Drawing.Size(961, 223);
@@ -974,7 +974,7 @@ namespace VelriNor
             this.Reffresh.TabIndex = 29;
             this.Reffresh.Text = "   Refresh";
             this.Reffresh.UseVisualStyleBackColor = true;
-            this.Reffresh.Click += new System.EventHandler(this.button3_Click);
+            this.Reffresh.Click += new System.EventHandler(this.Reffresh_Click);
             // 
             // HiddenTxt
             // 
@@ -998,7 +998,7 @@ namespace VelriNor
             this.LoadsButt.Text = "  Loads";
             this.MainTT.SetToolTip(this.LoadsButt, "Opens the loads board.");
             this.LoadsButt.UseVisualStyleBackColor = true;
-            this.LoadsButt.Click += new System.EventHandler(this.button4_Click);
+            this.LoadsButt.Click += new System.EventHandler(this.LoadsButt_Click);
             // 
             // label4
             // 
@@ -1022,15 +1022,15 @@ namespace VelriNor
             this.label5.TabIndex = 70;
             this.label5.Text = "]";
             // 
-            // tbser
+            // TBMatch
             // 
-            this.tbser.BackColor = System.Drawing.SystemColors.Control;
-            this.tbser.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.tbser.ForeColor = System.Drawing.SystemColors.Control;
-            this.tbser.Location = new System.Drawing.Point(271, 82);
-            this.tbser.Name = "tbser";
-            this.tbser.Size = new System.Drawing.Size(10, 13);
-            this.tbser.TabIndex = 64;
+            this.TBMatch.BackColor = System.Drawing.SystemColors.Control;
+            this.TBMatch.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.TBMatch.ForeColor = System.Drawing.SystemColors.Control;
+            this.TBMatch.Location = new System.Drawing.Point(271, 82);
+            this.TBMatch.Name = "TBMatch";
+            this.TBMatch.Size = new System.Drawing.Size(10, 13);
+            this.TBMatch.TabIndex = 64;
             // 
             // USDispatched
             // 
@@ -1152,7 +1152,7 @@ namespace VelriNor
             this.CBUnitsLookup.Name = "CBUnitsLookup";
             this.CBUnitsLookup.Size = new System.Drawing.Size(70, 21);
             this.CBUnitsLookup.TabIndex = 65;
-            this.CBUnitsLookup.SelectedIndexChanged += new System.EventHandler(this.CBUnitsLookup_TextChanged);
+            this.CBUnitsLookup.SelectedIndexChanged += new System.EventHandler(this.CBUnitsLookup_SelectedIndexChanged);
             // 
             // label7
             // 
@@ -1255,7 +1255,7 @@ namespace VelriNor
             this.BrokersButt.Text = "    Brokers";
             this.MainTT.SetToolTip(this.BrokersButt, "Opens the brokers window. \r\nYou can manage, edit, add or delete brokers from here.");
             this.BrokersButt.UseVisualStyleBackColor = true;
-            this.BrokersButt.Click += new System.EventHandler(this.button5_Click);
+            this.BrokersButt.Click += new System.EventHandler(this.BrokersButt_Click);
             // 
             // TbUnHid
             // 
@@ -1389,7 +1389,7 @@ namespace VelriNor
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.Panel LoadsPanel;
         private System.Windows.Forms.Timer AutoRefreshTimer;
-        private System.Windows.Forms.ToolStripMenuItem TenSec;
+        private System.Windows.Forms.ToolStripMenuItem FifteenSec;
         private System.Windows.Forms.ToolStripMenuItem ThirtySec;
         private System.Windows.Forms.ToolStripMenuItem OneMin;
         private System.Windows.Forms.ToolStripMenuItem daysRemainingToolStripMenuItem;
@@ -1432,7 +1432,7 @@ namespace VelriNor
         private System.Windows.Forms.PrintDialog printDialog1;
         private System.Windows.Forms.Button BTMyComp;
         private System.Windows.Forms.Label LBTimSet;
-        private System.Windows.Forms.TextBox tbser;
+        private System.Windows.Forms.TextBox TBMatch;
         private System.Windows.Forms.Timer FocusTmr;
         private System.Windows.Forms.Timer StCon;
         private System.Windows.Forms.ToolStripMenuItem billingToolStripMenuItem;

@@ -89,7 +89,7 @@ namespace VelriNor
         public void LoadLoads()
         {
             AutoRefreshTimer.Stop();
-            this.DtCmL = (CurrencyManager)this.BindingContext[(object)this.DtTableL];
+            this.DtCmL = (CurrencyManager)this.BindingContext[this.DtTableL];
             DtTableL.Clear();
             HiddenTxt.DataBindings.Clear();
             CommanL = new OleDbCommand("SELECT [ID],[Numb],[LFrom],[LTo],[PickDate],[DelDate],[Broker],[AssigNumb],[Status] FROM Loads ORDER BY ID", connec);
@@ -145,7 +145,7 @@ namespace VelriNor
         }
         public void LoadUnits()
         {
-            this.DtCmU = (CurrencyManager)this.BindingContext[(object)this.DtTableU];
+            this.DtCmU = (CurrencyManager)this.BindingContext[this.DtTableU];
             AutoRefreshTimer.Stop();
             DtTableU.Clear();
             CommanU = new OleDbCommand("SELECT [ID],[UnitNo],[Stat],[Loc],[updated],[Ufrom],[Uto],[LoadNo],[ETA] FROM Units ORDER BY UnitNo", connec);
@@ -326,7 +326,7 @@ namespace VelriNor
            
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void Reffresh_Click(object sender, EventArgs e)
         {
             AutoRefreshTimer.Stop();
             LoadLoads();
@@ -362,16 +362,16 @@ namespace VelriNor
             catch { }
 
             this.DtCmL.Position = 0;
-            tbser.DataBindings.Clear();
-            this.tbser.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.DtTableL, LoadSorter, false, DataSourceUpdateMode.Never)); // read only: under Mono a cleared binding still writes its text back
+            TBMatch.DataBindings.Clear();
+            this.TBMatch.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.DtTableL, LoadSorter, false, DataSourceUpdateMode.Never)); // read only: under Mono a cleared binding still writes its text back
             DtTableL.DefaultView.RowFilter = LoadSorter + " LIKE '" + Regex.Replace(LoadLookup.Text, "[^\\w\\ ]", "") + "%'";
-            string found = DtTableL.DefaultView.Count > 0 ? tbser.Text : ""; // under Mono the binding keeps its text when the filter goes or leaves no row
-            tbser.DataBindings.Clear();
+            string found = DtTableL.DefaultView.Count > 0 ? TBMatch.Text : ""; // under Mono the binding keeps its text when the filter goes or leaves no row
+            TBMatch.DataBindings.Clear();
             DtTableL.DefaultView.RowFilter = "";
             LoFilt();
             DtTableL.DefaultView.Sort = LoadSorter;
-            int n = DtTableL.DefaultView.Find(found);
-            if (n < 0)
+            int pos = DtTableL.DefaultView.Find(found);
+            if (pos < 0)
             {
                 LoadLookup.ForeColor = Color.Red;
                 this.DtCmL.Position = ind;
@@ -379,7 +379,7 @@ namespace VelriNor
             else
             {
                 LoadLookup.ForeColor = Color.Black;
-                this.DtCmL.Position = n;
+                this.DtCmL.Position = pos;
 
             }
            
@@ -394,16 +394,16 @@ namespace VelriNor
             catch { }
 
             this.DtCmU.Position = 0;
-            tbser.DataBindings.Clear();
-            this.tbser.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.DtTableU, UnitSorter, false, DataSourceUpdateMode.Never)); // read only: under Mono a cleared binding still writes its text back
+            TBMatch.DataBindings.Clear();
+            this.TBMatch.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.DtTableU, UnitSorter, false, DataSourceUpdateMode.Never)); // read only: under Mono a cleared binding still writes its text back
             DtTableU.DefaultView.RowFilter = UnitSorter + " LIKE '" + Regex.Replace(UnitLookup.Text, "[^\\w\\ ]", "") + "%'";
-            string found = DtTableU.DefaultView.Count > 0 ? tbser.Text : ""; // under Mono the binding keeps its text when the filter goes or leaves no row
-            tbser.DataBindings.Clear();
+            string found = DtTableU.DefaultView.Count > 0 ? TBMatch.Text : ""; // under Mono the binding keeps its text when the filter goes or leaves no row
+            TBMatch.DataBindings.Clear();
             DtTableU.DefaultView.RowFilter = "";
             UnFilt();
             DtTableU.DefaultView.Sort = UnitSorter;
-            int n = DtTableU.DefaultView.Find(found);
-            if (n < 0)
+            int pos = DtTableU.DefaultView.Find(found);
+            if (pos < 0)
             {
                 UnitLookup.ForeColor = Color.Red;
                 this.DtCmU.Position = ind;
@@ -412,12 +412,12 @@ namespace VelriNor
             else
             {
                 UnitLookup.ForeColor = Color.Black;
-                this.DtCmU.Position = n;
+                this.DtCmU.Position = pos;
             }
             UStatCol();
         }
 
-        private void CBLoads_TextChanged(object sender, EventArgs e)
+        private void CBLoads_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (this.CBLoads.Text.Trim() == "Load#")
             {
@@ -433,7 +433,7 @@ namespace VelriNor
             }
         }
 
-        private void CBUnitsLookup_TextChanged(object sender, EventArgs e)
+        private void CBUnitsLookup_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (this.CBUnitsLookup.Text.Trim() == "Unit#")
             {
@@ -481,21 +481,21 @@ namespace VelriNor
             switch (dFoltvt.Default.RefrTmr)
             {
                 case 1500:
-                    TenSec.Checked = true;
+                    FifteenSec.Checked = true;
                     ThirtySec.Checked = false;
                     OneMin.Checked = false;
                     AutoRefreshTimer.Interval = 15000;
                     LBTimSet.Text = "(15 sec)";
                     break;
                 case 30000:
-                    TenSec.Checked = false;
+                    FifteenSec.Checked = false;
                     ThirtySec.Checked = true;
                     OneMin.Checked = false;
                     AutoRefreshTimer.Interval = 30000;
                     LBTimSet.Text = "(30 sec)";
                     break;
                 case 60000:
-                    TenSec.Checked = false;
+                    FifteenSec.Checked = false;
                     ThirtySec.Checked = false;
                     OneMin.Checked = true;
                     AutoRefreshTimer.Interval = 60000;
@@ -504,12 +504,12 @@ namespace VelriNor
             }
         }
 
-        private void TenSec_Click(object sender, EventArgs e)
+        private void FifteenSec_Click(object sender, EventArgs e)
         {
             AutoRefreshTimer.Interval = 15000;
             dFoltvt.Default.RefrTmr = 1500;
             LBTimSet.Text = "(15 sec)";
-            TenSec.Checked = true;
+            FifteenSec.Checked = true;
             ThirtySec.Checked = false;
             OneMin.Checked = false;
         }
@@ -520,7 +520,7 @@ namespace VelriNor
             dFoltvt.Default.RefrTmr = 30000;
             LBTimSet.Text = "(30 sec)";
 
-            TenSec.Checked = false;
+            FifteenSec.Checked = false;
             ThirtySec.Checked = true;
             OneMin.Checked = false;
         }
@@ -530,7 +530,7 @@ namespace VelriNor
             AutoRefreshTimer.Interval = 60000;
             dFoltvt.Default.RefrTmr = 60000;
             LBTimSet.Text = "(1 min)";
-            TenSec.Checked = false;
+            FifteenSec.Checked = false;
             ThirtySec.Checked = false;
             OneMin.Checked = true;
         }
@@ -672,7 +672,7 @@ namespace VelriNor
             DtTableU.DefaultView.RowFilter = tr;
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void LoadsButt_Click(object sender, EventArgs e)
         {
             AutoRefreshTimer.Stop();
             Loads LdList = new Loads();
@@ -687,7 +687,7 @@ namespace VelriNor
             }
         }
 
-        private void button5_Click(object sender, EventArgs e)
+        private void BrokersButt_Click(object sender, EventArgs e)
         {
             if (Brok == null || !Brok.IsHandleCreated)
             {
@@ -934,13 +934,13 @@ namespace VelriNor
         private void TMRUnitsRet_Tick(object sender, EventArgs e)
         {
             TMRUnitsRet.Stop();
-            UnitStats Prim = new UnitStats();
-            Prim.Idd = TbUnHid.Text;
+            UnitStats UnStat = new UnitStats();
+            UnStat.Idd = TbUnHid.Text;
             LBUnitsRet.Visible = false;
             try 
             {
-                 Prim.LoadUp();
-                 Prim.ShowDialog(); 
+                 UnStat.LoadUp();
+                 UnStat.ShowDialog(); 
             }
             catch (Exception ex)
             {
@@ -1041,14 +1041,14 @@ namespace VelriNor
                 }
                 lin += 15;  
          
-            e.Graphics.DrawString(this.UnitGrid.Rows[ic].Cells["UnitNo"].FormattedValue.ToString(), this.UnitGrid.Font, Brushes.Black, new RectangleF(20 + pgx, (float)lin, 100, 15), sf);
-            e.Graphics.DrawString(this.UnitGrid.Rows[ic].Cells["Stat"].Value.ToString(), this.UnitGrid.Font, Brushes.Black, new RectangleF(120 + pgx, (float)lin, 80, 15), sf);
-            e.Graphics.DrawString(this.UnitGrid.Rows[ic].Cells["Loc"].Value.ToString(), this.UnitGrid.Font, Brushes.Black, new RectangleF(200 + pgx, (float)lin, 180, 15), sf);
-            e.Graphics.DrawString(this.UnitGrid.Rows[ic].Cells["updated"].Value.ToString(), this.UnitGrid.Font, Brushes.Black, new RectangleF(380 + pgx, (float)lin, 80, 15), sf);
-            e.Graphics.DrawString(this.UnitGrid.Rows[ic].Cells["Ufrom"].Value.ToString(), this.UnitGrid.Font, Brushes.Black, new RectangleF(460 + pgx, (float)lin, 180, 15), sf);
-            e.Graphics.DrawString(this.UnitGrid.Rows[ic].Cells["Uto"].Value.ToString(), this.UnitGrid.Font, Brushes.Black, new RectangleF(640 + pgx, (float)lin, 180, 15), sf);
-            e.Graphics.DrawString(this.UnitGrid.Rows[ic].Cells["LoadNo"].Value.ToString(), this.UnitGrid.Font, Brushes.Black, new RectangleF(820 + pgx, (float)lin, 100, 15), sf);
-            e.Graphics.DrawString(this.UnitGrid.Rows[ic].Cells["ETA"].Value.ToString(), this.UnitGrid.Font, Brushes.Black, new RectangleF(920 + pgx, (float)lin, 100, 15), sf);
+            e.Graphics.DrawString(this.UnitGrid.Rows[ic].Cells["UnitNo"].FormattedValue.ToString(), this.UnitGrid.Font, Brushes.Black, new RectangleF(20 + pgx, lin, 100, 15), sf);
+            e.Graphics.DrawString(this.UnitGrid.Rows[ic].Cells["Stat"].Value.ToString(), this.UnitGrid.Font, Brushes.Black, new RectangleF(120 + pgx, lin, 80, 15), sf);
+            e.Graphics.DrawString(this.UnitGrid.Rows[ic].Cells["Loc"].Value.ToString(), this.UnitGrid.Font, Brushes.Black, new RectangleF(200 + pgx, lin, 180, 15), sf);
+            e.Graphics.DrawString(this.UnitGrid.Rows[ic].Cells["updated"].Value.ToString(), this.UnitGrid.Font, Brushes.Black, new RectangleF(380 + pgx, lin, 80, 15), sf);
+            e.Graphics.DrawString(this.UnitGrid.Rows[ic].Cells["Ufrom"].Value.ToString(), this.UnitGrid.Font, Brushes.Black, new RectangleF(460 + pgx, lin, 180, 15), sf);
+            e.Graphics.DrawString(this.UnitGrid.Rows[ic].Cells["Uto"].Value.ToString(), this.UnitGrid.Font, Brushes.Black, new RectangleF(640 + pgx, lin, 180, 15), sf);
+            e.Graphics.DrawString(this.UnitGrid.Rows[ic].Cells["LoadNo"].Value.ToString(), this.UnitGrid.Font, Brushes.Black, new RectangleF(820 + pgx, lin, 100, 15), sf);
+            e.Graphics.DrawString(this.UnitGrid.Rows[ic].Cells["ETA"].Value.ToString(), this.UnitGrid.Font, Brushes.Black, new RectangleF(920 + pgx, lin, 100, 15), sf);
             ic++;
           }
        }//end method
@@ -1394,7 +1394,7 @@ namespace VelriNor
                     
                 }
 
-                MessageBox.Show("Backup of Datafiles was successfull. To location: " + fbd.SelectedPath.ToString(), "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Backup of Datafiles was successfull. To location: " + fbd.SelectedPath, "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
             }
         }
@@ -1486,7 +1486,7 @@ namespace VelriNor
                     MessageBox.Show("Error... Unable to read: \"dduc.bak\" Data File. Check to make sure it is not in use and try again.", "Data Restore Error.", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
 
-                MessageBox.Show("Restoration of Datafiles was successfull. To location: " + Fpath.ToString(), "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Restoration of Datafiles was successfull. To location: " + Fpath, "Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
             }
         }
