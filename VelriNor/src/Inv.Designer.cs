@@ -50,7 +50,7 @@ namespace VelriNor
             this.label22 = new System.Windows.Forms.Label();
             this.label21 = new System.Windows.Forms.Label();
             this.label20 = new System.Windows.Forms.Label();
-            this.TBHidMatch = new System.Windows.Forms.TextBox();
+            this.TBFound = new System.Windows.Forms.TextBox();
             this.TBHid = new System.Windows.Forms.TextBox();
             this.Colchan = new System.Windows.Forms.Timer(this.components);
             this.TmrEnter = new System.Windows.Forms.Timer(this.components);
@@ -102,7 +102,7 @@ namespace VelriNor
             this.TabBrokers.Controls.Add(this.groupBox1);
             this.TabBrokers.Controls.Add(this.TBBroSearch);
             this.TabBrokers.Controls.Add(this.label14);
-            this.TabBrokers.Controls.Add(this.TBHidMatch);
+            this.TabBrokers.Controls.Add(this.TBFound);
             this.TabBrokers.Controls.Add(this.TBHid);
             this.TabBrokers.Location = new System.Drawing.Point(4, 22);
             this.TabBrokers.Name = "TabBrokers";
@@ -455,15 +455,15 @@ namespace VelriNor
             this.label20.TabIndex = 0;
             this.label20.Text = "Name";
             // 
-            // TBHidMatch
+            // TBFound
             // 
-            this.TBHidMatch.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.TBHidMatch.Font = new System.Drawing.Font("Microsoft Sans Serif", 1.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.TBHidMatch.ForeColor = System.Drawing.Color.White;
-            this.TBHidMatch.Location = new System.Drawing.Point(141, 167);
-            this.TBHidMatch.Name = "TBHidMatch";
-            this.TBHidMatch.Size = new System.Drawing.Size(10, 3);
-            this.TBHidMatch.TabIndex = 52;
+            this.TBFound.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.TBFound.Font = new System.Drawing.Font("Microsoft Sans Serif", 1.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.TBFound.ForeColor = System.Drawing.Color.White;
+            this.TBFound.Location = new System.Drawing.Point(141, 167);
+            this.TBFound.Name = "TBFound";
+            this.TBFound.Size = new System.Drawing.Size(10, 3);
+            this.TBFound.TabIndex = 52;
             // 
             // TBHid
             // 
@@ -548,7 +548,7 @@ namespace VelriNor
         private System.Windows.Forms.Timer Colchan;
         private System.Windows.Forms.Timer TmrEnter;
         private System.Windows.Forms.Timer BrokerFocus;
-        private System.Windows.Forms.TextBox TBHidMatch;
+        private System.Windows.Forms.TextBox TBFound;
         private System.Windows.Forms.ToolTip toolTip1;
         private System.Windows.Forms.Button BTInvcs;
         private System.Windows.Forms.Button BTstings;

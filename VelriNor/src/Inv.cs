@@ -246,22 +246,22 @@ namespace VelriNor
             { index= Dgv.CurrentRow.Index;}
             catch
             {}
-            // Moving to position 0 before filtering makes TBHidMatch pick up the first row of the
+            // Moving to position 0 before filtering makes TBFound pick up the first row of the
             // filtered view, which is the first name starting with the typed prefix.
             DtCm.Position = 0;
-            TBHidMatch.DataBindings.Clear();
-            TBHidMatch.DataBindings.Add("Text", DtTable,"Bname");
+            TBFound.DataBindings.Clear();
+            TBFound.DataBindings.Add("Text", DtTable,"Bname");
             // The typed text is stripped to word characters and spaces before it goes into the
             // filter, so a quote or wildcard typed by the user cannot break the LIKE expression;
             // "O'Neil" filters as "ONeil%".
             DtTable.DefaultView.RowFilter = "BName LIKE '" + System.Text.RegularExpressions.Regex.Replace(TBBroSearch.Text, @"[^\w\ ]", "") + "%'";
-            // The binding is dropped while the filter is still applied, so TBHidMatch keeps the matched
+            // The binding is dropped while the filter is still applied, so TBFound keeps the matched
             // name after the filter is cleared on the next line.
-            TBHidMatch.DataBindings.Clear(); string fnd = DtTable.DefaultView.Count > 0 ? TBHidMatch.Text : "";
+            TBFound.DataBindings.Clear(); string fnd = DtTable.DefaultView.Count > 0 ? TBFound.Text : "";
             DtTable.DefaultView.RowFilter = "";
             DtTable.DefaultView.Sort = "BName";
             // Find needs the view sorted on BName, so the sort is set again right after the filter
-            // is removed. A result below zero means nothing matched, and TBHidMatch kept the text of an
+            // is removed. A result below zero means nothing matched, and TBFound kept the text of an
             // unfiltered row.
             int found=DtTable.DefaultView.Find(fnd);
             if (found < 0)

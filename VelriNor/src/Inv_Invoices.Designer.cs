@@ -59,7 +59,7 @@ namespace VelriNor
             this.label10 = new System.Windows.Forms.Label();
             this.TBHidBroID = new System.Windows.Forms.TextBox();
             this.TBHidInvEdit = new System.Windows.Forms.TextBox();
-            this.TBHidMatch = new System.Windows.Forms.TextBox();
+            this.TBFound = new System.Windows.Forms.TextBox();
             this.TBPenDPaiD = new System.Windows.Forms.TextBox();
             this.BTBack = new System.Windows.Forms.Button();
             this.BTViewInv = new System.Windows.Forms.Button();
@@ -416,14 +416,14 @@ namespace VelriNor
             this.TBHidInvEdit.Size = new System.Drawing.Size(10, 10);
             this.TBHidInvEdit.TabIndex = 82;
             // 
-            // TBHidMatch
+            // TBFound
             // 
-            this.TBHidMatch.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.TBHidMatch.ForeColor = System.Drawing.Color.White;
-            this.TBHidMatch.Location = new System.Drawing.Point(283, 187);
-            this.TBHidMatch.Name = "TBHidMatch";
-            this.TBHidMatch.Size = new System.Drawing.Size(10, 13);
-            this.TBHidMatch.TabIndex = 86;
+            this.TBFound.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.TBFound.ForeColor = System.Drawing.Color.White;
+            this.TBFound.Location = new System.Drawing.Point(283, 187);
+            this.TBFound.Name = "TBFound";
+            this.TBFound.Size = new System.Drawing.Size(10, 13);
+            this.TBFound.TabIndex = 86;
             // 
             // TBPenDPaiD
             // 
@@ -561,7 +561,7 @@ namespace VelriNor
             this.Controls.Add(this.label10);
             this.Controls.Add(this.TBHidBroID);
             this.Controls.Add(this.TBHidInvEdit);
-            this.Controls.Add(this.TBHidMatch);
+            this.Controls.Add(this.TBFound);
             this.Controls.Add(this.TBPenDPaiD);
             this.Controls.Add(this.TBHidID);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
@@ -620,7 +620,7 @@ namespace VelriNor
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.TextBox TBHidBroID;
         private System.Windows.Forms.TextBox TBHidInvEdit;
-        private System.Windows.Forms.TextBox TBHidMatch;
+        private System.Windows.Forms.TextBox TBFound;
         private System.Windows.Forms.TextBox TBPenDPaiD;
         private System.Windows.Forms.Timer Colchan;
         public System.Windows.Forms.Button BtNew;

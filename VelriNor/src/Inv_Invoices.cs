@@ -428,7 +428,7 @@ namespace VelriNor
 
         /// <summary>
         /// Incremental invoice-number search. A temporary LIKE prefix filter, joined to the status filter, moves the currency
-        /// position to the first match, and TBHidMatch, bound at that moment, picks up its InvNum. The
+        /// position to the first match, and TBFound, bound at that moment, picks up its InvNum. The
         /// filter then gives way to the status filter again, and Find on the view sorted by InvNum locates
         /// that number among the invoices it shows. When nothing matches, the text turns red and the
         /// previous row is restored.
@@ -445,17 +445,17 @@ namespace VelriNor
                
                 if (RBAll.Checked)
                 {
-                    // Resetting to 0 before filtering makes the bound TBHidMatch show the first
+                    // Resetting to 0 before filtering makes the bound TBFound show the first
                     // matching row.
                     DtCmInv.Position = 0;
-                    TBHidMatch.DataBindings.Clear();
-                    TBHidMatch.DataBindings.Add("Text", DtTableInv, "InvNum");
+                    TBFound.DataBindings.Clear();
+                    TBFound.DataBindings.Add("Text", DtTableInv, "InvNum");
                     // Strips everything except word characters and spaces, so a quote cannot break
                     // the RowFilter expression.
                     string csearch = Regex.Replace(TBFindInv.Text, @"[^\w\ ]", "");
                     FilterStatus();
                     DtTableInv.DefaultView.RowFilter = "InvNum LIKE '" + csearch + "%'" + (Ufilter == "" ? "" : " AND (" + Ufilter + ")");
-                    TBHidMatch.DataBindings.Clear(); string fnd = DtTableInv.DefaultView.Count > 0 ? TBHidMatch.Text : "";
+                    TBFound.DataBindings.Clear(); string fnd = DtTableInv.DefaultView.Count > 0 ? TBFound.Text : "";
                     DtTableInv.DefaultView.RowFilter ="";
                     FilterStatus();
 
@@ -474,11 +474,11 @@ namespace VelriNor
                     {
                         DtCmFilt.Position = 0;
                         string csearch = Regex.Replace(TBFindInv.Text, @"[^\w\ ]", "");
-                        TBHidMatch.DataBindings.Clear();
-                        TBHidMatch.DataBindings.Add("Text", DtFilt, "InvNum");
+                        TBFound.DataBindings.Clear();
+                        TBFound.DataBindings.Add("Text", DtFilt, "InvNum");
                         FilterStatus();
                         DtFilt.DefaultView.RowFilter = "InvNum LIKE '" + csearch + "%'" + (Ufilter == "" ? "" : " AND (" + Ufilter + ")");
-                        TBHidMatch.DataBindings.Clear(); string fnd = DtFilt.DefaultView.Count > 0 ? TBHidMatch.Text : "";
+                        TBFound.DataBindings.Clear(); string fnd = DtFilt.DefaultView.Count > 0 ? TBFound.Text : "";
                         DtFilt.DefaultView.RowFilter = "";
                         FilterStatus();
                         DtFilt.DefaultView.Sort = "InvNum";

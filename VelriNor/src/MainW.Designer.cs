@@ -107,7 +107,7 @@ namespace VelriNor
             this.LoadsButt = new System.Windows.Forms.Button();
             this.label4 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
-            this.TBMatch = new System.Windows.Forms.TextBox();
+            this.TBFound = new System.Windows.Forms.TextBox();
             this.USDispatched = new System.Windows.Forms.CheckBox();
             this.USAvailable = new System.Windows.Forms.CheckBox();
             this.USOff = new System.Windows.Forms.CheckBox();
@@ -801,7 +801,7 @@ namespace VelriNor
             this.LoadsPanel.Controls.Add(this.LoadsButt);
             this.LoadsPanel.Controls.Add(this.label4);
             this.LoadsPanel.Controls.Add(this.label5);
-            this.LoadsPanel.Controls.Add(this.TBMatch);
+            this.LoadsPanel.Controls.Add(this.TBFound);
             this.LoadsPanel.Location = new System.Drawing.Point(14, 30);
             this.LoadsPanel.Name = "LoadsPanel";
             this.LoadsPanel.Size = new System.Drawing.Size(961, 223);
@@ -1022,15 +1022,15 @@ namespace VelriNor
             this.label5.TabIndex = 70;
             this.label5.Text = "]";
             // 
-            // TBMatch
+            // TBFound
             // 
-            this.TBMatch.BackColor = System.Drawing.SystemColors.Control;
-            this.TBMatch.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.TBMatch.ForeColor = System.Drawing.SystemColors.Control;
-            this.TBMatch.Location = new System.Drawing.Point(271, 82);
-            this.TBMatch.Name = "TBMatch";
-            this.TBMatch.Size = new System.Drawing.Size(10, 13);
-            this.TBMatch.TabIndex = 64;
+            this.TBFound.BackColor = System.Drawing.SystemColors.Control;
+            this.TBFound.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.TBFound.ForeColor = System.Drawing.SystemColors.Control;
+            this.TBFound.Location = new System.Drawing.Point(271, 82);
+            this.TBFound.Name = "TBFound";
+            this.TBFound.Size = new System.Drawing.Size(10, 13);
+            this.TBFound.TabIndex = 64;
             // 
             // USDispatched
             // 
@@ -1432,7 +1432,7 @@ namespace VelriNor
         private System.Windows.Forms.PrintDialog printDialog1;
         private System.Windows.Forms.Button BTMyComp;
         private System.Windows.Forms.Label LBTimSet;
-        private System.Windows.Forms.TextBox TBMatch;
+        private System.Windows.Forms.TextBox TBFound;
         private System.Windows.Forms.Timer FocusTmr;
         private System.Windows.Forms.Timer StCon;
         private System.Windows.Forms.ToolStripMenuItem billingToolStripMenuItem;

@@ -362,11 +362,11 @@ namespace VelriNor
             catch { }
 
             this.DtCmL.Position = 0;
-            TBMatch.DataBindings.Clear();
-            this.TBMatch.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.DtTableL, LoadSorter, false, DataSourceUpdateMode.Never)); // read only: under Mono a cleared binding still writes its text back
+            TBFound.DataBindings.Clear();
+            this.TBFound.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.DtTableL, LoadSorter, false, DataSourceUpdateMode.Never)); // read only: under Mono a cleared binding still writes its text back
             DtTableL.DefaultView.RowFilter = LoadSorter + " LIKE '" + Regex.Replace(LoadLookup.Text, "[^\\w\\ ]", "") + "%'";
-            string found = DtTableL.DefaultView.Count > 0 ? TBMatch.Text : ""; // under Mono the binding keeps its text when the filter goes or leaves no row
-            TBMatch.DataBindings.Clear();
+            string found = DtTableL.DefaultView.Count > 0 ? TBFound.Text : ""; // under Mono the binding keeps its text when the filter goes or leaves no row
+            TBFound.DataBindings.Clear();
             DtTableL.DefaultView.RowFilter = "";
             LoFilt();
             DtTableL.DefaultView.Sort = LoadSorter;
@@ -394,11 +394,11 @@ namespace VelriNor
             catch { }
 
             this.DtCmU.Position = 0;
-            TBMatch.DataBindings.Clear();
-            this.TBMatch.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.DtTableU, UnitSorter, false, DataSourceUpdateMode.Never)); // read only: under Mono a cleared binding still writes its text back
+            TBFound.DataBindings.Clear();
+            this.TBFound.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.DtTableU, UnitSorter, false, DataSourceUpdateMode.Never)); // read only: under Mono a cleared binding still writes its text back
             DtTableU.DefaultView.RowFilter = UnitSorter + " LIKE '" + Regex.Replace(UnitLookup.Text, "[^\\w\\ ]", "") + "%'";
-            string found = DtTableU.DefaultView.Count > 0 ? TBMatch.Text : ""; // under Mono the binding keeps its text when the filter goes or leaves no row
-            TBMatch.DataBindings.Clear();
+            string found = DtTableU.DefaultView.Count > 0 ? TBFound.Text : ""; // under Mono the binding keeps its text when the filter goes or leaves no row
+            TBFound.DataBindings.Clear();
             DtTableU.DefaultView.RowFilter = "";
             UnFilt();
             DtTableU.DefaultView.Sort = UnitSorter;
