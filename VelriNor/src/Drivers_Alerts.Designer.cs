@@ -33,7 +33,7 @@ namespace VelriNor
             this.CBDays = new System.Windows.Forms.CheckBox();
             this.TBResolvedAlerts = new System.Windows.Forms.TextBox();
             this.label10 = new System.Windows.Forms.Label();
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.GBResolved = new System.Windows.Forms.GroupBox();
             this.BTRemoveResolved = new System.Windows.Forms.Button();
             this.TBHidResolved = new System.Windows.Forms.TextBox();
             this.TBHidAlerts = new System.Windows.Forms.TextBox();
@@ -49,7 +49,7 @@ namespace VelriNor
             this.tmr = new System.Windows.Forms.Timer(this.components);
             this.dgv = new System.Windows.Forms.DataGridView();
             this.TBDtPik = new System.Windows.Forms.TextBox();
-            this.groupBox1.SuspendLayout();
+            this.GBResolved.SuspendLayout();
             this.GBdays.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgv)).BeginInit();
             this.SuspendLayout();
@@ -201,19 +201,19 @@ namespace VelriNor
             this.label10.TabIndex = 28;
             this.label10.Text = "Details";
             // 
-            // groupBox1
+            // GBResolved
             // 
-            this.groupBox1.Controls.Add(this.LBResolved);
-            this.groupBox1.Controls.Add(this.BTRemoveResolved);
-            this.groupBox1.Controls.Add(this.label8);
-            this.groupBox1.Controls.Add(this.label10);
-            this.groupBox1.Controls.Add(this.TBResolvedAlerts);
-            this.groupBox1.Controls.Add(this.TBHidResolved);
-            this.groupBox1.Location = new System.Drawing.Point(6, 200);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(681, 176);
-            this.groupBox1.TabIndex = 10;
-            this.groupBox1.TabStop = false;
+            this.GBResolved.Controls.Add(this.LBResolved);
+            this.GBResolved.Controls.Add(this.BTRemoveResolved);
+            this.GBResolved.Controls.Add(this.label8);
+            this.GBResolved.Controls.Add(this.label10);
+            this.GBResolved.Controls.Add(this.TBResolvedAlerts);
+            this.GBResolved.Controls.Add(this.TBHidResolved);
+            this.GBResolved.Location = new System.Drawing.Point(6, 200);
+            this.GBResolved.Name = "GBResolved";
+            this.GBResolved.Size = new System.Drawing.Size(681, 176);
+            this.GBResolved.TabIndex = 10;
+            this.GBResolved.TabStop = false;
             // 
             // BTRemoveResolved
             // 
@@ -397,7 +397,7 @@ namespace VelriNor
             this.Controls.Add(this.dgv);
             this.Controls.Add(this.LbLR);
             this.Controls.Add(this.statusStrip1);
-            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.GBResolved);
             this.Controls.Add(this.BTResolveAlert);
             this.Controls.Add(this.label6);
             this.Controls.Add(this.BTDeleteAlert);
@@ -420,8 +420,8 @@ namespace VelriNor
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Set Reminders";
-            this.groupBox1.ResumeLayout(false);
-            this.groupBox1.PerformLayout();
+            this.GBResolved.ResumeLayout(false);
+            this.GBResolved.PerformLayout();
             this.GBdays.ResumeLayout(false);
             this.GBdays.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgv)).EndInit();
@@ -448,7 +448,7 @@ namespace VelriNor
         private System.Windows.Forms.CheckBox CBDays;
         private System.Windows.Forms.TextBox TBResolvedAlerts;
         private System.Windows.Forms.Label label10;
-        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.GroupBox GBResolved;
         private System.Windows.Forms.Button BTRemoveResolved;
         private System.Windows.Forms.TextBox TBHidAlerts;
         private System.Windows.Forms.ToolTip ToolT;

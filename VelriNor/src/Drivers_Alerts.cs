@@ -207,7 +207,7 @@ namespace VelriNor
                 // Checking the box runs CBDays_CheckedChanged, and clearTb then empties TBDays,
                 // which runs TBDays_TextChanged. The explicit "5" afterwards sets the final value.
                 CBDays.Checked = true;
-                groupBox1.Enabled = false;
+                GBResolved.Enabled = false;
                 LBResolved.Enabled = false;
                 clearTb();
                 TBDays.Text = "5";
@@ -306,7 +306,7 @@ namespace VelriNor
                     TBNotes.ReadOnly = true; TBNotes.BackColor = Color.WhiteSmoke;
                     TBDays.ReadOnly = true; TBDays.BackColor = Color.WhiteSmoke;
                     CBDays.Enabled = false;
-                    groupBox1.Enabled = true;
+                    GBResolved.Enabled = true;
                     LBResolved.Enabled = true;
                     System.Media.SystemSounds.Exclamation.Play();
                     // Pos is set from the row count taken before the reload.
@@ -342,7 +342,7 @@ namespace VelriNor
                 TBDays.ReadOnly = false;
                 TBDays.BackColor = Color.White;
                 CBDays.Enabled = true;
-                groupBox1.Enabled = false;
+                GBResolved.Enabled = false;
                 LBResolved.Enabled = false;
                 TBAlertLbl.Focus();
             }
@@ -393,7 +393,7 @@ namespace VelriNor
                     TBNotes.ReadOnly = true; TBNotes.BackColor = Color.WhiteSmoke;
                     TBDays.ReadOnly = true; TBDays.BackColor = Color.WhiteSmoke;
                     CBDays.Enabled = false;
-                    groupBox1.Enabled = true;
+                    GBResolved.Enabled = true;
                     LBResolved.Enabled = true;
                     LodUp();
                     System.Media.SystemSounds.Exclamation.Play();
@@ -545,7 +545,7 @@ namespace VelriNor
             TBNotes.ReadOnly = true; TBNotes.BackColor = Color.WhiteSmoke;
             TBDays.ReadOnly = true; TBDays.BackColor = Color.WhiteSmoke;
             CBDays.Enabled = false;
-            groupBox1.Enabled = true;
+            GBResolved.Enabled = true;
             LBResolved.Enabled = true;
             if (BTAddAlert.Text == "Save")
             {

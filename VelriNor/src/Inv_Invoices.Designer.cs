@@ -40,7 +40,7 @@ namespace VelriNor
             this.BTFilt = new System.Windows.Forms.Button();
             this.CBPaid = new System.Windows.Forms.CheckBox();
             this.CBPend = new System.Windows.Forms.CheckBox();
-            this.gp3 = new System.Windows.Forms.GroupBox();
+            this.GPRange = new System.Windows.Forms.GroupBox();
             this.label3 = new System.Windows.Forms.Label();
             this.TBFromDte = new System.Windows.Forms.DateTimePicker();
             this.TBToDte = new System.Windows.Forms.DateTimePicker();
@@ -72,7 +72,7 @@ namespace VelriNor
             ((System.ComponentModel.ISupportInitialize)(this.DgvInv)).BeginInit();
             this.groupBox7.SuspendLayout();
             this.GPFilt.SuspendLayout();
-            this.gp3.SuspendLayout();
+            this.GPRange.SuspendLayout();
             this.Gp2.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -204,18 +204,18 @@ namespace VelriNor
             this.CBPend.Text = "Pending/\r\nOverdue";
             this.CBPend.UseVisualStyleBackColor = true;
             // 
-            // gp3
+            // GPRange
             // 
-            this.gp3.Controls.Add(this.label3);
-            this.gp3.Controls.Add(this.TBFromDte);
-            this.gp3.Controls.Add(this.TBToDte);
-            this.gp3.Controls.Add(this.BTShow);
-            this.gp3.Controls.Add(this.label2);
-            this.gp3.Location = new System.Drawing.Point(277, 8);
-            this.gp3.Name = "gp3";
-            this.gp3.Size = new System.Drawing.Size(346, 38);
-            this.gp3.TabIndex = 84;
-            this.gp3.TabStop = false;
+            this.GPRange.Controls.Add(this.label3);
+            this.GPRange.Controls.Add(this.TBFromDte);
+            this.GPRange.Controls.Add(this.TBToDte);
+            this.GPRange.Controls.Add(this.BTShow);
+            this.GPRange.Controls.Add(this.label2);
+            this.GPRange.Location = new System.Drawing.Point(277, 8);
+            this.GPRange.Name = "GPRange";
+            this.GPRange.Size = new System.Drawing.Size(346, 38);
+            this.GPRange.TabIndex = 84;
+            this.GPRange.TabStop = false;
             // 
             // label3
             // 
@@ -545,7 +545,7 @@ namespace VelriNor
             this.Controls.Add(this.groupBox7);
             this.Controls.Add(this.BTBack);
             this.Controls.Add(this.GPFilt);
-            this.Controls.Add(this.gp3);
+            this.Controls.Add(this.GPRange);
             this.Controls.Add(this.Gp2);
             this.Controls.Add(this.TBFindInv);
             this.Controls.Add(this.label1);
@@ -576,8 +576,8 @@ namespace VelriNor
             this.groupBox7.ResumeLayout(false);
             this.GPFilt.ResumeLayout(false);
             this.GPFilt.PerformLayout();
-            this.gp3.ResumeLayout(false);
-            this.gp3.PerformLayout();
+            this.GPRange.ResumeLayout(false);
+            this.GPRange.PerformLayout();
             this.Gp2.ResumeLayout(false);
             this.Gp2.PerformLayout();
             this.ResumeLayout(false);
@@ -598,7 +598,7 @@ namespace VelriNor
         private System.Windows.Forms.Button BTFilt;
         private System.Windows.Forms.CheckBox CBPaid;
         private System.Windows.Forms.CheckBox CBPend;
-        private System.Windows.Forms.GroupBox gp3;
+        private System.Windows.Forms.GroupBox GPRange;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.DateTimePicker TBFromDte;
         private System.Windows.Forms.DateTimePicker TBToDte;

@@ -15,7 +15,7 @@ namespace VelriNor
             // Mono rebuilds a bound grid's columns (all shown) when its handle is made, so it is made first.
             IntPtr Hdl = DgvInv.Handle;
             connec = Dbf.ConInv();
-            gp3.Enabled = false;
+            GPRange.Enabled = false;
             if (dFoltvt.Default.TTip == "E")
                 { toolTip1.Active = true; }
             else
@@ -406,7 +406,7 @@ namespace VelriNor
             if (RBRange.Checked)
             {
                 DgvInv.DataSource = null;
-                gp3.Enabled = true;
+                GPRange.Enabled = true;
                 TBFindInv.Clear();
                 // Defaults the range to the past year up to today. The grid stays empty until Show
                 // is pressed.
@@ -420,7 +420,7 @@ namespace VelriNor
         {
             if (RBAll.Checked)
             {
-                gp3.Enabled = false;
+                GPRange.Enabled = false;
                 LoadInv();
                 TBFindInv.Clear();
             }
