@@ -143,8 +143,8 @@ namespace VelriNor
 		private void BTAdd_Click(object sender, System.EventArgs e)
 		{
 
-			double amount;
-			if(TBDesc.Text.Trim() == "" || TBAmnt.Text.Trim() == "" || !double.TryParse(Regex.Replace(TBAmnt.Text, @"[^.0-9]", ""), out amount))
+			double number;
+			if(TBDesc.Text.Trim() == "" || TBAmnt.Text.Trim() == "" || !double.TryParse(Regex.Replace(TBAmnt.Text, @"[^.0-9]", ""), out number))
 			{
 				MessageBox.Show("A Description and Amount must be entered.",
 					"Unable to Add",MessageBoxButtons.OK,MessageBoxIcon.Exclamation);

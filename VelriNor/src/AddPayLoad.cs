@@ -40,8 +40,8 @@ namespace VelriNor
 
         private void BTOk_Click(object sender, EventArgs e)
         {
-            double parsed;
-            if (double.TryParse(TBLodMils.Text, out parsed) && double.TryParse(TBFinalAmnt.Text, out parsed))
+            double number;
+            if (double.TryParse(TBLodMils.Text, out number) && double.TryParse(TBFinalAmnt.Text, out number))
             {
                 DialogResult = DialogResult.OK;
             }

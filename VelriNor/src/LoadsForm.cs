@@ -72,14 +72,14 @@ namespace VelriNor
 
         private void BTSave_Click(object sender, EventArgs e)
         {
-            double n;
+            double number;
             string numb = TBNumb.Text.Trim();
             if (numb == "" || TBSavFrom.Text == "" || TBSavTo.Text == "" || TBSavBroker.Text.Trim() == "")
             {
                 MessageBox.Show("Enter the Load#, From, To and Broker.", "Load");
                 return;
             }
-            if (!double.TryParse(TBPrice.Text, out n) || !double.TryParse(TBDistance.Text, out n))
+            if (!double.TryParse(TBPrice.Text, out number) || !double.TryParse(TBDistance.Text, out number))
             {
                 MessageBox.Show("The Price and the Distance must be numbers.", "Load");
                 TBPrice.Focus();
