@@ -457,11 +457,14 @@ public class InvoicingTests
         Assert.Equal(string.Format("{0:c}", 50.5), T.C(l, "TBOdue").Text);
         Assert.Equal(string.Format("{0:c}", 100.0), T.C(l, "TBPaid").Text);
 
+        // The last row is the current one, and the filter leaves one row fewer.
+        DataGridView g = (DataGridView)T.C(l, "DgvInv");
+        g.CurrentCell = g.Rows[2].Cells["InvNum"];
         ((CheckBox)T.C(l, "CBPaid")).Checked = false;
         T.Call(l, "BTFilt_Click");
         T.Call(l, "Colchan_Tick");
-        DataGridView g = (DataGridView)T.C(l, "DgvInv");
         Assert.Equal("Pending,Overdue", string.Join(",", g.Rows.Cast<DataGridViewRow>().Select(x => x.Cells["PendPaid"].Value)));
+        Assert.Equal("00003", T.C(l, "TBHidInvEdit").Text);
         Assert.Equal(string.Format("{0:c}", 0.0), T.C(l, "TBPaid").Text);
         // Find keeps the filter: the paid invoice is not found.
         TextBox find = (TextBox)T.C(l, "TBFindInv");

@@ -247,6 +247,12 @@ public class MainWindowTests
         T.Call(m, "Reffresh_Click");
         T.Call(m, "MainColChange_Tick");
         Assert.Equal("Dispatched Off", Row(g, "Numb", "E-55").Cells["Status"].Value + " " + Row(Grid(m, "UnitGrid"), "UnitNo", "T-3").Cells["Stat"].Value);
+        // A look-up finds a listed load behind one the status filter hides (C-33, delivered).
+        T.Exec(d => d.Connec(), "INSERT INTO Loads ([Numb],[LFrom],[Status]) VALUES (?,?,?)", "C-34", "Reno", "Hold");
+        T.Call(m, "Reffresh_Click");
+        ((ComboBox)T.C(m, "CBLoads")).Text = "Load#";
+        T.C(m, "LoadLookup").Text = "C";
+        Assert.Equal("C-34", g.CurrentRow.Cells["Numb"].Value);
 
         ((CheckBox)T.C(m, "Autrefresh")).Checked = false;
         Assert.False(((Timer)T.Get(m, "AutoRefreshTimer")).Enabled);
@@ -268,6 +274,9 @@ public class MainWindowTests
             ((CheckBox)T.C(m, c)).Checked = false;
         T.Call(m, "UnitFilterButt_Click");
         Assert.Equal(new[] { "T-2" }, Shown(g, "UnitNo"));
+        // A look-up skips T-1, which the filter hides, and finds T-2.
+        T.C(m, "UnitLookup").Text = "T";
+        Assert.Equal(Color.Black, T.C(m, "UnitLookup").ForeColor);
         ((CheckBox)T.C(m, "USAvailable")).Checked = true;
         T.Call(m, "UnitFilterButt_Click");
 

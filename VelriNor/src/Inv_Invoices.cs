@@ -323,10 +323,17 @@ namespace VelriNor
             else
                  {Ufilter = "PendPaid = '" + fPend + "' OR PendPaid = '" + fOver + "' OR PendPaid = '" + fPaid + "'"; }
 
+            // Under Mono a filter that leaves the current position past the last row makes the bound
+            // text boxes read a row that is gone, and the grid keeps an empty row there: the filter is
+            // set at position 0, then the position is put back (on the last row when fewer are left).
+            CurrencyManager DtCm = (CurrencyManager)this.BindingContext[RBRange.Checked ? DtFilt : DtTableInv];
+            int pos = DtCm.Position;
+            DtCm.Position = 0;
             if (RBAll.Checked)
             {DtTableInv.DefaultView.RowFilter = Ufilter;}
             if (RBRange.Checked)
             {DtFilt.DefaultView.RowFilter = Ufilter;}
+            DtCm.Position = pos;
 
             // Totals are taken from the grid after filtering, so they cover only the visible rows.
             Amnt();

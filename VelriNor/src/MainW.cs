@@ -364,7 +364,8 @@ namespace VelriNor
             this.DtCmL.Position = 0;
             TBFound.DataBindings.Clear();
             this.TBFound.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.DtTableL, LoadSorter, false, DataSourceUpdateMode.Never)); // read only: under Mono a cleared binding still writes its text back
-            DtTableL.DefaultView.RowFilter = LoadSorter + " LIKE '" + Regex.Replace(LoadLookup.Text, "[^\\w\\ ]", "") + "%'";
+            LoFilt();
+            DtTableL.DefaultView.RowFilter = LoadSorter + " LIKE '" + Regex.Replace(LoadLookup.Text, "[^\\w\\ ]", "") + "%'" + (DtTableL.DefaultView.RowFilter == "" ? "" : " AND (" + DtTableL.DefaultView.RowFilter + ")");
             string found = DtTableL.DefaultView.Count > 0 ? TBFound.Text : ""; // under Mono the binding keeps its text when the filter goes or leaves no row
             TBFound.DataBindings.Clear();
             DtTableL.DefaultView.RowFilter = "";
@@ -396,7 +397,8 @@ namespace VelriNor
             this.DtCmU.Position = 0;
             TBFound.DataBindings.Clear();
             this.TBFound.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.DtTableU, UnitSorter, false, DataSourceUpdateMode.Never)); // read only: under Mono a cleared binding still writes its text back
-            DtTableU.DefaultView.RowFilter = UnitSorter + " LIKE '" + Regex.Replace(UnitLookup.Text, "[^\\w\\ ]", "") + "%'";
+            UnFilt();
+            DtTableU.DefaultView.RowFilter = UnitSorter + " LIKE '" + Regex.Replace(UnitLookup.Text, "[^\\w\\ ]", "") + "%'" + (DtTableU.DefaultView.RowFilter == "" ? "" : " AND (" + DtTableU.DefaultView.RowFilter + ")");
             string found = DtTableU.DefaultView.Count > 0 ? TBFound.Text : ""; // under Mono the binding keeps its text when the filter goes or leaves no row
             TBFound.DataBindings.Clear();
             DtTableU.DefaultView.RowFilter = "";
