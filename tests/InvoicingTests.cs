@@ -548,15 +548,21 @@ public class InvoicingTests
         // In the range view the list after a delete is still the range.
         Invoice("00006", id, new DateTime(2024, 3, 2), new DateTime(2024, 4, 1), "Pending", "1.00");
         Invoice("00007", id, new DateTime(2023, 1, 2), new DateTime(2023, 2, 1), "Pending", "2.00");
-        Invoice("00008", id, new DateTime(2024, 3, 9), new DateTime(2024, 4, 8), "Pending", "3.00");
+        Invoice("00008", id, new DateTime(2024, 3, 9), new DateTime(2024, 4, 8), "Paid", "3.00");
         ((RadioButton)T.C(l, "RBRange")).Checked = true;
         ((DateTimePicker)T.C(l, "TBFromDte")).Value = new DateTime(2024, 3, 1);
         ((DateTimePicker)T.C(l, "TBToDte")).Value = new DateTime(2024, 3, 31);
         T.Call(l, "BTShow_Click");
+        T.Call(l, "Colchan_Tick");
         T.Answer(DialogResult.Yes);
         T.Call(l, "BTDelInv_Click");
         Assert.Equal("00007,00008", Col("inv", "SELECT InvNum FROM Invoicing ORDER BY ID"));
         Assert.Equal("00008", string.Join(",", ((DataGridView)T.C(l, "DgvInv")).Rows.Cast<DataGridViewRow>().Select(x => x.Cells["InvNum"].Value)));
+        // The row left is drawn again in its status colour: Mono repaints no cell whose style changes.
+        int drawn = 0;
+        ((DataGridView)T.C(l, "DgvInv")).Invalidated += (s, e) => drawn++;
+        T.Call(l, "Colchan_Tick");
+        Assert.NotEqual(0, drawn);
         l.Close();
     }
 

@@ -546,6 +546,8 @@ namespace VelriNor
                 }
 
             }
+            // Mono does not repaint a cell when its style changes.
+            DgvInv.Invalidate();
 
 
             TBPend.Text = string.Format("{0:c}",AmntPend);
